@@ -1,0 +1,20 @@
+using System.Linq;
+
+namespace PrilaRio.dnaFusion.Flex.V1.InstantSearchKeywords
+{
+    public abstract class AKeyword
+    {
+        public abstract string Keyword { get; }
+
+        public abstract IQueryable<string> AutoComplete(AInstantSearch instantSearch);
+        public abstract IQueryable<dboPersonnel> Search(AInstantSearch instantSearch);
+
+        /// <summary>
+        /// Shows the keyword text wherever a keyword object is printed or listed.
+        /// </summary>
+        public override string ToString()
+        {
+            return Keyword;
+        }
+    }
+}
