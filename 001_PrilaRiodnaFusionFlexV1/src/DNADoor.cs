@@ -24,7 +24,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         /// <summary>
         ///A method that finds related objects
         /// </summary>
-        public DNADoor FindReaders(PrilaRio.dnaFusion.Operators.DNAFusionEntities.DNAFusionDbContext context)
+        public DNADoor FindReaders(DNAFusionDbContext context)
         {
             // Every EnterMethod is paired with the LeaveMethod in the finally block, so the log's
             // call nesting stays balanced even when the query throws.
@@ -52,7 +52,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         /// <summary>
         ///A method that finds related objects
         /// </summary>
-        public DNADoor FindInputPoints(PrilaRio.dnaFusion.Operators.DNAFusionEntities.DNAFusionDbContext context)
+        public DNADoor FindInputPoints(DNAFusionDbContext context)
         {
             global::SiAuto.Main.EnterMethod(this, "FindInputPoint");
             try
@@ -76,7 +76,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         /// <summary>
         ///A method that finds related objects
         /// </summary>
-        public DNADoor FindOutputPoints(PrilaRio.dnaFusion.Operators.DNAFusionEntities.DNAFusionDbContext context)
+        public DNADoor FindOutputPoints(DNAFusionDbContext context)
         {
             global::SiAuto.Main.EnterMethod(this, "FindOutputPoint");
             try

@@ -131,7 +131,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			TopLevelObject obj = null;
 			try
 			{
-				obj = (TopLevelObject)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("A00CA135-2C18-11D4-A02C-0050DAC21168")));
+				obj = new TopLevelObject();
 				try
 				{
 					// A lookup failure returns null, while failing to create the COM object
@@ -154,7 +154,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 				// The COM object is released on every path, including the early return inside the
 				// try.
 				if(obj != null)
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+					if (System.Runtime.InteropServices.Marshal.IsComObject(obj)) System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
 			}
 		}
 
@@ -163,7 +163,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			TopLevelObject obj = null;
 			try
 			{
-				obj = (TopLevelObject)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("A00CA135-2C18-11D4-A02C-0050DAC21168")));
+				obj = new TopLevelObject();
 				try
 				{
 					return obj.FindKeyCardByID(16, keycardId) as KeyCard;
@@ -181,7 +181,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			finally
 			{
 				if(obj != null)
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+					if (System.Runtime.InteropServices.Marshal.IsComObject(obj)) System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
 			}
 		}
 
@@ -193,7 +193,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			TopLevelObject obj = null;
 			try
 			{
-				obj = (TopLevelObject)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("A00CA135-2C18-11D4-A02C-0050DAC21168")));
+				obj = new TopLevelObject();
 				try
 				{
 					return obj.GetKeyCardAccessLevelCount(keycardId, site, ssp);
@@ -213,7 +213,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			finally
 			{
 				if(obj != null)
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+					if (System.Runtime.InteropServices.Marshal.IsComObject(obj)) System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
 			}
 		}
 
@@ -222,7 +222,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			TopLevelObject obj = null;
 			try
 			{
-				obj = (TopLevelObject)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("A00CA135-2C18-11D4-A02C-0050DAC21168")));
+				obj = new TopLevelObject();
 				try
 				{
 					return obj.GetCompany(companyId) as Company;
@@ -240,7 +240,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			finally
 			{
 				if(obj != null)
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+					if (System.Runtime.InteropServices.Marshal.IsComObject(obj)) System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
 			}
 		}
 
@@ -294,7 +294,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 						var masterGroup = 0;
 						if(!string.IsNullOrEmpty(source.SchindlerMasterGroup) && int.TryParse(source.SchindlerMasterGroup, out masterGroup))
 						{
-							var schindler = (SchindlerCard)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("1BB42CE4-EE38-4DF9-AD67-1406C64261FC")));
+							var schindler = new SchindlerCard();
 							schindler.Load(source.UniqueKey);
 							// A master group id not present in dboSchindlerMasterGroups is stored
 							// as 0 rather than rejected.
@@ -703,7 +703,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			TopLevelObject obj = null;
 			try
 			{
-				obj = (TopLevelObject)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("A00CA135-2C18-11D4-A02C-0050DAC21168")));
+				obj = new TopLevelObject();
 				// A card id that is not found gives null, and the overload below then does
 				// nothing.
 				DownloadKeycard(obj.FindKeyCardByID(16, keycardId) as KeyCard);
@@ -715,7 +715,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			finally
 			{
 				if(obj != null)
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+					if (System.Runtime.InteropServices.Marshal.IsComObject(obj)) System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
 			}
 		}
 
@@ -752,7 +752,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			AuditTrail auditTrail = null;
 			try
 			{
-				auditTrail = (AuditTrail)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("70E07142-F786-4C40-ABA4-8CA4D65952D5")));
+				auditTrail = new AuditTrail();
 				auditTrail.AuditAction = (int)lAuditAction;
 				auditTrail.AuditAddress = llAuditAddress;
 				auditTrail.AuditGroup = (int)lAuditGroup;
@@ -772,7 +772,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			finally
 			{
 				if(auditTrail != null)
-					System.Runtime.InteropServices.Marshal.ReleaseComObject(auditTrail);
+					if (System.Runtime.InteropServices.Marshal.IsComObject(auditTrail)) System.Runtime.InteropServices.Marshal.ReleaseComObject(auditTrail);
 			}
 		}
 

@@ -83,7 +83,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                                 x =>
                                 x.p.MPGID == UniqueKey && x.p.PointType >= 2 && x.q.Site == Site &&
                                 x.q.SSP == Controller &&
-                                x.q.Subcontroller == ((x.p.PointNumber - 1) / 16) + 1)
+                                x.q.DoorSIO == ((x.p.PointNumber - 1) / 16) + 1)
                             .Select(x => x.q.ToDNADoor((DNAMPGMaskType) x.p.PointType));
                 // Doors is replaced, not merged. If no rows match, it becomes an empty array.
                 this.Doors = doors.Distinct().ToArray();

@@ -24,12 +24,12 @@ namespace PrilaRio.dnaFusion.Flex.V1
 	public partial class FlexV1 : global::PrilaRio.dnaFusion.Flex.V1.FlexV1_Base, global::PrilaRio.dnaFusion.Flex.V1.IFlexV1
 	{
 		
-		private System.Collections.Generic.List<global::PrilaRio.dnaFusion.Flex.V1.FlexV1.AuditDownload> AddAccessLevels(global::PrilaRio.dnaFusion.DNACardAccessLevel[] accessLevels)
+		private System.Collections.Generic.List<global::PrilaRio.dnaFusion.Flex.V1.FlexV1.AuditDownload> AddAccessLevels(global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel[] accessLevels)
 		{
 			System.Collections.Generic.List<global::PrilaRio.dnaFusion.Flex.V1.FlexV1.AuditDownload> downloads = new System.Collections.Generic.List<global::PrilaRio.dnaFusion.Flex.V1.FlexV1.AuditDownload>();
 			for (int ndx = 0; (ndx < accessLevels.Length); ndx = (ndx + 1))
 			{
-				global::PrilaRio.dnaFusion.DNACardAccessLevel item = accessLevels[ndx];
+				global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel item = accessLevels[ndx];
 				global::PrilaRio.dnaFusion.Flex.V1.dboPersonnelAccessLevel accessLevel = new global::PrilaRio.dnaFusion.Flex.V1.dboPersonnelAccessLevel();
 				accessLevel.Migrate(this.DatabaseContext, item);
 				// An existing row with the same KeycardID, Site, SSP and AccessLevel makes this
@@ -67,7 +67,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 						}
 						audit = string.Format("Added Access Level {0}.{1}.AL{2}", item.Site, item.Controller, description.SSPAccessLevel);
 					}
-					global::PrilaRio.dnaFusion.DNAFusion.AddAuditTrailRecord(global::PrilaRio.dnaFusion.DNAAuditGroups.USEREDIT, global::PrilaRio.dnaFusion.DNAAuditActions.ADDCARDACCESSLEVEL, this.ClientBase.AuditName, item.Site, item.Controller, string.Format("Card: {0}", keycard.KeyNumber), audit, "Add or Edit Personnel Record", System.DateTime.Now, keycard.KeycardID, 0);
+					global::PrilaRio.dnaFusion.Flex.V1.DNAFusion.AddAuditTrailRecord(global::PrilaRio.dnaFusion.Flex.V1.DNAAuditGroups.USEREDIT, global::PrilaRio.dnaFusion.Flex.V1.DNAAuditActions.ADDCARDACCESSLEVEL, this.ClientBase.AuditName, item.Site, item.Controller, string.Format("Card: {0}", keycard.KeyNumber), audit, "Add or Edit Personnel Record", System.DateTime.Now, keycard.KeycardID, 0);
 					// Only one download is queued per Site/Controller pair, and it carries the
 					// audit text of the first item added for that pair. For example, three new
 					// levels on site 1, controller 2 give one download whose text names the first
@@ -104,15 +104,15 @@ namespace PrilaRio.dnaFusion.Flex.V1
 				// foreach or once in ToArray. SecurityLevel.Value throws InvalidOperationException
 				// when a source row has no security level. Missing numeric fields become -1 and a
 				// missing upgrade date becomes DateTime.MinValue.
-				System.Collections.Generic.IEnumerable<global::PrilaRio.dnaFusion.DNACardAccessLevel> levels = from p in this.DatabaseContext.FlexV1_AccessLevelsByCredential(new int?(sourceId), this.ClientBase.ProfileName)
-					select new global::PrilaRio.dnaFusion.DNACardAccessLevel {UniqueKey=p.ID, TenantID=p.TenantID, CredentialID=targetId, IsPrecisionAccess=p.PrecisionAccess, Site=p.Site, Controller=p.SSP, AccessLevel=p.AccessLevelNumber.GetValueOrDefault(-1), Door=p.Door.GetValueOrDefault(-1), TimeSchedule=p.TimeSchedule.GetValueOrDefault(-1), AccessLevelID=(p.PrecisionAccess ? -1 : p.AccessLevel), TemporaryUpgrade=p.TempUpgrade.GetValueOrDefault(false), UpgradeDate=p.UpgDate.GetValueOrDefault(System.DateTime.MinValue), UpgradeDuration=p.UpgDuration.GetValueOrDefault(-1), Description=p.Description, SecurityLevel=((global::PrilaRio.dnaFusion.DNASecurityLevel)(p.SecurityLevel.Value))};
+				System.Collections.Generic.IEnumerable<global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel> levels = from p in this.DatabaseContext.FlexV1_AccessLevelsByCredential(new int?(sourceId), this.ClientBase.ProfileName)
+					select new global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel {UniqueKey=p.ID, TenantID=p.TenantID, CredentialID=targetId, IsPrecisionAccess=p.PrecisionAccess, Site=p.Site, Controller=p.SSP, AccessLevel=p.AccessLevelNumber.GetValueOrDefault(-1), Door=p.Door.GetValueOrDefault(-1), TimeSchedule=p.TimeSchedule.GetValueOrDefault(-1), AccessLevelID=(p.PrecisionAccess ? -1 : p.AccessLevel), TemporaryUpgrade=p.TempUpgrade.GetValueOrDefault(false), UpgradeDate=p.UpgDate.GetValueOrDefault(System.DateTime.MinValue), UpgradeDuration=p.UpgDuration.GetValueOrDefault(-1), Description=p.Description, SecurityLevel=((global::PrilaRio.dnaFusion.Flex.V1.DNASecurityLevel)(p.SecurityLevel.Value))};
 					// Clients that are not operator profiles get every source level with no tenant
 					// or security filtering.
 					if ((this.ClientBase is dboDNAOperatorProfile))
 					{
 						global::PrilaRio.dnaFusion.Operators.UserRights[] permissions = new global::PrilaRio.dnaFusion.Operators.UserRights[] { global::PrilaRio.dnaFusion.Operators.UserRights.dnaFusion_Credentials};
-						System.Collections.Generic.List<global::PrilaRio.dnaFusion.DNACardAccessLevel> availableLevels = new System.Collections.Generic.List<global::PrilaRio.dnaFusion.DNACardAccessLevel>();
-						foreach (global::PrilaRio.dnaFusion.DNACardAccessLevel value in levels)
+						System.Collections.Generic.List<global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel> availableLevels = new System.Collections.Generic.List<global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel>();
+						foreach (global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel value in levels)
 						{
 							// A level is kept only when FilterTenantByPoint is false for its site
 							// and controller and the operator's credential right is enabled at
@@ -124,14 +124,14 @@ namespace PrilaRio.dnaFusion.Flex.V1
 						}
 						// When every level is filtered out, nothing is applied, but the groups
 						// below are still copied.
-						if (availableLevels.Any<global::PrilaRio.dnaFusion.DNACardAccessLevel>())
+						if (availableLevels.Any<global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel>())
 						{
 							this.ApplyCardAccessLevelsToCredential(apiKey, availableLevels.ToArray());
 						}
 					}
 					else
 					{
-						this.ApplyCardAccessLevelsToCredential(apiKey, levels.ToArray<global::PrilaRio.dnaFusion.DNACardAccessLevel>());
+						this.ApplyCardAccessLevelsToCredential(apiKey, levels.ToArray<global::PrilaRio.dnaFusion.Flex.V1.DNACardAccessLevel>());
 					}
 					// Groups are copied from the source with no per-operator filtering. This runs
 					// after the levels are applied, so a failure here leaves the levels already
@@ -167,7 +167,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 				global::SiAuto.Main.LogInt(Level.Debug,"credentialID",credentialID);
 				
 				base.CanInvoke(apiKey, "RemoveAccessLevelGroup");
-				global::PrilaRio.dnaFusion.Library.KeyCard credential = global::PrilaRio.dnaFusion.DNAFusion.GetKeycardByID(credentialID);
+				global::PrilaRio.dnaFusion.Library.KeyCard credential = global::PrilaRio.dnaFusion.Flex.V1.DNAFusion.GetKeycardByID(credentialID);
 				if ((credential == null))
 				{
 					throw new global::PrilaRio.dnaFusion.Flex.Common.FlexException(string.Format("Unable to locate keycard: {0}", credentialID));
@@ -201,7 +201,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 				}
 				// The site is passed as 0 and the group ID goes in the controller slot of the
 				// audit record.
-				global::PrilaRio.dnaFusion.DNAFusion.AddAuditTrailRecord(global::PrilaRio.dnaFusion.DNAAuditGroups.USEREDIT, global::PrilaRio.dnaFusion.DNAAuditActions.AccessLevelGroupRemove, this.ClientBase.AuditName, 0, groupID, string.Format("Card: {0}", credential.KeyCard), accessLevelGroup.Name, "Removed Access Level Group From Card", System.DateTime.Now, ((int)(credential.KeyCard)), 1);
+				global::PrilaRio.dnaFusion.Flex.V1.DNAFusion.AddAuditTrailRecord(global::PrilaRio.dnaFusion.Flex.V1.DNAAuditGroups.USEREDIT, global::PrilaRio.dnaFusion.Flex.V1.DNAAuditActions.AccessLevelGroupRemove, this.ClientBase.AuditName, 0, groupID, string.Format("Card: {0}", credential.KeyCard), accessLevelGroup.Name, "Removed Access Level Group From Card", System.DateTime.Now, ((int)(credential.KeyCard)), 1);
 				this.RemoveCredentialFromPanel(credential, removedLevels.ToArray());
 				return true;
 			}
@@ -233,7 +233,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 				System.Collections.Generic.IEnumerable<global::PrilaRio.dnaFusion.Library.AccessLevelGroup> selectedGroups = from p in this.AccessLevelGroups()
 					where accessLevelGroups.Contains<int>(p.ID)
 					select p;
-				global::PrilaRio.dnaFusion.Library.KeyCard credential = global::PrilaRio.dnaFusion.DNAFusion.GetKeycardByID(credentialId);
+				global::PrilaRio.dnaFusion.Library.KeyCard credential = global::PrilaRio.dnaFusion.Flex.V1.DNAFusion.GetKeycardByID(credentialId);
 				if ((credential == null))
 				{
 					throw new global::PrilaRio.dnaFusion.Flex.Common.FlexException(string.Format("Unable to locate keycard: {0}", credentialId));
@@ -256,7 +256,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 					{
 						removedLevels.Add(new global::PrilaRio.dnaFusion.Flex.V1.FlexV1.RemovedLevels {Site=l.Site, Controller=l.SSP, Key=l.ID, IsGroup=true, Name=l.Description, Packed=global::PrilaRio.dnaFusion.Flex.Common.PackedAddress.Encode(global::PrilaRio.dnaFusion.Flex.Common.HardwareTypes.SASM, l.Site, l.SSP, 0, 0)});
 					}
-					global::PrilaRio.dnaFusion.DNAFusion.AddAuditTrailRecord(global::PrilaRio.dnaFusion.DNAAuditGroups.USEREDIT, global::PrilaRio.dnaFusion.DNAAuditActions.AccessLevelGroupRemove, this.ClientBase.AuditName, 0, g.ID, string.Format("Card: {0}", credential.KeyCard), g.Name, "Removed Access Level Group From Card", System.DateTime.Now, ((int)(credential.KeyCard)), 1);
+					global::PrilaRio.dnaFusion.Flex.V1.DNAFusion.AddAuditTrailRecord(global::PrilaRio.dnaFusion.Flex.V1.DNAAuditGroups.USEREDIT, global::PrilaRio.dnaFusion.Flex.V1.DNAAuditActions.AccessLevelGroupRemove, this.ClientBase.AuditName, 0, g.ID, string.Format("Card: {0}", credential.KeyCard), g.Name, "Removed Access Level Group From Card", System.DateTime.Now, ((int)(credential.KeyCard)), 1);
 				}
 				// The removed levels from all groups are sent to the panel in one call after the
 				// loop. A site/SSP shared by two groups appears once per group.

@@ -533,7 +533,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
       {
         // The COM wrapper is released on every path, including the early fallback return.
         if (auditTrails != null)
-          Marshal.ReleaseComObject(auditTrails);
+          if (Marshal.IsComObject(auditTrails)) Marshal.ReleaseComObject(auditTrails);
       }
       // Tenant 1 is the fallback when the operator is unknown or has rights to no tenant.
       return 1;

@@ -120,7 +120,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			}
 			finally {
 				if (topLevel != null)
-					Marshal.ReleaseComObject(topLevel);
+					if (Marshal.IsComObject(topLevel)) Marshal.ReleaseComObject(topLevel);
 			}
 		}
 
@@ -143,7 +143,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			}
 			finally {
 				if (auditTrail != null)
-					Marshal.ReleaseComObject(auditTrail);
+					if (Marshal.IsComObject(auditTrail)) Marshal.ReleaseComObject(auditTrail);
 			}
 		}
 
@@ -157,7 +157,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			}
 			finally {
 				if (alGroups != null)
-					Marshal.ReleaseComObject(alGroups);
+					if (Marshal.IsComObject(alGroups)) Marshal.ReleaseComObject(alGroups);
 			}
 		}
 
@@ -171,7 +171,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			}
 			finally {
 				if (alGroups != null)
-					Marshal.ReleaseComObject(alGroups);
+					if (Marshal.IsComObject(alGroups)) Marshal.ReleaseComObject(alGroups);
 			}
 		}
 
@@ -219,7 +219,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 				}
 			finally{
 				if (hardware != null)
-				Marshal.ReleaseComObject(hardware);
+				if (Marshal.IsComObject(hardware)) Marshal.ReleaseComObject(hardware);
 			}		
 		}
 

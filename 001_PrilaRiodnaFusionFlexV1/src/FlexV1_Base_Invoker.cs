@@ -5,4 +5,12 @@ using RemObjects.SDK.Server;
 
 namespace PrilaRio.dnaFusion.Flex.V1
 {
+	[System.Reflection.ObfuscationAttribute(Exclude = true)]
+	[RemObjects.SDK.Server.InvokerAttribute]
+	public class FlexV1_Base_Invoker : AFlexService_Invoker
+	{
+		public FlexV1_Base_Invoker() : base()
+		{
+		}
+	}
 }

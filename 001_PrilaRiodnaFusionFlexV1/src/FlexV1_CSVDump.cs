@@ -14,8 +14,8 @@ using PrilaRio.dnaFusion.Flex.Common.Extensions;
 namespace PrilaRio.dnaFusion.Flex.V1
 {
     /// <summary>
-    /// Generic CSV exporter; subclasses supply the query, the field map and the API key check,
-    /// since the base versions throw NotImplementedException.
+    /// Generic CSV exporter; subclasses supply the query, the field map and the API key check.
+    /// The base has no records, so its key check answers 501 Not Implemented.
     /// </summary>
     internal class FlexV1_CSVDump<T> : ACustomDispatcher
     {
@@ -36,7 +36,9 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         protected virtual IClientBase CanInvoke(string apiKey, HttpSysServerChannelInfo info)
         {
-            throw new NotImplementedException();
+            info.Context.Response.StatusCode = (int)HttpStatusCode.NotImplemented;
+            info.Context.Response.StatusDescription = "Not Implemented: use flexv1_personneldump or flexv1_credentialdump";
+            return null;
         }
 
         public override void Process(HttpSysServerChannelInfo info)
@@ -264,8 +266,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         /// <returns>The HTML documentation page</returns>
         string GetDocumentation()
         {
-            Uri uri = new Uri("/PrilaRio.dnaFusion.Flex.V1;component/Resources/FlexV1_CSVDump_Doc.html", UriKind.Relative);
-            using (Stream stream = System.Windows.Application.GetResourceStream(uri).Stream)
+            using (Stream stream = typeof(FlexV1_CSVDump<T>).Assembly.GetManifestResourceStream("PrilaRio.dnaFusion.Flex.V1.Resources.FlexV1_CSVDump_Doc.html"))
             {
                 return StreamHelpers.StreamToString(stream);
             }

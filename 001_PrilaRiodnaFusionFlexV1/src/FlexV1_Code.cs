@@ -40,10 +40,38 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
 namespace PrilaRio.dnaFusion.Flex.V1.InstantSearchKeywords
 {
+	using System.Linq;
 	using PrilaRio.dnaFusion.Flex.Common;
 
 	public class Code : AKeyword
 	{
 		public override string Keyword { get { return "Code"; } }
+
+		/// <summary>
+		/// People holding a credential whose PIN code equals one of the terms; with member terms,
+		/// only those whose name matches them as well. Ordered by full name.
+		/// </summary>
+		public override IQueryable<dboPersonnel> Search(AInstantSearch instantSearch)
+		{
+			var users = instantSearch.Context.dboKeycards
+				.Where(q => instantSearch.Criteria.Contains(q.PIN2))
+				.Select(q => q.UserID)
+				.ToList();
+
+			var result = instantSearch.Context.dboPersonnels.Where(q => users.Contains((int?)q.UserID));
+
+			if (instantSearch.HasMember)
+				result = result.Where(dboPersonnel.Contains(instantSearch.Member));
+
+			return result.OrderBy(q => q.FirstName + " " + q.LastName);
+		}
+
+		/// <summary>
+		/// The names of the people the search finds; PIN codes themselves are never suggested.
+		/// </summary>
+		public override IQueryable<string> AutoComplete(AInstantSearch instantSearch)
+		{
+			return FullNames(Search(instantSearch));
+		}
 	}
 }

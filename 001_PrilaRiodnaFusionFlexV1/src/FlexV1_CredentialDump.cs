@@ -125,9 +125,8 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         private string GetDocumentation()
         {
-            Uri uri = new Uri("/PrilaRio.dnaFusion.Flex.V1;component/Resources/FlexV1_CredentialDump_Doc.html", UriKind.RelativeOrAbsolute);
-            // The documentation is read from a WPF pack resource embedded in this assembly.
-            using (Stream stream = System.Windows.Application.GetResourceStream(uri).Stream)
+            // The documentation is read from a manifest resource embedded in this assembly.
+            using (Stream stream = typeof(FlexV1_CredentialDump).Assembly.GetManifestResourceStream("PrilaRio.dnaFusion.Flex.V1.Resources.FlexV1_CredentialDump_Doc.html"))
             {
                 return stream.StreamToString();
             }

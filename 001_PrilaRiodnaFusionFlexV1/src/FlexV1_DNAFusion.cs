@@ -78,7 +78,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 SiAuto.Main.LogString("AAuditText", AAuditText);
 
                 // create the dnaCommand object
-                DNAIssueCommand issueCommand = (DNAIssueCommand)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("EB6C1270-7456-4FB8-AD60-5783F7AC5044")));
+                DNAIssueCommand issueCommand = new DNAIssueCommand();
                 if (issueCommand != null)
                 {
                     // station is always -69 from Flex
@@ -171,7 +171,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                     // we need a session
                     if (this.Session != null)
                     {
-                        DNAHardwareControl hardwareControl = (DNAHardwareControl)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("ACF06462-5767-4719-8AA7-719418961F8E")));
+                        DNAHardwareControl hardwareControl = new DNAHardwareControl();
                         hardwareControl.HardwareControlID = AHardwareControlID;
                         hardwareControl.DNACommand = ADNACommand.Value();
                         hardwareControl.DNAStation = ADNAStation;
@@ -841,7 +841,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                     // we need a session
                     if (this.Session != null)
                     {
-                        DNAHardwareControl hardwareControl = (DNAHardwareControl)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("ACF06462-5767-4719-8AA7-719418961F8E")));
+                        DNAHardwareControl hardwareControl = new DNAHardwareControl();
                         hardwareControl.HardwareControlID = AHardwareControlID;
                         hardwareControl.DNACommand = ADNACommand.Value();
                         hardwareControl.DNAStation = ADNAStation;
@@ -1143,13 +1143,13 @@ namespace PrilaRio.dnaFusion.Flex.V1
                     // we need a session
                     if (this.Session != null)
                     {
-                        Hardware hardware = (Hardware)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("72D2BD55-66FA-11D4-A097-0050DAC21168")));
+                        Hardware hardware = new Hardware();
                         SSPs controllers = hardware.GetControllers(0) as SSPs;
                         if (controllers != null)
                         {
                             if (AAllCards)
                             {
-                                TopLevelObject tlo = (TopLevelObject)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("A00CA135-2C18-11D4-A02C-0050DAC21168")));
+                                TopLevelObject tlo = new TopLevelObject();
                                 if (tlo != null)
                                 {
                                     try
@@ -1181,7 +1181,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                                         // Release the COM object
                                         if (tlo != null)
                                         {
-                                            Marshal.ReleaseComObject(tlo);
+                                            if (Marshal.IsComObject(tlo)) Marshal.ReleaseComObject(tlo);
                                         }
                                     }
                                 }
@@ -1533,7 +1533,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                     {
                         if (this.Session != null)
                         {
-                            var pendingAlarm = (CPendingAlarm)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("688179B2-1CD0-4FD6-B2E6-A9185819CAFE")));
+                            var pendingAlarm = new CPendingAlarm();
                             pendingAlarm.SrcSystem = alarm.SourceSystem;
                             pendingAlarm.PackedAddress = (int)alarm.PackedAddress;
                             pendingAlarm.AlarmID = alarm.AlarmID;

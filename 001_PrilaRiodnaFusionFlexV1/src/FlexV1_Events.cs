@@ -16,7 +16,7 @@ using Gurock.SmartInspect;
 namespace PrilaRio.dnaFusion.Flex.V1
 {
     //! Service constructor region
-    [ServiceAttribute(Name = "FlexV1_Events", InvokerClass = typeof(FlexV1_Events_Invoker), ActivatorClass = typeof(FlexV1_Events_Activator)), ClassFactories.StandardClassFactoryAttribute()]
+    [ServiceAttribute(Name = "FlexV1_Events", InvokerClass = typeof(FlexV1_Events_Invoker), ActivatorClass = typeof(FlexV1_Events_Activator)), RemObjects.SDK.Server.ClassFactories.StandardClassFactoryAttribute()]
     public class FlexV1_Events : FlexV1_Base, IFlexV1_Events
     {
         //! Service contructor implementation

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Web.Script.Serialization;
 
-using PrilaRio.RemObjects;
 using PrilaRio.SoftwareProtection;
 using RemObjects.SDK;
 using RemObjects.SDK.Server;

@@ -15,7 +15,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
     [RemObjects.SDK.Server.Service(Name = "FlexV1_HardwareStatus", InvokerClass = typeof(FlexV1_HardwareStatus_Invoker), ActivatorClass = typeof(FlexV1_HardwareStatus_Activator))]
     [StandardClassFactory]
-    public class FlexV1_HardwareStatus : FlexV1_Base, IFlexV1_HardwareStatus
+    public partial class FlexV1_HardwareStatus : FlexV1_Base, IFlexV1_HardwareStatus
     {
         private readonly Container components;
 

@@ -9,7 +9,6 @@ using PrilaRio.dnaFusion.Flex.ServerChannels;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.dnaData;
 
-using PrilaRio.RemObjects;
 using PrilaRio.SoftwareProtection;
 using RemObjects.SDK.Server;
 using RemObjects.SDK.Types;
@@ -35,12 +34,10 @@ namespace PrilaRio.dnaFusion.Flex.V1
         /// </summary>
         static FlexV1_Image()
         {
-            Uri uri = new Uri("/PrilaRio.dnaFusion.Flex.V1;component/Resources/Photo Not Available.png", UriKind.RelativeOrAbsolute);
-            using (Stream s = Application.GetResourceStream(uri).Stream)
+            using (Stream s = typeof(FlexV1_Image).Assembly.GetManifestResourceStream("PrilaRio.dnaFusion.Flex.V1.Resources.Photo Not Available.png"))
                 PhotoNotAvailable = s.ToByteArray();
 
-            uri = new Uri("/PrilaRio.dnaFusion.Flex.V1;component/Resources/Photo Not Available - Thumbnail.png", UriKind.RelativeOrAbsolute);
-            using (Stream s = Application.GetResourceStream(uri).Stream)
+            using (Stream s = typeof(FlexV1_Image).Assembly.GetManifestResourceStream("PrilaRio.dnaFusion.Flex.V1.Resources.Photo Not Available - Thumbnail.png"))
                 PhotoNotAvailableThumb = s.ToByteArray();
         }
 
@@ -196,8 +193,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         private string GetDocumentation()
         {
-            Uri uri = new Uri("/PrilaRio.dnaFusion.Flex.V1;component/Resources/FlexV1_Image_Doc.html", UriKind.RelativeOrAbsolute);
-            using (Stream s = Application.GetResourceStream(uri).Stream)
+            using (Stream s = typeof(FlexV1_Image).Assembly.GetManifestResourceStream("PrilaRio.dnaFusion.Flex.V1.Resources.FlexV1_Image_Doc.html"))
                 return StreamHelpers.StreamToString(s);          
         }        
     }

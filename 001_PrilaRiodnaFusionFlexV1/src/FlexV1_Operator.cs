@@ -298,7 +298,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             {
                 if (dNAAuditTrails != null)
                 {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject(dNAAuditTrails);
+                    if (System.Runtime.InteropServices.Marshal.IsComObject(dNAAuditTrails)) System.Runtime.InteropServices.Marshal.ReleaseComObject(dNAAuditTrails);
                 }
             }
         }

@@ -2,6 +2,7 @@ using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.ServerChannels;
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.IO;
 using System.Net;
 using Gurock.SmartInspect;
@@ -23,6 +24,21 @@ namespace PrilaRio.dnaFusion.Flex.V1
         protected override Dictionary<string, Field<dboPersonnel>> Map()
         {
             return _personnelMap;
+        }
+
+        /// <summary>
+        /// With criteria, the records an instant search finds (as FlexV1.PagedInstantSearch does);
+        /// without, every record. Either way only the caller's tenants.
+        /// </summary>
+        protected override IEnumerable<dboPersonnel> GenerateQuery(DNAFusionDbContext context, HttpSysServerChannelInfo info, IClientBase clientBase)
+        {
+            string criteria = info.Context.Request.QueryString["criteria"];
+            SiAuto.Main.LogString(Level.Debug, "criteria", criteria);
+
+            IQueryable<dboPersonnel> qry = string.IsNullOrEmpty(criteria)
+                ? context.dboPersonnels
+                : new InstantSearch(clientBase, criteria) { Context = context }.Execute();
+            return qry.Where(DNAFusion.TenantFilterPredicate<dboPersonnel>(context, clientBase.ProfileName));
         }
 
         protected override IClientBase CanInvoke(string apiKey, HttpSysServerChannelInfo info)
@@ -59,8 +75,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         private string GetDocumentation()
         {
-            var uri = new Uri("/PrilaRio.dnaFusion.Flex.V1;component/Resources/FlexV1_PersonnelDump_Doc.html", UriKind.RelativeOrAbsolute);
-            using (var stream = Application.GetResourceStream(uri).Stream)
+            using (var stream = typeof(FlexV1_PersonnelDump).Assembly.GetManifestResourceStream("PrilaRio.dnaFusion.Flex.V1.Resources.FlexV1_PersonnelDump_Doc.html"))
             {
                 return StreamHelpers.StreamToString(stream);
 

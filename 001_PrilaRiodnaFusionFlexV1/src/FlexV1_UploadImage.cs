@@ -172,8 +172,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         private string GetDocumentation()
         {
-            var uri = new Uri("/PrilaRio.dnaFusion.Flex.V1;component/Resources/FlexV1_UploadImage_Doc.html", UriKind.RelativeOrAbsolute);
-            using (var stream = Application.GetResourceStream(uri).Stream)
+            using (var stream = typeof(FlexV1_UploadImage).Assembly.GetManifestResourceStream("PrilaRio.dnaFusion.Flex.V1.Resources.FlexV1_UploadImage_Doc.html"))
             {
                 return StreamHelpers.StreamToString(stream);
 

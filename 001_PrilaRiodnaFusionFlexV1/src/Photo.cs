@@ -103,7 +103,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             try
             {
                 Uri uri = null;
-                string photoPath = DNAFusion.PhotoPath();
+                string photoPath = Flex.Common.DNAFusion.PhotoPath();
 
                 // Candidates are tried in order, and the first one with an image extension that
                 // exists on disk is used.
@@ -185,7 +185,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         public static Binary ToBinary(dboPhoto photo, bool thumbnail, bool raw)
         {
             Uri uri = null;
-            string photoPath = DNAFusion.PhotoPath();
+            string photoPath = Flex.Common.DNAFusion.PhotoPath();
             string photoName = photo.PhotoName;
             if (ValidExtensions.Exists(p => Path.GetExtension(photoName).Equals(p, StringComparison.OrdinalIgnoreCase)))
             {

@@ -9,17 +9,6 @@ using System.Xml.Serialization;
 using System.Reflection;
 
 namespace PrilaRio.dnaFusion.Flex.V1 {
-  [System.Reflection.Obfuscation(Exclude=true, ApplyToMembers=false)]
-  [Activator]
-  public class OperatorValidationResult_Activator : ITypeActivator {  
-    /// <summary>
-    /// Each call returns a new, empty instance. The remoting layer fills it in afterwards through
-    /// ReadComplex.
-    /// </summary>
-    public Object CreateInstance() {
-      return new OperatorValidationResult();
-    }
-  }
 
   /// <summary>
   /// Alarm record for one piece of door or panel hardware. Every property setter stores the value

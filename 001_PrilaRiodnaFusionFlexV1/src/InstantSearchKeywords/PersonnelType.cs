@@ -43,12 +43,27 @@ namespace PrilaRio.dnaFusion.Flex.V1.InstantSearchKeywords
 
             return People;
         }
+
+        /// <summary>
+        /// Personnel type names that contain one of the terms, or with member terms the names of
+        /// the people the search finds.
+        /// </summary>
+        public override IQueryable<string> AutoComplete(AInstantSearch instantSearch)
+        {
+            if (instantSearch.HasMember) return FullNames(Search(instantSearch));
+
+            var types = LoadPersonnelTypes(instantSearch.Context);
+
+            return PersonnelTypeIndexes(instantSearch.Criteria, instantSearch.Context)
+                .Select(q => types[q])
+                .AsQueryable();
+        }
     
         /// <summary>
         /// Reads custom personnel types from settings table and aggregates with built in types.
         /// </summary>
         /// <returns>List sorted by value.</returns>
-        private List<string> LoadPersonnelTypes(DNAFusionDbContext DbContext)
+        internal List<string> LoadPersonnelTypes(DNAFusionDbContext DbContext)
         {
             // Static personnel types
             var PersonnelTypes = new List<string>()

@@ -53,11 +53,11 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
             new ACCommandType(V1.DNADoorMode.Disable.ToString(), "Disable", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands),
             new ACCommandType(V1.DNADoorMode.Unlocked.ToString(), "Unlocked", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands),
             new ACCommandType(V1.DNADoorMode.Locked.ToString(), "Locked", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands),
-            new ACCommandType(V1.DNADoorMode.FacilityCode.ToString(), "Facility Code", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands),
+            new ACCommandType(V1.DNADoorMode.FacilityCodeOnly.ToString(), "Facility Code", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands),
             new ACCommandType(V1.DNADoorMode.CardOnly.ToString(), "Card Only", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands),
             new ACCommandType(V1.DNADoorMode.PinOnly.ToString(), "Pin Only", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands),
             new ACCommandType(V1.DNADoorMode.CardAndPinRequired.ToString(), "Card and Pin", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands),
-            new ACCommandType(V1.DNADoorMode.CardOrPINRequired.ToString(), "Card or Pin", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands)
+            new ACCommandType(V1.DNADoorMode.CardOrPinRequired.ToString(), "Card or Pin", ACBuiltInIconKeys.Command, Properties.Empty, Categories.DoorModeCommands)
         };
 
         internal static ACCommandType[] MPCommands =

@@ -2,6 +2,7 @@ using CookComputing.XmlRpc;
 using Gurock.SmartInspect;
 using PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration;
 using PrilaRio.dnaFusion.Flex.Milestone.Plugin;
+using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.V1;
 using System;
 using System.Collections.Concurrent;
@@ -457,7 +458,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
                 ACBuiltInIconKeys.Door,
                 Properties.Empty,
                 "Door",
-                PackedAddress.Encode(V1.HardwareTypes.Controller, 1, door.Controller)
+                PackedAddress.Encode(Common.HardwareTypes.Controller, 1, door.Controller)
                     .ToString(CultureInfo.InvariantCulture));
         }
 
@@ -503,7 +504,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
                  "DnaSubcontroller",
                 Properties.Empty,
                 "Subcontroller",
-                PackedAddress.Encode(V1.HardwareTypes.Controller, controller: subController.Controller)
+                PackedAddress.Encode(Common.HardwareTypes.Controller, controller: subController.Controller)
                     .ToString(CultureInfo.InvariantCulture));
         }
 
@@ -522,7 +523,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
                 Properties.Empty,
                 "MP",
                 PackedAddress.Encode(
-                        V1.HardwareTypes.Point,
+                        Common.HardwareTypes.Point,
                         controller: input.Controller,
                         subController: input.SubController)
                     .ToString(CultureInfo.InvariantCulture));
@@ -539,7 +540,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
                 Properties.Empty,
                 "CP",
                 PackedAddress.Encode(
-                        V1.HardwareTypes.Point,
+                        Common.HardwareTypes.Point,
                         controller: output.Controller,
                         subController: output.SubController)
                     .ToString(CultureInfo.InvariantCulture));

@@ -9,6 +9,7 @@ using System.Timers;
 using PrilaRio.dnaFusion.Flex.Milestone.EnvironmentInfo;
 using PrilaRio.dnaFusion.Flex.Milestone.Processes;
 using PrilaRio.dnaFusion.Flex.Milestone.Security;
+using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.V1;
 using PrilaRio.dnaFusion.Flex.Milestone.Plugin;
 using VideoOS.Platform.AccessControl.Elements;
@@ -229,7 +230,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
             {
                 ApiKey = _system.ConfigurationManager.ApiKey,
                 ServiceUrl = _system.ConfigurationManager.ServiceUrl,
-                SubscribeTo = SubscribeTo.AllEvents
+                SubscribeTo = SubscribeTo.Events
             };
 
             _eventReceiver.OnEvent += OnEventReceiverOnEvent;

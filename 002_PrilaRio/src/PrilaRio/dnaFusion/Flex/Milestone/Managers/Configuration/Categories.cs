@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
 using PrilaRio.dnaFusion.Flex.Milestone.Plugin;
+using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.V1;
 using VideoOS.Platform.AccessControl.Plugin;
 
@@ -117,7 +118,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
 				var subController = 0;
 				// The sub-controller value that comes out of decoding is thrown away; door
 				// commands use only site, controller and door.
-				Flex.V1.PackedAddress.Decode(PackedAddress, ref ht, ref _site, ref _controller, ref _door, ref subController);
+				Flex.Common.PackedAddress.Decode(PackedAddress, ref ht, ref _site, ref _controller, ref _door, ref subController);
 			}
 
 			_status = new ACState(
@@ -259,7 +260,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
 			{
 				PackedAddress = testPa;
 				var ht = HardwareTypes.ControlPoint;
-				Flex.V1.PackedAddress.Decode(PackedAddress, ref ht, ref _site, ref _controller, ref _subcontroller, ref _point);
+				Flex.Common.PackedAddress.Decode(PackedAddress, ref ht, ref _site, ref _controller, ref _subcontroller, ref _point);
 			}
 			else
 			{
@@ -317,7 +318,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
 				icon = "DnaControlPoint";
 			}
 
-			Gurock.SmartInspect.SiAuto.Main.LogMessage("ControlPointItem.SetStatus: Active/Fault={0}/{1}; Address={2}", status.Active, status.Fault, Flex.V1.PackedAddress.ToString((int)status.Address));
+			Gurock.SmartInspect.SiAuto.Main.LogMessage("ControlPointItem.SetStatus: Active/Fault={0}/{1}; Address={2}", status.Active, status.Fault, Flex.Common.PackedAddress.ToString((int)status.Address));
 
 			_status = new ACState(Id, ids.ToArray(), icon, Properties.Empty);
 		}
@@ -329,9 +330,9 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
 			switch (command)
 			{
 				case "Activate":
-					return await ControlPointMode(DNAControlPointMode.On);
+					return await ControlPointMode(DNAControlPointMode.Activate);
 				case "Deactivate":
-					return await ControlPointMode(DNAControlPointMode.Off);
+					return await ControlPointMode(DNAControlPointMode.Deactivate);
 				case "Momentary":
 					return await ControlPointMode(DNAControlPointMode.Momentary);
 				case "Pulse":

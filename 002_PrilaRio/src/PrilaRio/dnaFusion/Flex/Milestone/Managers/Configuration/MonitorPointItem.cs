@@ -8,6 +8,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
     using Annotations;
     using Gurock.SmartInspect;
     using Microsoft.Threading.Tasks;
+    using PrilaRio.dnaFusion.Flex.Common;
     using PrilaRio.dnaFusion.Flex.V1;
     using Plugin;
     using static Gurock.SmartInspect.SiAuto;
@@ -48,7 +49,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
                 // Decode takes the hardware type by reference, so it starts with every flag set.
                 // The value is not read afterwards.
                 var hardwareType = AllHardwareTypes;
-                PrilaRio.dnaFusion.Flex.V1.PackedAddress.Decode(PackedAddress, ref hardwareType, ref _site, ref _controller, ref _subController, ref _point);
+                PrilaRio.dnaFusion.Flex.Common.PackedAddress.Decode(PackedAddress, ref hardwareType, ref _site, ref _controller, ref _subController, ref _point);
                 Main.LogMessage($"~~~~~ MonitorPointItem: Parsing success: _site={_site}; _controller={_controller}; _subController={_subController}; _point={_point}");
             }
             else
@@ -104,7 +105,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
                 iconKey = "DnaMonitorPoint";
             }
 
-            Main.LogMessage($"MonitorPointItem.SetStatus: Active/Fault={status.Active}/{status.Fault}; Address={PrilaRio.dnaFusion.Flex.V1.PackedAddress.ToString((int)status.Address)}");
+            Main.LogMessage($"MonitorPointItem.SetStatus: Active/Fault={status.Active}/{status.Fault}; Address={PrilaRio.dnaFusion.Flex.Common.PackedAddress.ToString((int)status.Address)}");
 
             _status = new ACState(Id, stateCollection.ToArray(), iconKey, Properties.Empty);
         }

@@ -1,0 +1,3 @@
+// Namespaces of the messaging library that the files import but take nothing from.
+namespace PrilaRio.Messaging.Messages { }
+namespace PrilaRio.Messaging.Emails { }

@@ -1,0 +1,32 @@
+namespace PrilaRio.dnaFusion.Flex.Common
+{
+  /// <summary>Systems outside DNA Fusion that credentials are downloaded to (SrcSystem).</summary>
+  public enum ExternalSystems
+  {
+    DNAFusion = 0,
+    GoneWest = 1
+  }
+
+  /// <summary>Operation of an external-system download row.</summary>
+  public enum ExternalSystemOperations
+  {
+    Add = 1,
+    Modify = 2,
+    Delete = 3
+  }
+
+  /// <summary>Kind of an access level group.</summary>
+  public enum SubGroupTypes
+  {
+    Normal = 0,
+    Elevator = 1,
+    Precision = 2
+  }
+
+  /// <summary>Kind of a group record.</summary>
+  public enum GroupType
+  {
+    Personnel = 0,
+    AccessLevel = 1
+  }
+}

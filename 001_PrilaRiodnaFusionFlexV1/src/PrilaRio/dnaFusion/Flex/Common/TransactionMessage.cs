@@ -1,0 +1,20 @@
+using TinyMessenger;
+
+namespace PrilaRio.dnaFusion.Flex.Common
+{
+  /// <summary>
+  /// A DNA Fusion transaction (its XML) published on the messenger hub for the event subscribers.
+  /// </summary>
+  public class TransactionMessage : ITinyMessage
+  {
+    public TransactionMessage(object sender, string content)
+    {
+      Sender = sender;
+      Content = content;
+    }
+
+    public object Sender { get; private set; }
+
+    public string Content { get; private set; }
+  }
+}

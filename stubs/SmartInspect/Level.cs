@@ -1,0 +1,26 @@
+// Stand-in for Gurock SmartInspect's log levels and source-stream kinds.
+namespace Gurock.SmartInspect
+{
+    public enum Level
+    {
+        Debug,
+        Verbose,
+        Message,
+        Warning,
+        Error,
+        Fatal,
+        Control
+    }
+
+    public enum SourceId
+    {
+        Html,
+        JavaScript,
+        VbScript,
+        Perl,
+        Sql,
+        Ini,
+        Python,
+        Xml
+    }
+}
