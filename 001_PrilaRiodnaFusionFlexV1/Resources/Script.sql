@@ -5,11 +5,13 @@
 -- a column per persistent property, both quoted with the exact C# spelling. Functions and their result columns are
 -- unquoted (PostgreSQL folds them to lower case); the data layer sends [Name] in the given SQL as "name".
 --
--- API keys (helper H3, APIKey.Load in PrilaRio.dnaFusion.Operators): table dbo."FlexV1APIKey" below.
+-- API keys (APIKey.Load in PrilaRio.dnaFusion.Operators): table dbo."FlexV1APIKey" below.
 --   "APIKey"          the key itself (primary key, compared exactly)
 --   "Name"            what the key is for
 --   "DevicePlatform"  integer value of the DevicePlatform enum
---   "ProfileName"     operator profile (dbo."DNAOperator"."OperatorProfileName") whose rights and tenants the key has
+--   "ProfileName"     operator profile (dbo."DNAOperatorProfile") whose rights and tenants the key has
+--   "SystemID"        the DNA Fusion client system a legacy key (39 characters or fewer) identifies
+--   "TenantID"        the tenant the key acts for, when set
 --   "Enabled"         a disabled key does not load
 --   "CreateDate"      when the key was made
 -- Adding a key: INSERT INTO dbo."FlexV1APIKey" ("APIKey", "Name", "ProfileName") VALUES ('<key>', '<name>', '<profile>');
@@ -1252,11 +1254,21 @@ CREATE TABLE IF NOT EXISTS dbo."UserGroup" (
     PRIMARY KEY ("GroupID", "TenantID", "UserID")
 );
 
+-- Operator profiles (Flex.Common.Internal.dboDNAOperatorProfile): the rights bit array and the security levels
+-- (bit n = level n) of each profile.
+CREATE TABLE IF NOT EXISTS dbo."DNAOperatorProfile" (
+    "OperatorProfileName" text NOT NULL PRIMARY KEY,
+    "OperatorRights" bytea,
+    "OperatorSecurityLevels" integer
+);
+
 CREATE TABLE IF NOT EXISTS dbo."FlexV1APIKey" (
     "APIKey" text NOT NULL PRIMARY KEY,
     "Name" text,
     "DevicePlatform" integer NOT NULL DEFAULT 0,
     "ProfileName" text,
+    "SystemID" integer NOT NULL DEFAULT 0,
+    "TenantID" integer,
     "Enabled" boolean NOT NULL DEFAULT true,
     "CreateDate" timestamp NOT NULL DEFAULT now()
 );
@@ -1313,6 +1325,10 @@ CREATE OR REPLACE FUNCTION dbo.FlexV1_FilterTenantByPackedAddress(_packed intege
     SELECT dbo.FlexV1_FilterTenantByPoint((coalesce(_packed, 0) >> 25) & 63, (coalesce(_packed, 0) >> 17) & 255, _profile)
 $$;
 
+CREATE OR REPLACE FUNCTION dbo.FlexV1_FilterTenantByPackedAddress(_packed bigint, _profile text) RETURNS integer LANGUAGE sql STABLE AS $$
+    SELECT dbo.FlexV1_FilterTenantByPackedAddress(((_packed << 32) >> 32)::integer, _profile)
+$$;
+
 -- Event classes (the AccessGranted and AccessDenied event type lists of DNAEventFilterExtension). With the filter
 -- off (false or NULL) the event is not filtered in.
 
@@ -1337,24 +1353,29 @@ CREATE OR REPLACE FUNCTION dbo.FlexV1_EventFilteredIn(_eventindex integer, _gran
         OR dbo.FlexV1_IsAccessGranted(_eventindex, _granted) = 1 OR dbo.FlexV1_IsAccessDenied(_eventindex, _denied) = 1
 $$;
 
--- Addresses: site.controller, then the device within it, as the hardware row with that packed address names it.
+-- Addresses as PackedAddress.ToString writes them: the hardware type (bits 0-4), then site (25-30), controller
+-- (17-24), sub-controller (5-11) and point (12-16) where the type has them, e.g. "Door 1:2:3".
 
-CREATE OR REPLACE FUNCTION dbo.udfAddressFromPacked(_packed integer) RETURNS text LANGUAGE sql STABLE AS $$
-    SELECT CASE WHEN _packed IS NULL THEN NULL ELSE coalesce(
-        (SELECT format('%s.%s.D%s', "Site", "SSP", "DoorID") FROM dbo."Door" WHERE "PackedAddress" = _packed LIMIT 1),
-        (SELECT format('%s.%s.%s.R%s', "Site", "Controller", "Subcontroller", "ReaderNumber") FROM dbo."Reader" WHERE "PackedAddress" = _packed LIMIT 1),
-        (SELECT format('%s.%s.%s.I%s', "Site", "Controller", "Subcontroller", "PointNumber") FROM dbo."InputPoint" WHERE "PackedAddress" = _packed LIMIT 1),
-        (SELECT format('%s.%s.%s.O%s', "Site", "Controller", "Subcontroller", "PointNumber") FROM dbo."OutputPoint" WHERE "PackedAddress" = _packed LIMIT 1),
-        (SELECT format('%s.%s.A%s', "Site", "Controller", "AreaNumber") FROM dbo."AccessArea" WHERE "PackedAddress" = _packed LIMIT 1),
-        (SELECT format('%s.%s.%s', "Site", "Controller", "Subcontroller") FROM dbo."Subcontroller" WHERE "PackedAddress" = _packed LIMIT 1),
-        format('%s.%s', (_packed >> 25) & 63, (_packed >> 17) & 255)) END
+CREATE OR REPLACE FUNCTION dbo.udfAddressFromPacked(_packed integer) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+    SELECT CASE WHEN _packed IS NULL THEN NULL
+                WHEN _packed < 0 THEN _packed::text
+                ELSE coalesce((ARRAY['None', 'Controller', 'Door', 'SASM', 'NetworkInterfaceModule', 'Lonworks', 'MonitorPointGroup',
+                                     'MonitorPointInput', 'MonitorPointOutput', 'TimeSchedule', 'Transmitter', 'Relay', 'DTIOAlarm',
+                                     'AccessPanelDoorPoint', 'AccessPanelAuxPoint', 'AccessPanelAlarmPoint', 'AccessPanelReaderPoint',
+                                     'Point', 'MonitorPoint', 'ControlPoint', 'DoorHolder', 'Machine', 'OmniHost', 'OmniLite', 'OmniPass',
+                                     'OmniPortal'])[(_packed & 31) + 1],
+                              CASE WHEN _packed & 31 = 31 THEN 'Unknown' ELSE (_packed & 31)::text END)
+                     || ' ' || CASE WHEN _packed & 31 = 4 THEN ((_packed >> 25) & 63)::text
+                                    WHEN _packed & 31 IN (1, 3) THEN concat_ws(':', (_packed >> 25) & 63, (_packed >> 17) & 255)
+                                    WHEN (_packed >> 12) & 31 = 0 THEN concat_ws(':', (_packed >> 25) & 63, (_packed >> 17) & 255, (_packed >> 5) & 127)
+                                    ELSE concat_ws(':', (_packed >> 25) & 63, (_packed >> 17) & 255, (_packed >> 5) & 127, (_packed >> 12) & 31) END
+           END
 $$;
 
+-- A transaction's source: its packed address, or the parts it names when it has none.
 CREATE OR REPLACE FUNCTION dbo.udfTransAddress(_site integer, _controller integer, _subcontroller integer, _pointid integer,
-                                               _pointtype integer, _sourcenumber integer, _packed integer) RETURNS text LANGUAGE sql STABLE AS $$
-    SELECT coalesce(
-        (SELECT dbo.udfAddressFromPacked(_packed) WHERE _packed IS NOT NULL AND _packed & 131071 <> 0),
-        concat_ws('.', _site, _controller, _subcontroller, _pointid))
+                                               _pointtype integer, _sourcenumber integer, _packed integer) RETURNS text LANGUAGE sql IMMUTABLE AS $$
+    SELECT coalesce(dbo.udfAddressFromPacked(_packed), concat_ws(':', _site, _controller, _subcontroller, _pointid))
 $$;
 
 -- Who may pass which door: each door of a credential's access levels, and each precision access
@@ -1613,7 +1634,7 @@ LANGUAGE sql STABLE AS $$
      WHERE dbo.FlexV1_InList(k."TenantID", _tenantids) AND dbo.FlexV1_InGroup(p."UserID", _personnelgroup)
        AND dbo.FlexV1_InList(p."PersonnelType", _personneltypes) AND dbo.FlexV1_InList(k."Cardtype", _cardtypes)
        AND (NOT coalesce(_onlyactivecards, false) OR k."Active")
-       AND NOT (cardinality(dbo.FlexV1_IntList(_packedaddresses)) = 0 AND k."LastAccessDate" >= _eventdatetime)
+       AND NOT coalesce(cardinality(dbo.FlexV1_IntList(_packedaddresses)) = 0 AND k."LastAccessDate" >= _eventdatetime, false)
        AND NOT EXISTS (SELECT 1 FROM dbo."Transaction" t
                         WHERE t."KeyNumber" = k."KeyNumber" AND t."UserID" = k."UserID" AND t."EventDateTime" >= _eventdatetime
                           AND dbo.FlexV1_IsAccessGranted(t."EventTypeIndex", true) = 1

@@ -32,6 +32,14 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
               public static int FlexV1_FilterTenantByPackedAddress(int? packedAddress, string profile) {
                     throw new NotImplementedException(); 
               }
+
+              /// <summary>
+              /// The same SQL function for the hardware tables whose PackedAddress column is a long.
+              /// </summary>
+              [MappedFunction(Name = "[dbo].[FlexV1_FilterTenantByPackedAddress]", IsDeterministic = false, Backend = Backend.MsSql)]
+              public static int FlexV1_FilterTenantByPackedAddress(long? packedAddress, string profile) {
+                    throw new NotImplementedException();
+              }
               
               /// <summary>
               /// Maps to the SQL function FlexV1_FilterTenantByPoint. Use it inside LINQ to Telerik OpenAccess ORM queries with constructs like "MyObjectClass.PersistentProperty == DNAFusionDbContext.FlexV1_FilterTenantByPoint(site, controller, profile)".

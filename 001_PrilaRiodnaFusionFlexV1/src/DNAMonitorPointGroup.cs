@@ -35,7 +35,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             public int GetHashCode(dboInputPoint obj)
             {
                 // Equal PackedAddress values give equal hashes, as Equals requires.
-                return obj.PackedAddress;
+                return obj.PackedAddress.GetHashCode();
             }
         }
 

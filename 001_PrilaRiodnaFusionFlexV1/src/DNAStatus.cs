@@ -69,7 +69,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
               if (this.Online == false) {
                 return dnaFusion.Flex.V1.DNAHardwareState.Offline;
               } else {
-                if (this.Fault != DNAFault.NormalFaultState)
+                if (this.Fault != DNAFault.Inactive)
                 {
                   // Each fault maps to its own Fault1 to Fault6. Unlisted fault values fall back
                   // to Fault1.
@@ -149,7 +149,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             return dnaFusion.Flex.V1.DNAHardwareState.Offline;
           // Any fault shows as Fault1 here, unlike the door and alarm-point cases, which tell
           // faults apart.
-          if (this.Fault != DNAFault.NormalFaultState)
+          if (this.Fault != DNAFault.Inactive)
             return dnaFusion.Flex.V1.DNAHardwareState.Fault1;
           if (!this.Active)
             return dnaFusion.Flex.V1.DNAHardwareState.Inactive;
@@ -164,7 +164,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             return dnaFusion.Flex.V1.DNAHardwareState.Active;
         case dnaFusion.Flex.Common.HardwareTypes.AccessPanelAlarmPoint:
           // No Online check, so an alarm point can report a fault or activity while offline.
-          if (this.Fault != DNAFault.NormalFaultState)
+          if (this.Fault != DNAFault.Inactive)
           {
             switch (this.Fault)
             {

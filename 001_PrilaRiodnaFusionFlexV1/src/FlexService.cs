@@ -61,7 +61,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
       {
         var connectionstring = Flex.Common.Configuration.GetReadOnly().ConnectionString;
 
-        var d = new DUST();
+        var d = new PrilaRio.DUST.OpenAccess.DUST();
         d.LoadFromResource("Script");
         // The Application Name suffix tags the script's database session as FlexV1.
         d.ConnectionString = string.Format("{0};Application Name={1}", connectionstring, "FlexV1");

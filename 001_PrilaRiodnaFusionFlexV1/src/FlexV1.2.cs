@@ -44,7 +44,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
 				if (!reasons.Any(p => p.ID == disabledReason))
 				{
-					throw new Common.FlexOutOfRangeException(String.Format("disabledReason value '{0}' is not valid", disabledReason));
+					throw new FlexOutOfRangeException(String.Format("disabledReason value '{0}' is not valid", disabledReason));
 				}
 				// Card type 3 together with the reason is what this service writes to deactivate a
 				// card; ModifyCredential then saves it and pushes it to the controllers.
@@ -86,7 +86,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
 				if (!reasons.Any(p => p.ID == disabledReason))
 				{
-					throw new Common.FlexOutOfRangeException(String.Format("disabledReason value '{0}' is not valid", disabledReason));
+					throw new FlexOutOfRangeException(String.Format("disabledReason value '{0}' is not valid", disabledReason));
 				}
                 cred.CardType = 3;
                 cred.DisabledReason = disabledReason;

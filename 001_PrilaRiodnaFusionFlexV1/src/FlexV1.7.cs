@@ -99,7 +99,8 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
                         result,
                         "Remove Access Level",
                         DateTime.Now,
-                        item.CredentialID
+                        item.CredentialID,
+                        card.TenantID
                         );
 
                     // If no other access levels are left for this card on the controller, delete the card from the controller.

@@ -39,11 +39,10 @@ namespace PrilaRio.dnaFusion.Flex.V1
         // and every door shares the one time schedule.
         DNACardAccessLevel[] accessLevels = (from p in doors select new DNACardAccessLevel
         {
-          AccessLevel = p.Door,
-          TimeScheduleID = timeScheduleID,
+          Door = p.DoorID,
+          TimeSchedule = timeScheduleID,
           Site = p.Site,
           Controller = p.Controller,
-          IsCardholderOnly = false,
           IsPrecisionAccess = true
         }).ToArray();
 
@@ -54,7 +53,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         {
           // The keycard is attached to every level before the hand-off, so each level names the
           // card it belongs to.
-          accessLevels.ForEach(p => p.Keycard = cardrecord);
+          accessLevels.ForEach(p => p.CredentialID = cardrecord.KeycardID);
           ApplyCardAccessLevelsToCredential(apiKey, accessLevels);
         }
         

@@ -9,7 +9,6 @@ using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.Common.Internal;
 using PrilaRio.dnaFusion.Library;
 using PrilaRio.dnaFusion.Operators;
-using SiAuto = Gurock.SmartInspect.SiAuto;
 using System.Runtime.InteropServices;
 
 namespace PrilaRio.dnaFusion.Flex.V1

@@ -35,7 +35,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("ASite");
                 // Enum-typed values go through the generic Read with a type argument rather than a
                 // typed reader, so they are also handed to the disposer below.
-                PrilaRio.dnaFusion.CommandCode command = (PrilaRio.dnaFusion.CommandCode)__Message.Read("ACommand", typeof(PrilaRio.dnaFusion.CommandCode), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.CommandCode command = (PrilaRio.dnaFusion.Flex.V1.CommandCode)__Message.Read("ACommand", typeof(PrilaRio.dnaFusion.Flex.V1.CommandCode), StreamingFormat.Default);
                 System.String parameter = __Message.ReadAnsiString("AParameter");
                 System.Int64 objectID = __Message.ReadInt64("AObjectID");
                 System.Int32 controller = __Message.ReadInt32("AController");
@@ -71,7 +71,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("ASite");
                 System.Int32 controller = __Message.ReadInt32("AController");
                 System.Int32 door = __Message.ReadInt32("ADoor");
-                PrilaRio.dnaFusion.DNADoorAlarm alarm = (PrilaRio.dnaFusion.DNADoorAlarm)__Message.Read("AAlarm", typeof(PrilaRio.dnaFusion.DNADoorAlarm), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNADoorAlarm alarm = (PrilaRio.dnaFusion.Flex.V1.DNADoorAlarm)__Message.Read("AAlarm", typeof(PrilaRio.dnaFusion.Flex.V1.DNADoorAlarm), StreamingFormat.Default);
                 System.Boolean mask = __Message.ReadBoolean("AMask");
                 
                 // track temp variables which need to be disposed
@@ -96,7 +96,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("ASite");
                 System.Int32 controller = __Message.ReadInt32("AController");
                 System.Int32 door = __Message.ReadInt32("ADoor");
-                PrilaRio.dnaFusion.DNADoorMode doorMode = (PrilaRio.dnaFusion.DNADoorMode)__Message.Read("ADoorMode", typeof(PrilaRio.dnaFusion.DNADoorMode), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNADoorMode doorMode = (PrilaRio.dnaFusion.Flex.V1.DNADoorMode)__Message.Read("ADoorMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNADoorMode), StreamingFormat.Default);
                 
                 // track temp variables which need to be disposed
                 __ObjectDisposer.Add(doorMode);
@@ -120,7 +120,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("ASite");
                 System.Int32 controller = __Message.ReadInt32("AController");
                 System.Int32 door = __Message.ReadInt32("ADoor");
-                PrilaRio.dnaFusion.DNADoorMode doorMode = (PrilaRio.dnaFusion.DNADoorMode)__Message.Read("ADoorMode", typeof(PrilaRio.dnaFusion.DNADoorMode), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNADoorMode doorMode = (PrilaRio.dnaFusion.Flex.V1.DNADoorMode)__Message.Read("ADoorMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNADoorMode), StreamingFormat.Default);
                 
                 // track temp variables which need to be disposed
                 __ObjectDisposer.Add(doorMode);
@@ -144,7 +144,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("ASite");
                 System.Int32 controller = __Message.ReadInt32("AController");
                 System.Int32 door = __Message.ReadInt32("ADoor");
-                PrilaRio.dnaFusion.DNADoorMode doorMode = (PrilaRio.dnaFusion.DNADoorMode)__Message.Read("ADoorMode", typeof(PrilaRio.dnaFusion.DNADoorMode), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNADoorMode doorMode = (PrilaRio.dnaFusion.Flex.V1.DNADoorMode)__Message.Read("ADoorMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNADoorMode), StreamingFormat.Default);
                 System.Int32 minutes = __Message.ReadInt32("AMinutes");
                 
                 // track temp variables which need to be disposed
@@ -169,7 +169,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("ASite");
                 System.Int32 controller = __Message.ReadInt32("AController");
                 System.Int32 door = __Message.ReadInt32("ADoor");
-                PrilaRio.dnaFusion.DNADoorMode doorMode = (PrilaRio.dnaFusion.DNADoorMode)__Message.Read("ADoorMode", typeof(PrilaRio.dnaFusion.DNADoorMode), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNADoorMode doorMode = (PrilaRio.dnaFusion.Flex.V1.DNADoorMode)__Message.Read("ADoorMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNADoorMode), StreamingFormat.Default);
                 System.DateTime timeOfDay = __Message.ReadDateTime("ATimeOfDay");
                 
                 // track temp variables which need to be disposed
@@ -209,7 +209,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("ASite");
                 System.Int32 controller = __Message.ReadInt32("AController");
                 System.Int32 elevator = __Message.ReadInt32("AElevator");
-                PrilaRio.dnaFusion.DNADoorMode mode = (PrilaRio.dnaFusion.DNADoorMode)__Message.Read("AMode", typeof(PrilaRio.dnaFusion.DNADoorMode), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNADoorMode mode = (PrilaRio.dnaFusion.Flex.V1.DNADoorMode)__Message.Read("AMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNADoorMode), StreamingFormat.Default);
                 
                 // track temp variables which need to be disposed
                 __ObjectDisposer.Add(mode);
@@ -233,7 +233,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("site");
                 System.Int32 controller = __Message.ReadInt32("controller");
                 System.Int32 monitorPointGroupID = __Message.ReadInt32("monitorPointGroupID");
-                PrilaRio.dnaFusion.DNAControlMPG controlMode = (PrilaRio.dnaFusion.DNAControlMPG)__Message.Read("controlMode", typeof(PrilaRio.dnaFusion.DNAControlMPG), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNAControlMPG controlMode = (PrilaRio.dnaFusion.Flex.V1.DNAControlMPG)__Message.Read("controlMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNAControlMPG), StreamingFormat.Default);
                 
                 // track temp variables which need to be disposed
                 __ObjectDisposer.Add(controlMode);
@@ -275,7 +275,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 controller = __Message.ReadInt32("AController");
                 System.Int32 subcontroller = __Message.ReadInt32("ASubcontroller");
                 System.Int32 point = __Message.ReadInt32("APoint");
-                PrilaRio.dnaFusion.DNAControlPointMode mode = (PrilaRio.dnaFusion.DNAControlPointMode)__Message.Read("AMode", typeof(PrilaRio.dnaFusion.DNAControlPointMode), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNAControlPointMode mode = (PrilaRio.dnaFusion.Flex.V1.DNAControlPointMode)__Message.Read("AMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNAControlPointMode), StreamingFormat.Default);
                 
                 // track temp variables which need to be disposed
                 __ObjectDisposer.Add(mode);
@@ -298,7 +298,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 System.Int32 site = __Message.ReadInt32("ASite");
                 System.Int32 controller = __Message.ReadInt32("AController");
                 System.Int32 timeSchedule = __Message.ReadInt32("ATimeSchedule");
-                PrilaRio.dnaFusion.DNATimeScheduleControl mode = (PrilaRio.dnaFusion.DNATimeScheduleControl)__Message.Read("AMode", typeof(PrilaRio.dnaFusion.DNATimeScheduleControl), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNATimeScheduleControl mode = (PrilaRio.dnaFusion.Flex.V1.DNATimeScheduleControl)__Message.Read("AMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNATimeScheduleControl), StreamingFormat.Default);
                 
                 // track temp variables which need to be disposed
                 __ObjectDisposer.Add(mode);
@@ -318,14 +318,14 @@ namespace PrilaRio.dnaFusion.Flex.V1
             {
                 System.String apiKey;
                 apiKey = __Message.ReadAnsiString("apiKey");
-                PrilaRio.dnaFusion.DirectControl control = (PrilaRio.dnaFusion.DirectControl)__Message.Read("AControl", typeof(PrilaRio.dnaFusion.DirectControl), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DirectControl control = (PrilaRio.dnaFusion.Flex.V1.DirectControl)__Message.Read("AControl", typeof(PrilaRio.dnaFusion.Flex.V1.DirectControl), StreamingFormat.Default);
                 System.Int32 hardwareControlID = __Message.ReadInt32("AHardwareControlID");
                 System.Int32 dnaSite = __Message.ReadInt32("ADNASite");
                 System.Int32 dnaSSP = __Message.ReadInt32("ADNASSP");
                 // All 24 fields must arrive in this order; the nine variables are always read even
                 // if variableQty is lower, so the client has to send every one of them.
                 System.Int32 commandOrder = __Message.ReadInt32("ACommandOrder");
-                PrilaRio.dnaFusion.CommandCode dnaCommand = (PrilaRio.dnaFusion.CommandCode)__Message.Read("ADNACommand", typeof(PrilaRio.dnaFusion.CommandCode), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.CommandCode dnaCommand = (PrilaRio.dnaFusion.Flex.V1.CommandCode)__Message.Read("ADNACommand", typeof(PrilaRio.dnaFusion.Flex.V1.CommandCode), StreamingFormat.Default);
                 System.Int32 dnaStation = __Message.ReadInt32("ADNAStation");
                 System.Int32 variableQty = __Message.ReadInt32("AVariableQty");
                 System.Int32 dnaVariable1 = __Message.ReadInt32("ADNAVariable1");
@@ -451,8 +451,8 @@ namespace PrilaRio.dnaFusion.Flex.V1
             {
                 System.String apiKey;
                 apiKey = __Message.ReadAnsiString("apiKey");
-                PrilaRio.dnaFusion.DNAFusionAlarm alarm = (PrilaRio.dnaFusion.DNAFusionAlarm)__Message.Read("alarm", typeof(PrilaRio.dnaFusion.DNAFusionAlarm), StreamingFormat.Default);
-                PrilaRio.dnaFusion.PendingAlarm alarmFlag = (PrilaRio.dnaFusion.PendingAlarm)__Message.Read("alarmFlag", typeof(PrilaRio.dnaFusion.PendingAlarm), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNAFusionAlarm alarm = (PrilaRio.dnaFusion.Flex.V1.DNAFusionAlarm)__Message.Read("alarm", typeof(PrilaRio.dnaFusion.Flex.V1.DNAFusionAlarm), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.PendingAlarm alarmFlag = (PrilaRio.dnaFusion.Flex.V1.PendingAlarm)__Message.Read("alarmFlag", typeof(PrilaRio.dnaFusion.Flex.V1.PendingAlarm), StreamingFormat.Default);
                 System.String dispatchText = __Message.ReadAnsiString("dispatchText");
                 
                 // track temp variables which need to be disposed
@@ -491,7 +491,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             {
                 System.String apiKey;
                 apiKey = __Message.ReadAnsiString("apiKey");
-                PrilaRio.dnaFusion.DNASendEvent eventData = (PrilaRio.dnaFusion.DNASendEvent)__Message.Read("eventData", typeof(PrilaRio.dnaFusion.DNASendEvent), StreamingFormat.Default);
+                PrilaRio.dnaFusion.Flex.V1.DNASendEvent eventData = (PrilaRio.dnaFusion.Flex.V1.DNASendEvent)__Message.Read("eventData", typeof(PrilaRio.dnaFusion.Flex.V1.DNASendEvent), StreamingFormat.Default);
                 
                 // track temp variables which need to be disposed
                 __ObjectDisposer.Add(eventData);

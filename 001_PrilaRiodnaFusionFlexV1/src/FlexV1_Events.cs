@@ -64,7 +64,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             {
                 var eventIds = (from q in DatabaseContext.dboEventDescriptions
                                 where filter.GroupIDs().Contains(q.Group)
-                                select q.EventTypeIndex).ToList();
+                                select (int?)q.EventTypeIndex).ToList();
 
                 // If the chosen groups contain no descriptions, eventIds is empty and the query
                 // matches no events.

@@ -10,7 +10,7 @@ using System.Data.Common;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Operators;
 using Gurock.SmartInspect;
-using SiAuto;
+using static SiAuto;
 
 namespace PrilaRio.dnaFusion.Flex.V1
 {

@@ -77,7 +77,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
                 // The members are read only for the group whose ID matches; an unknown groupId
                 // leaves the list empty.
-                List<AccessLevelGroupMember> groupMembers = AccessLevelMembersMembers(group, 2);
+                List<AccessLevelGroupMember> groupMembers = AccessLevelMembersMembers(group, 2).ToList();
 
                 foreach(AccessLevelGroupMember member in groupMembers)
                 {

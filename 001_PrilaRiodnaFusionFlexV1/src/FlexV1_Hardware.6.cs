@@ -84,7 +84,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         }
         // All data groups are returned, including excluded ones, which come back with Enabled set
         // to false rather than being dropped.
-        var datagroups = DatabaseContext.dboGroups.Where(q => q.GroupType == (int)DNAAccessLevelType.DataGroup).OrderBy(q => q.GroupName).Select(q => new DNAAccessLevelGroup
+        var datagroups = DatabaseContext.dboGroups.Where(q => q.GroupType == (int)GroupType.AccessLevel).OrderBy(q => q.GroupName).Select(q => new DNAAccessLevelGroup
         {
           UniqueKey = q.GroupID,
           Name = q.GroupName,

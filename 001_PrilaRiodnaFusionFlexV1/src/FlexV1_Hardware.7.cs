@@ -10,7 +10,7 @@ using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Services.EventProcessor;
 
 using Gurock.SmartInspect;
-using SiAuto;
+using static SiAuto;
 using PrilaRio.dnaFusion.Flex.ServerChannels;
 
 

@@ -124,7 +124,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 				} else {
 					// This runs on the results already limited to the site, controller and tenant
 					// above, so it can only remove levels, never add them.
-					return (from p in levels where p.LevelType != (int)SPAccessType.Unknown select p).ToArray();
+					return (from p in levels where (int)p.LevelType != (int)SPAccessType.Unknown select p).ToArray();
 				}
 			}
 			catch (Exception ex) {

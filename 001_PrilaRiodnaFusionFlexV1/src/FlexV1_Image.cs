@@ -14,7 +14,7 @@ using RemObjects.SDK.Server;
 using RemObjects.SDK.Types;
 
 using Gurock.SmartInspect;
-using SiAuto;
+using static SiAuto;
 
 namespace PrilaRio.dnaFusion.Flex.V1
 {

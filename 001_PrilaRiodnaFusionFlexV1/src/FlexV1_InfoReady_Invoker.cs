@@ -37,7 +37,7 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.Boolean filterInAccessDeniedEvents = __Message.ReadBoolean("filterInAccessDeniedEvents");
       // The cast throws InvalidCastException if the service instance does not implement
       // IFlexV1_InfoReady. In that case nothing has been written and no response options are set.
-      PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).CredentialTraceHistory(apiKey, skip, take, credentialId, startDate, stopDate, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
+      PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).CredentialTraceHistory(apiKey, skip, take, credentialId, startDate, stopDate, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
       // The result is registered before it is written, so it is still disposed if serialization or
       // finalization throws.
       __Disposer.Add(__Result);
@@ -46,7 +46,7 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       // the "...Response" name must match what clients expect, or they cannot match the reply to
       // their call.
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "CredentialTraceHistoryResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       // This is set only on the success path. If anything above throws, the exception leaves the
       // method and the out value is never observed.
@@ -98,10 +98,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.Boolean accessOnly = __Message.ReadBoolean("accessOnly");
       System.Boolean filterInAccessGrantedEvents = __Message.ReadBoolean("filterInAccessGrantedEvents");
       System.Boolean filterInAccessDeniedEvents = __Message.ReadBoolean("filterInAccessDeniedEvents");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).DoorTraceHistory(apiKey, skip, take, site, controller, door, startDate, stopDate, accessOnly, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
+      PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).DoorTraceHistory(apiKey, skip, take, site, controller, door, startDate, stopDate, accessOnly, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "DoorTraceHistoryResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -140,7 +140,7 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.Int32 take = __Message.ReadInt32("take");
       // An enum comes back from the generic Read as an object. It is unboxed through System.Enum
       // to the enum type, and a value of the wrong type throws InvalidCastException here.
-      PrilaRio.dnaFusion.Flex.V1.Common.DNAHardwareType hardwareType = ((PrilaRio.dnaFusion.Flex.V1.Common.DNAHardwareType)(System.Enum)(__Message.Read("hardwareType", typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNAHardwareType), RemObjects.SDK.StreamingFormat.Default)));
+      PrilaRio.dnaFusion.Flex.V1.DNAHardwareType hardwareType = ((PrilaRio.dnaFusion.Flex.V1.DNAHardwareType)(System.Enum)(__Message.Read("hardwareType", typeof(PrilaRio.dnaFusion.Flex.V1.DNAHardwareType), RemObjects.SDK.StreamingFormat.Default)));
       System.Int32 site = __Message.ReadInt32("site");
       System.Int32 controller = __Message.ReadInt32("controller");
       System.Int32 subController = __Message.ReadInt32("subController");
@@ -150,10 +150,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       // The enum is registered only after all reads succeed but before the service call, so it is
       // released even if the call throws.
       __Disposer.Add(((System.Enum)(hardwareType)));
-      PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).HardwareTraceHistory(apiKey, skip, take, hardwareType, site, controller, subController, point, startDate, stopDate);
+      PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).HardwareTraceHistory(apiKey, skip, take, hardwareType, site, controller, subController, point, startDate, stopDate);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "HardwareTraceHistoryResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -170,7 +170,7 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
     try
     {
       System.String apiKey = __Message.ReadAnsiString("apiKey");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNAHardwareType hardwareType = ((PrilaRio.dnaFusion.Flex.V1.Common.DNAHardwareType)(System.Enum)(__Message.Read("hardwareType", typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNAHardwareType), RemObjects.SDK.StreamingFormat.Default)));
+      PrilaRio.dnaFusion.Flex.V1.DNAHardwareType hardwareType = ((PrilaRio.dnaFusion.Flex.V1.DNAHardwareType)(System.Enum)(__Message.Read("hardwareType", typeof(PrilaRio.dnaFusion.Flex.V1.DNAHardwareType), RemObjects.SDK.StreamingFormat.Default)));
       System.Int32 site = __Message.ReadInt32("site");
       System.Int32 controller = __Message.ReadInt32("controller");
       System.Int32 subController = __Message.ReadInt32("subController");
@@ -204,10 +204,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       // service, not here.
       System.Int32 userId = __Message.ReadInt32("userId");
       System.Int32 credentialId = __Message.ReadInt32("credentialId");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNAHasAccessTo[] __Result = ((IFlexV1_InfoReady)__Instance).HasAccessToByCredential(apiKey, skip, take, userId, credentialId);
+      PrilaRio.dnaFusion.Flex.V1.DNAHasAccessTo[] __Result = ((IFlexV1_InfoReady)__Instance).HasAccessToByCredential(apiKey, skip, take, userId, credentialId);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "HasAccessToByCredentialResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNAHasAccessTo[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNAHasAccessTo[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -238,10 +238,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.Int32 skip = __Message.ReadInt32("skip");
       System.Int32 take = __Message.ReadInt32("take");
       System.Int32 userId = __Message.ReadInt32("userId");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNAHasAccessTo[] __Result = ((IFlexV1_InfoReady)__Instance).HasAccessToByPersonnel(apiKey, skip, take, userId);
+      PrilaRio.dnaFusion.Flex.V1.DNAHasAccessTo[] __Result = ((IFlexV1_InfoReady)__Instance).HasAccessToByPersonnel(apiKey, skip, take, userId);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "HasAccessToByPersonnelResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNAHasAccessTo[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNAHasAccessTo[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -271,10 +271,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.Int32 skip = __Message.ReadInt32("skip");
       System.Int32 take = __Message.ReadInt32("take");
       System.Int32 personnelGroup = __Message.ReadInt32("personnelGroup");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNALastUsed[] __Result = ((IFlexV1_InfoReady)__Instance).LastUsed(apiKey, skip, take, personnelGroup);
+      PrilaRio.dnaFusion.Flex.V1.DNALastUsed[] __Result = ((IFlexV1_InfoReady)__Instance).LastUsed(apiKey, skip, take, personnelGroup);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "LastUsedResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNALastUsed[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNALastUsed[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -312,10 +312,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.DateTime stopDate = __Message.ReadDateTime("stopDate");
       System.Boolean filterInAccessGrantedEvents = __Message.ReadBoolean("filterInAccessGrantedEvents");
       System.Boolean filterInAccessDeniedEvents = __Message.ReadBoolean("filterInAccessDeniedEvents");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).LegacyCredentialTraceHistory(apiKey, skip, take, cardNumber, startDate, stopDate, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
+      PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).LegacyCredentialTraceHistory(apiKey, skip, take, cardNumber, startDate, stopDate, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "LegacyCredentialTraceHistoryResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -366,10 +366,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       __Disposer.Add(personnelTypes);
       __Disposer.Add(cardTypes);
       __Disposer.Add(packedAddresses);
-      PrilaRio.dnaFusion.Flex.V1.Common.DNANonUse[] __Result = ((IFlexV1_InfoReady)__Instance).NonUse(apiKey, skip, take, personnelGroup, eventDateTime, personnelTypes, cardTypes, packedAddresses, onlyActiveCards);
+      PrilaRio.dnaFusion.Flex.V1.DNANonUse[] __Result = ((IFlexV1_InfoReady)__Instance).NonUse(apiKey, skip, take, personnelGroup, eventDateTime, personnelTypes, cardTypes, packedAddresses, onlyActiveCards);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "NonUseResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNANonUse[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNANonUse[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -421,10 +421,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.DateTime stopDate = __Message.ReadDateTime("stopDate");
       System.Boolean filterInAccessGrantedEvents = __Message.ReadBoolean("filterInAccessGrantedEvents");
       System.Boolean filterInAccessDeniedEvents = __Message.ReadBoolean("filterInAccessDeniedEvents");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).PersonnelTraceHistory(apiKey, skip, take, userId, startDate, stopDate, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
+      PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).PersonnelTraceHistory(apiKey, skip, take, userId, startDate, stopDate, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "PersonnelTraceHistoryResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -471,10 +471,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       // read. Clients of this call send these exact names, so both spellings must be kept.
       System.Boolean filterInAccessGrantedEvents = __Message.ReadBoolean("FilterInAccessGrantedEvents");
       System.Boolean filterInAccessDeniedEvents = __Message.ReadBoolean("FilterInAccessDeniedEvents");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).TraceHistoryByDoor(apiKey, pageSize, pageIndex, site, controller, door, startDate, stopDate, accessOnly, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
+      PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).TraceHistoryByDoor(apiKey, pageSize, pageIndex, site, controller, door, startDate, stopDate, accessOnly, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "TraceHistoryByDoorResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -497,10 +497,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.DateTime stopDate = __Message.ReadDateTime("stopDate");
       // Assa door calls identify the door by a single id instead of the site, controller and door
       // triple, and they return DNAAssaTraceHistory rather than DNATraceHistory.
-      PrilaRio.dnaFusion.Flex.V1.Common.DNAAssaTraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).TraceHistoryByAssaDoor(apiKey, skip, take, id, startDate, stopDate);
+      PrilaRio.dnaFusion.Flex.V1.DNAAssaTraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).TraceHistoryByAssaDoor(apiKey, skip, take, id, startDate, stopDate);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "TraceHistoryByAssaDoorResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNAAssaTraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNAAssaTraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -542,10 +542,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       // lower-case spelling used elsewhere.
       System.Boolean filterInAccessGrantedEvents = __Message.ReadBoolean("FilterInAccessGrantedEvents");
       System.Boolean filterInAccessDeniedEvents = __Message.ReadBoolean("FilterInAccessDeniedEvents");
-      PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).TraceHistoryByUserID(apiKey, pageSize, pageIndex, userID, startDate, stopDate, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
+      PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[] __Result = ((IFlexV1_InfoReady)__Instance).TraceHistoryByUserID(apiKey, pageSize, pageIndex, userID, startDate, stopDate, filterInAccessGrantedEvents, filterInAccessDeniedEvents);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "TraceHistoryByUserIDResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.DNATraceHistory[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -568,10 +568,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.Int32 door = __Message.ReadInt32("door");
       // The element type WhoDoesNotHaveAccessToDoor is written as the declared array type. A
       // change to that type changes the serialized result for every client.
-      PrilaRio.dnaFusion.Flex.V1.Common.WhoDoesNotHaveAccessToDoor[] __Result = ((IFlexV1_InfoReady)__Instance).WhoDoesNotHaveAccessToDoor(apiKey, skip, take, site, controller, door);
+      PrilaRio.dnaFusion.Flex.V1.WhoDoesNotHaveAccessToDoor[] __Result = ((IFlexV1_InfoReady)__Instance).WhoDoesNotHaveAccessToDoor(apiKey, skip, take, site, controller, door);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "WhoDoesNotHaveAccessToDoorResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.WhoDoesNotHaveAccessToDoor[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.WhoDoesNotHaveAccessToDoor[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -616,10 +616,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.Int32 site = __Message.ReadInt32("site");
       System.Int32 controller = __Message.ReadInt32("controller");
       System.Int32 door = __Message.ReadInt32("door");
-      PrilaRio.dnaFusion.Flex.V1.Common.WhoHasAccessToDoor[] __Result = ((IFlexV1_InfoReady)__Instance).WhoHasAccessToDoor(apiKey, skip, take, site, controller, door);
+      PrilaRio.dnaFusion.Flex.V1.WhoHasAccessToDoor[] __Result = ((IFlexV1_InfoReady)__Instance).WhoHasAccessToDoor(apiKey, skip, take, site, controller, door);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "WhoHasAccessToDoorResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.WhoHasAccessToDoor[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.WhoHasAccessToDoor[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }
@@ -640,10 +640,10 @@ public class FlexV1_InfoReady_Invoker : FlexV1_Base_Invoker
       System.Int32 id = __Message.ReadInt32("id");
       // This returns the same WhoHasAccessToDoor element type as the site/controller/door variant,
       // so both calls share one wire type.
-      PrilaRio.dnaFusion.Flex.V1.Common.WhoHasAccessToDoor[] __Result = ((IFlexV1_InfoReady)__Instance).WhoHasAccessToAssaDoor(apiKey, skip, take, id);
+      PrilaRio.dnaFusion.Flex.V1.WhoHasAccessToDoor[] __Result = ((IFlexV1_InfoReady)__Instance).WhoHasAccessToAssaDoor(apiKey, skip, take, id);
       __Disposer.Add(__Result);
       __Message.InitializeResponseMessage(__ServerChannelInfo, "Flex", "FlexV1_InfoReady", "WhoHasAccessToAssaDoorResponse");
-      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.Common.WhoHasAccessToDoor[]), RemObjects.SDK.StreamingFormat.Default);
+      __Message.Write("Result", __Result, typeof(PrilaRio.dnaFusion.Flex.V1.WhoHasAccessToDoor[]), RemObjects.SDK.StreamingFormat.Default);
       __Message.FinalizeMessage();
       __oResponseOptions = ResponseOptions.None;
     }

@@ -10,11 +10,6 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
 	public partial class FlexV1
 	{
-		/// <summary>
-		/// GroupType of the personnel groups in the Group table; access level groups are GroupType 2.
-		/// </summary>
-		internal const int PersonnelGroupType = 1;
-
 		#region Personnel Groups
 
 		[Description("Return a list of personnel groups")]
@@ -29,7 +24,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 				CanInvoke(apiKey, "RetrievePersonnelGroups");
 
 				var groups = DatabaseContext.dboGroups
-					.Where(p => p.GroupType == PersonnelGroupType)
+					.Where(p => p.GroupType == (int)GroupType.Personnel)
 					.Where(TenantFilterPredicate<dboGroup>())
 					.OrderBy(p => p.GroupName)
 					.ToList();
@@ -148,7 +143,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 					throw new FlexException(string.Format("Unable to locate personnel record by unique key: {0}", personnelID));
 				}
 
-				dboGroup group = DatabaseContext.dboGroups.FirstOrDefault(p => p.GroupID == groupID && p.GroupType == PersonnelGroupType);
+				dboGroup group = DatabaseContext.dboGroups.FirstOrDefault(p => p.GroupID == groupID && p.GroupType == (int)GroupType.Personnel);
 				if (group == null)
 				{
 					throw new FlexException(string.Format("Unable to locate personnel group: {0}", groupID));

@@ -26,3 +26,6 @@ namespace PrilaRio.dnaFusion.Flex.V1.Extensions { }
 namespace PrilaRio.dnaFusion.Flex.V1.Helpers { }
 namespace PrilaRio.dnaFusion.Flex.V1.Invokers { }
 namespace PrilaRio.dnaFusion.Flex.V1.Resources { }
+namespace PrilaRio.Common.WinAPI { }
+namespace PrilaRio.Common.Utilities { }
+namespace PrilaRio.dnaFusion.Library.Interfaces { }

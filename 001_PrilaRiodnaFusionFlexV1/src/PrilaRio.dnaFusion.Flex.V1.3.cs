@@ -146,7 +146,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
                             // not checked afterwards, so a failure on one controller does not stop
                             // the others.
                             string error = String.Empty;
-                            Commands commands = new Commands(this.ClientBase, DatabaseContext, new Commands.DeviceTarget(c.ControllerID, 0, true), true);
+                            Commands commands = new Commands(this.ClientBase, DatabaseContext, new Commands.DeviceTarget((int)c.PackedAddress, 0, true), true);
                             // The last tenant argument is the impersonated tenant ID only under
                             // tenant impersonation, otherwise 0.
                             commands.DeleteCredential(item.KeycardID, out error, InteractiveType.All, auditText, false, this.ClientBase.Impersonation == ClientImpersonation.Tenant ? this.ClientBase.ImpersonationTenantID : 0, true);

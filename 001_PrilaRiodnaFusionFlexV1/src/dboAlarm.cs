@@ -94,7 +94,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             int cam = PrilaRio.dnaFusion.Flex.Common.PackedAddress.DecodeCameraNumber(DisplayCode.GetValueOrDefault(-1));
             return new DNAFusionAlarm()
             {
-                HardwareType = ht,
+                HardwareType = ht.ToDNAHardwareType(),
                 Site = site,
                 Controller = controller,
                 SubController = subcontroller,

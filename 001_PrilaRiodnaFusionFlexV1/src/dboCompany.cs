@@ -25,7 +25,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         /// <summary>
         /// Migrate values from a DNACompanyInfo three tier (or two) object into a dboCompany object
         /// </summary>
-        public void Migrate(PrilaRio.dnaFusion.Flex.Common.DNACompanyInfo source)
+        public void Migrate(DNACompanyInfo source)
         {
             // UniqueKey is never read here, so migrating leaves CompanyID as it was and the source
             // cannot change which record this is.

@@ -169,11 +169,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_site(this);
+				return OpenAccessEnhancedGet_site(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_site(this, value);
+				OpenAccessEnhancedSet_site(this, value);
 			}
 		}
 
@@ -184,11 +184,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_controller(this);
+				return OpenAccessEnhancedGet_controller(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_controller(this, value);
+				OpenAccessEnhancedSet_controller(this, value);
 			}
 		}
 
@@ -199,11 +199,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_physicalAddress(this);
+				return OpenAccessEnhancedGet_physicalAddress(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_physicalAddress(this, value);
+				OpenAccessEnhancedSet_physicalAddress(this, value);
 			}
 		}
 
@@ -214,11 +214,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_controllerType(this);
+				return OpenAccessEnhancedGet_controllerType(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_controllerType(this, value);
+				OpenAccessEnhancedSet_controllerType(this, value);
 			}
 		}
 
@@ -226,11 +226,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_description(this);
+				return OpenAccessEnhancedGet_description(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_description(this, value);
+				OpenAccessEnhancedSet_description(this, value);
 			}
 		}
 
@@ -238,11 +238,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_baudRate(this);
+				return OpenAccessEnhancedGet_baudRate(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_baudRate(this, value);
+				OpenAccessEnhancedSet_baudRate(this, value);
 			}
 		}
 
@@ -250,11 +250,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_channelID(this);
+				return OpenAccessEnhancedGet_channelID(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_channelID(this, value);
+				OpenAccessEnhancedSet_channelID(this, value);
 			}
 		}
 
@@ -265,11 +265,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_connectionType(this);
+				return OpenAccessEnhancedGet_connectionType(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_connectionType(this, value);
+				OpenAccessEnhancedSet_connectionType(this, value);
 			}
 		}
 
@@ -277,11 +277,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_retryCount(this);
+				return OpenAccessEnhancedGet_retryCount(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_retryCount(this, value);
+				OpenAccessEnhancedSet_retryCount(this, value);
 			}
 		}
 
@@ -289,11 +289,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pollDelay(this);
+				return OpenAccessEnhancedGet_pollDelay(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pollDelay(this, value);
+				OpenAccessEnhancedSet_pollDelay(this, value);
 			}
 		}
 
@@ -301,11 +301,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_password(this);
+				return OpenAccessEnhancedGet_password(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_password(this, value);
+				OpenAccessEnhancedSet_password(this, value);
 			}
 		}
 
@@ -313,11 +313,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_gMToffset(this);
+				return OpenAccessEnhancedGet_gMToffset(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_gMToffset(this, value);
+				OpenAccessEnhancedSet_gMToffset(this, value);
 			}
 		}
 
@@ -325,11 +325,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_daylightSavings(this);
+				return OpenAccessEnhancedGet_daylightSavings(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_daylightSavings(this, value);
+				OpenAccessEnhancedSet_daylightSavings(this, value);
 			}
 		}
 
@@ -337,11 +337,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_offlineTime(this);
+				return OpenAccessEnhancedGet_offlineTime(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_offlineTime(this, value);
+				OpenAccessEnhancedSet_offlineTime(this, value);
 			}
 		}
 
@@ -353,11 +353,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_controllerFlags(this);
+				return OpenAccessEnhancedGet_controllerFlags(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_controllerFlags(this, value);
+				OpenAccessEnhancedSet_controllerFlags(this, value);
 			}
 		}
 
@@ -365,11 +365,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_precisionQty(this);
+				return OpenAccessEnhancedGet_precisionQty(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_precisionQty(this, value);
+				OpenAccessEnhancedSet_precisionQty(this, value);
 			}
 		}
 
@@ -377,11 +377,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_pinDigits(this);
+				return OpenAccessEnhancedGet_pinDigits(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_pinDigits(this, value);
+				OpenAccessEnhancedSet_pinDigits(this, value);
 			}
 		}
 
@@ -389,11 +389,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyTransactions(this);
+				return OpenAccessEnhancedGet_qtyTransactions(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyTransactions(this, value);
+				OpenAccessEnhancedSet_qtyTransactions(this, value);
 			}
 		}
 
@@ -401,11 +401,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtySIOs(this);
+				return OpenAccessEnhancedGet_qtySIOs(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtySIOs(this, value);
+				OpenAccessEnhancedSet_qtySIOs(this, value);
 			}
 		}
 
@@ -413,11 +413,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyMP(this);
+				return OpenAccessEnhancedGet_qtyMP(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyMP(this, value);
+				OpenAccessEnhancedSet_qtyMP(this, value);
 			}
 		}
 
@@ -425,11 +425,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyCP(this);
+				return OpenAccessEnhancedGet_qtyCP(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyCP(this, value);
+				OpenAccessEnhancedSet_qtyCP(this, value);
 			}
 		}
 
@@ -437,11 +437,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyACR(this);
+				return OpenAccessEnhancedGet_qtyACR(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyACR(this, value);
+				OpenAccessEnhancedSet_qtyACR(this, value);
 			}
 		}
 
@@ -449,11 +449,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyACLevels(this);
+				return OpenAccessEnhancedGet_qtyACLevels(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyACLevels(this, value);
+				OpenAccessEnhancedSet_qtyACLevels(this, value);
 			}
 		}
 
@@ -461,11 +461,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyTriggers(this);
+				return OpenAccessEnhancedGet_qtyTriggers(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyTriggers(this, value);
+				OpenAccessEnhancedSet_qtyTriggers(this, value);
 			}
 		}
 
@@ -473,11 +473,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyProcedures(this);
+				return OpenAccessEnhancedGet_qtyProcedures(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyProcedures(this, value);
+				OpenAccessEnhancedSet_qtyProcedures(this, value);
 			}
 		}
 
@@ -489,11 +489,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyTimezones(this);
+				return OpenAccessEnhancedGet_qtyTimezones(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyTimezones(this, value);
+				OpenAccessEnhancedSet_qtyTimezones(this, value);
 			}
 		}
 
@@ -501,11 +501,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyMSP1(this);
+				return OpenAccessEnhancedGet_qtyMSP1(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyMSP1(this, value);
+				OpenAccessEnhancedSet_qtyMSP1(this, value);
 			}
 		}
 
@@ -513,11 +513,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyHolidays(this);
+				return OpenAccessEnhancedGet_qtyHolidays(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyHolidays(this, value);
+				OpenAccessEnhancedSet_qtyHolidays(this, value);
 			}
 		}
 
@@ -525,11 +525,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyCards(this);
+				return OpenAccessEnhancedGet_qtyCards(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyCards(this, value);
+				OpenAccessEnhancedSet_qtyCards(this, value);
 			}
 		}
 
@@ -537,11 +537,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyMonitorPtGrps(this);
+				return OpenAccessEnhancedGet_qtyMonitorPtGrps(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyMonitorPtGrps(this, value);
+				OpenAccessEnhancedSet_qtyMonitorPtGrps(this, value);
 			}
 		}
 
@@ -549,11 +549,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyElevatorFloors(this);
+				return OpenAccessEnhancedGet_qtyElevatorFloors(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyElevatorFloors(this, value);
+				OpenAccessEnhancedSet_qtyElevatorFloors(this, value);
 			}
 		}
 
@@ -561,11 +561,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyElevatorAccessLevels(this);
+				return OpenAccessEnhancedGet_qtyElevatorAccessLevels(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyElevatorAccessLevels(this, value);
+				OpenAccessEnhancedSet_qtyElevatorAccessLevels(this, value);
 			}
 		}
 
@@ -573,11 +573,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_unreportedTrans(this);
+				return OpenAccessEnhancedGet_unreportedTrans(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_unreportedTrans(this, value);
+				OpenAccessEnhancedSet_unreportedTrans(this, value);
 			}
 		}
 
@@ -585,11 +585,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_commString(this);
+				return OpenAccessEnhancedGet_commString(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_commString(this, value);
+				OpenAccessEnhancedSet_commString(this, value);
 			}
 		}
 
@@ -601,11 +601,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_altPortsEnable(this);
+				return OpenAccessEnhancedGet_altPortsEnable(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_altPortsEnable(this, value);
+				OpenAccessEnhancedSet_altPortsEnable(this, value);
 			}
 		}
 
@@ -613,11 +613,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_altConnectionType(this);
+				return OpenAccessEnhancedGet_altConnectionType(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_altConnectionType(this, value);
+				OpenAccessEnhancedSet_altConnectionType(this, value);
 			}
 		}
 
@@ -625,11 +625,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_altPortRetryCount(this);
+				return OpenAccessEnhancedGet_altPortRetryCount(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_altPortRetryCount(this, value);
+				OpenAccessEnhancedSet_altPortRetryCount(this, value);
 			}
 		}
 
@@ -637,11 +637,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_altPortPollDelay(this);
+				return OpenAccessEnhancedGet_altPortPollDelay(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_altPortPollDelay(this, value);
+				OpenAccessEnhancedSet_altPortPollDelay(this, value);
 			}
 		}
 
@@ -649,11 +649,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_altPortCommString(this);
+				return OpenAccessEnhancedGet_altPortCommString(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_altPortCommString(this, value);
+				OpenAccessEnhancedSet_altPortCommString(this, value);
 			}
 		}
 
@@ -661,11 +661,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_distributionMask(this);
+				return OpenAccessEnhancedGet_distributionMask(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_distributionMask(this, value);
+				OpenAccessEnhancedSet_distributionMask(this, value);
 			}
 		}
 
@@ -673,11 +673,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_homePage(this);
+				return OpenAccessEnhancedGet_homePage(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_homePage(this, value);
+				OpenAccessEnhancedSet_homePage(this, value);
 			}
 		}
 
@@ -685,11 +685,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_alarmText(this);
+				return OpenAccessEnhancedGet_alarmText(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_alarmText(this, value);
+				OpenAccessEnhancedSet_alarmText(this, value);
 			}
 		}
 
@@ -700,11 +700,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_port1Baud(this);
+				return OpenAccessEnhancedGet_port1Baud(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_port1Baud(this, value);
+				OpenAccessEnhancedSet_port1Baud(this, value);
 			}
 		}
 
@@ -715,11 +715,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_port2Baud(this);
+				return OpenAccessEnhancedGet_port2Baud(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_port2Baud(this, value);
+				OpenAccessEnhancedSet_port2Baud(this, value);
 			}
 		}
 
@@ -727,11 +727,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_currState(this);
+				return OpenAccessEnhancedGet_currState(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_currState(this, value);
+				OpenAccessEnhancedSet_currState(this, value);
 			}
 		}
 
@@ -739,11 +739,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_currTampers(this);
+				return OpenAccessEnhancedGet_currTampers(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_currTampers(this, value);
+				OpenAccessEnhancedSet_currTampers(this, value);
 			}
 		}
 
@@ -751,11 +751,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_rightsMask(this);
+				return OpenAccessEnhancedGet_rightsMask(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_rightsMask(this, value);
+				OpenAccessEnhancedSet_rightsMask(this, value);
 			}
 		}
 
@@ -768,11 +768,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_notCommunicating(this);
+				return OpenAccessEnhancedGet_notCommunicating(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_notCommunicating(this, value);
+				OpenAccessEnhancedSet_notCommunicating(this, value);
 			}
 		}
 
@@ -780,11 +780,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_hostMacro(this);
+				return OpenAccessEnhancedGet_hostMacro(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_hostMacro(this, value);
+				OpenAccessEnhancedSet_hostMacro(this, value);
 			}
 		}
 
@@ -796,11 +796,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_packedAddress(this);
+				return OpenAccessEnhancedGet_packedAddress(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_packedAddress(this, value);
+				OpenAccessEnhancedSet_packedAddress(this, value);
 			}
 		}
 
@@ -808,11 +808,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_dNAUSN(this);
+				return OpenAccessEnhancedGet_dNAUSN(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_dNAUSN(this, value);
+				OpenAccessEnhancedSet_dNAUSN(this, value);
 			}
 		}
 
@@ -824,11 +824,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_tSMacroID(this);
+				return OpenAccessEnhancedGet_tSMacroID(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_tSMacroID(this, value);
+				OpenAccessEnhancedSet_tSMacroID(this, value);
 			}
 		}
 
@@ -839,11 +839,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_connectSSP(this);
+				return OpenAccessEnhancedGet_connectSSP(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_connectSSP(this, value);
+				OpenAccessEnhancedSet_connectSSP(this, value);
 			}
 		}
 
@@ -851,11 +851,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return this.OpenAccessEnhancedGet_qtyALPerCard(this);
+				return OpenAccessEnhancedGet_qtyALPerCard(this);
 			}
 			set
 			{
-				this.OpenAccessEnhancedSet_qtyALPerCard(this, value);
+				OpenAccessEnhancedSet_qtyALPerCard(this, value);
 			}
 		}
 		#endregion

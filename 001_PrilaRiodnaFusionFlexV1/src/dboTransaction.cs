@@ -105,7 +105,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             // from stored zeros.
             return new DNAFusionEvent
             {
-                HardwareType = hardwareType,
+                HardwareType = hardwareType.ToDNAHardwareType(),
                 Site = site,
                 Controller = controller,
                 SubController = subController,

@@ -32,6 +32,8 @@ namespace ImageProcessor
         public ImageFactory Load(Stream stream)
         {
             var copy = new MemoryStream();
+            if (stream.CanSeek)
+                stream.Position = 0;
             stream.CopyTo(copy);
             copy.Position = 0;
             using (var loaded = Image.FromStream(copy))

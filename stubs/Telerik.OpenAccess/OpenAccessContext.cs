@@ -84,8 +84,12 @@ namespace Telerik.OpenAccess
         {
             lock (this)
             {
-                if (inserts.Remove(entity))
+                var pending = inserts.FindIndex(e => ReferenceEquals(e, entity));
+                if (pending >= 0)
+                {
+                    inserts.RemoveAt(pending);
                     return;
+                }
                 if (!deletes.Contains(entity, new ByReference()))
                     deletes.Add(entity);
             }
@@ -115,6 +119,7 @@ namespace Telerik.OpenAccess
                         var map = entry.Value.Map;
                         var current = map.Snapshot(entry.Key);
                         var sets = new List<string>();
+                        var changedColumns = new List<EntityColumn>();
                         var command = Command(null, transaction);
                         for (int i = 0; i < map.Columns.Length; i++)
                         {
@@ -122,8 +127,9 @@ namespace Telerik.OpenAccess
                                 continue;
                             sets.Add(EntityMap.Quote(map.Columns[i].Name) + " = @s" + i);
                             command.Parameters.Add(map.Parameter("s" + i, map.Columns[i], current[i]));
+                            changedColumns.Add(map.Columns[i]);
                         }
-                        command.CommandText = "UPDATE " + map.QualifiedTable + " SET " + string.Join(", ", sets) + Where(map, entry.Value.Original, out var where);
+                        command.CommandText = "UPDATE " + map.QualifiedTable + " SET " + string.Join(", ", sets) + Where(map, entry.Value.Original, out var where, changedColumns);
                         command.Parameters.AddRange(where);
                         Trace(command.CommandText);
                         if (command.ExecuteNonQuery() == 0)
@@ -411,10 +417,11 @@ namespace Telerik.OpenAccess
             return copy;
         }
 
-        // The row's key columns (all columns when the table has no key) with their values as last read.
-        private static string Where(EntityMap map, object[] original, out NpgsqlParameter[] parameters)
+        // The row's key columns (all columns when the table has no key) with their values as last read, and the
+        // columns being changed, so that a row another context changed meanwhile is not overwritten.
+        private static string Where(EntityMap map, object[] original, out NpgsqlParameter[] parameters, IEnumerable<EntityColumn> changing = null)
         {
-            var columns = map.Keys.Length > 0 ? map.Keys : map.Columns;
+            var columns = (map.Keys.Length > 0 ? map.Keys : map.Columns).Union(changing ?? Enumerable.Empty<EntityColumn>());
             var list = new List<NpgsqlParameter>();
             var terms = new List<string>();
             foreach (var column in columns)

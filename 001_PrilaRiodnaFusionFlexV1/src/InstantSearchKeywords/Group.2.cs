@@ -1,4 +1,5 @@
 using System.Linq;
+using PrilaRio.dnaFusion.Flex.Common;
 
 namespace PrilaRio.dnaFusion.Flex.V1.InstantSearchKeywords
 {
@@ -41,7 +42,7 @@ namespace PrilaRio.dnaFusion.Flex.V1.InstantSearchKeywords
         private static IQueryable<dboGroup> PersonnelGroups(AInstantSearch instantSearch)
         {
             return instantSearch.Context.dboGroups
-                .Where(q => q.GroupType == FlexV1.PersonnelGroupType)
+                .Where(q => q.GroupType == (int)GroupType.Personnel)
                 .Where(dboGroup.Contains(instantSearch.Criteria));
         }
     }

@@ -163,7 +163,7 @@ namespace PrilaRio.dnaFusion.Flex.V1.RawTransaction
             // Count always starts at 0, and HardwareState is always Unknown here.
             return new DNAFusionAlarm
             {
-                HardwareType = hwType,
+                HardwareType = hwType.ToDNAHardwareType(),
                 Site = site,
                 Controller = controller,
                 SubController = subcontroller,
@@ -204,7 +204,7 @@ namespace PrilaRio.dnaFusion.Flex.V1.RawTransaction
 
             return new DNAFusionEvent
             {
-                HardwareType = hwType,
+                HardwareType = hwType.ToDNAHardwareType(),
                 Site = site,
                 Controller = controller,
                 SubController = subcontroller,

@@ -10,11 +10,12 @@ namespace PrilaRio.DataAccess
 
     /// <summary>
     /// The one-based group (subcontroller) a one-based point number falls in: points 1 to 16
-    /// give 1, point 17 gives 2.
+    /// give 1, point 17 gives 2. No point number gives no group (0).
     /// </summary>
-    public static int GetGroupNumber(int pointNumber)
+    public static int GetGroupNumber(int? pointNumber)
     {
-      return ((pointNumber - 1) / PointsPerGroup) + 1;
+      if (pointNumber == null) return 0;
+      return ((pointNumber.Value - 1) / PointsPerGroup) + 1;
     }
   }
 }

@@ -1,11 +1,12 @@
-using System;
+using System.Data;
 using System.Linq;
 using PrilaRio.dnaFusion.Flex.V1;
+using Telerik.OpenAccess.Data.Common;
 
 namespace PrilaRio.dnaFusion.Operators
 {
   /// <summary>
-  /// An API key record (table APIKey). A legacy key (39 characters or fewer) identifies a DNA
+  /// An API key record (table FlexV1APIKey). A legacy key (39 characters or fewer) identifies a DNA
   /// Fusion client; a longer key is bound to an operator profile, and, when TenantID is set, acts
   /// for that tenant.
   /// </summary>
@@ -39,7 +40,7 @@ namespace PrilaRio.dnaFusion.Operators
     {
       if (string.IsNullOrEmpty(key))
         return null;
-      using (var context = DNAFusion.DbContext())
+      using (var context = DNAFusionDbContext.DbContext())
         return Load(context, key);
     }
 
@@ -47,7 +48,10 @@ namespace PrilaRio.dnaFusion.Operators
     {
       if (string.IsNullOrEmpty(key))
         return null;
-      return context.GetAll<APIKey>().FirstOrDefault(p => p.Key == key && p.Enabled);
+      var keyParameter = new OAParameter { ParameterName = "Key", DbType = DbType.String, Value = key };
+      return context.ExecuteQuery<APIKey>(
+        "SELECT \"APIKey\" AS \"Key\", \"Name\", \"ProfileName\" AS \"OperatorProfileName\", \"DevicePlatform\", \"SystemID\", \"TenantID\", \"Enabled\" " +
+        "FROM dbo.\"FlexV1APIKey\" WHERE \"APIKey\" = @Key AND \"Enabled\"", CommandType.Text, keyParameter).FirstOrDefault();
     }
   }
 }

@@ -19,7 +19,7 @@ namespace PrilaRio.dnaFusion.Operators
     {
       _operator = null;
       _profile = null;
-      using (var context = DNAFusion.DbContext())
+      using (var context = DNAFusionDbContext.DbContext())
       {
         var record = context.dboDNAOperators.ToList().FirstOrDefault(p => string.Equals(p.OperatorUserName, operatorName, StringComparison.OrdinalIgnoreCase));
         if (record == null || !string.Equals(record.OperatorPassword ?? string.Empty, password ?? string.Empty, StringComparison.Ordinal))

@@ -15,12 +15,12 @@ namespace PrilaRio.dnaFusion.Flex.Common
     Delete = 3
   }
 
-  /// <summary>Kind of an access level group.</summary>
-  public enum SubGroupTypes
+  /// <summary>Kinds of an access level group (its SubGroupType).</summary>
+  public static class SubGroupTypes
   {
-    Normal = 0,
-    Elevator = 1,
-    Precision = 2
+    public const int Normal = 0;
+    public const int Elevator = 1;
+    public const int Precision = 2;
   }
 
   /// <summary>Kind of a group record.</summary>

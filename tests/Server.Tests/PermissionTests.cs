@@ -1,0 +1,156 @@
+using System;
+using Npgsql;
+using PrilaRio.dnaFusion.Flex.Common;
+using PrilaRio.dnaFusion.Flex.Common.Internal;
+using PrilaRio.dnaFusion.Flex.V1;
+using PrilaRio.dnaFusion.Operators;
+using Xunit;
+
+namespace Server.Tests
+{
+    /// <summary>
+    /// API keys, permissions, tenant filtering and operator login, on rows added as the README says.
+    /// </summary>
+    [Collection("Server")]
+    public class PermissionTests : IDisposable
+    {
+        private const string Profile = "PermissionTests", NoRights = "PermissionTestsNone";
+        private const string LegacyKey = "{PermissionTests-legacy}";
+        private const string OperatorKey = "PermissionTests-operator-0123456789abcdef0123456789";
+        private const string NoRightsKey = "PermissionTests-norights-0123456789abcdef0123456789";
+        private const string WebKey = "PermissionTests-web-0123456789abcdef0123456789abcdef";
+        private const int MomentaryRightBit = 68;
+
+        private readonly ServerFixture _server;
+
+        public PermissionTests(ServerFixture server)
+        {
+            _server = server;
+            Dispose();
+            Sql(@"INSERT INTO dbo.""DNAOperatorProfile"" (""OperatorProfileName"", ""OperatorRights"") VALUES
+                    ('" + Profile + "', set_bit(decode(repeat('00', 50), 'hex'), " + MomentaryRightBit + @", 1)),
+                    ('" + NoRights + @"', decode(repeat('00', 50), 'hex'));
+                  INSERT INTO dbo.""DNAOperator"" (""OperatorUserName"", ""OperatorPassword"", ""OperatorProfileName"",
+                    ""OperatorProfileLevel"", ""OperatorEnabled"", ""OperatorAllowWebUse"", ""PasswordResetDate"")
+                    VALUES ('permtest', 'secret', '" + Profile + @"', 1, 1, 1, now());
+                  INSERT INTO dbo.""FlexV1APIKey"" (""APIKey"", ""Name"", ""ProfileName"", ""DevicePlatform"") VALUES
+                    ('" + LegacyKey + "', 'DNA Fusion', NULL, 0), ('" + OperatorKey + "', 'Desk', '" + Profile + @"', 0),
+                    ('" + NoRightsKey + "', 'Desk', '" + NoRights + "', 0), ('" + WebKey + "', 'Web', '" + Profile + "', 1);");
+        }
+
+        public void Dispose()
+        {
+            Sql(@"DELETE FROM dbo.""FlexV1APIKey"" WHERE ""APIKey"" LIKE '%PermissionTests%';
+                  DELETE FROM dbo.""DNAOperator"" WHERE ""OperatorUserName"" = 'permtest';
+                  DELETE FROM dbo.""DNAOperatorProfile"" WHERE ""OperatorProfileName"" LIKE 'PermissionTests%';
+                  DELETE FROM dbo.""DNAOperatorTenant"" WHERE ""OperatorProfileName"" = '" + Profile + @"';
+                  DELETE FROM dbo.""TenantDetail"" WHERE ""TenantID"" IN (901, 902);
+                  UPDATE dbo.""DNASetting"" SET ""ValueSetting1"" = 0 WHERE ""SettingName"" = 'Uses Segregation';");
+        }
+
+        private static void Sql(string sql)
+        {
+            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(sql, connection))
+                    command.ExecuteNonQuery();
+            }
+        }
+
+        private string Validate(string apiKey, string password)
+        {
+            return _server.Call("<?xml version=\"1.0\"?><methodCall><methodName>FlexV1_Operator.Validate</methodName><params>" +
+                "<param><value><string>" + apiKey + "</string></value></param><param><value><string>permtest</string></value></param>" +
+                "<param><value><string>" + password + "</string></value></param></params></methodCall>");
+        }
+
+        [Fact]
+        public void LegacyKeyIsADNAFusionClientAndLongKeyItsProfile()
+        {
+            var manager = Singleton<ServiceManager>.Instance;
+
+            Assert.Equal(ClientType.DNAFusion, manager.Authenticate(LegacyKey).ClientType);
+            var profile = Assert.IsType<dboDNAOperatorProfile>(manager.Authenticate(OperatorKey));
+            Assert.Equal(Profile, profile.ProfileName);
+            Assert.Equal(OperatorKey, profile.Identifier);
+        }
+
+        [Fact]
+        public void UnknownKeyIsRefused()
+        {
+            var response = Validate("unknown-key", "secret");
+
+            Assert.Contains("<fault>", response);
+            Assert.Contains("invalid API key", response);
+        }
+
+        [Fact]
+        public void ProfileWithTheMethodsRightMayInvokeIt()
+        {
+            IClientBase client;
+            Assert.True(Singleton<ServiceManager>.Instance.CanInvoke(typeof(FlexV1_DNAFusion), OperatorKey, "MomentaryUnlockDoor", out client));
+        }
+
+        [Fact]
+        public void ProfileWithoutTheMethodsRightIsRefused()
+        {
+            IClientBase client;
+            Assert.False(Singleton<ServiceManager>.Instance.CanInvoke(typeof(FlexV1_DNAFusion), NoRightsKey, "MomentaryUnlockDoor", out client));
+            Assert.NotNull(client);
+        }
+
+        [Fact]
+        public void CombinedRightsAreHeldOnlyWithEveryBit()
+        {
+            var rights = new byte[50].ToBitArray();
+            rights[16] = true; // TypeCompany: word 1, bit 0
+
+            Assert.Equal(1, UserRights.TypeCompany.Value(rights));
+            Assert.Equal(0, (UserRights.TypeCompany | UserRights.Delete).Value(rights));
+        }
+
+        [Fact]
+        public void TenantFilterHidesControllersOfOtherTenants()
+        {
+            Sql(@"UPDATE dbo.""DNASetting"" SET ""ValueSetting1"" = 1 WHERE ""SettingName"" = 'Uses Segregation';
+                  INSERT INTO dbo.""TenantDetail"" (""TenantID"", ""Site"", ""SSP"", ""TenantSSP"", ""IsSharedSSP"") VALUES
+                    (901, 62, 201, (62 << 25) | (201 << 17), false), (902, 62, 202, (62 << 25) | (202 << 17), false);
+                  INSERT INTO dbo.""DNAOperatorTenant"" (""OperatorProfileName"", ""OperatorTenant"") VALUES ('" + Profile + "', 901);");
+            var service = new AFlexService();
+            service.CanInvoke(OperatorKey, "AnyMethod");
+
+            Assert.False(service.FilterTenantByPoint(62, 201));
+            Assert.True(service.FilterTenantByPoint(62, 202));
+        }
+
+        [Fact]
+        public void ValidateLogsInTheOperator()
+        {
+            var response = Validate(OperatorKey, "secret");
+
+            Assert.DoesNotContain("<fault>", response);
+            Assert.Matches(@"<name>Valid</name>\s*<value>\s*<boolean>1</boolean>", response);
+            Assert.Contains(Profile, response);
+        }
+
+        [Fact]
+        public void WebLoginIsRefusedWithoutLicence()
+        {
+            Assert.Contains("Unable to retrieve license information.", Validate(WebKey, "secret"));
+        }
+
+        [Fact]
+        public void PackedAddressRoundTripsAndKeepsSiteAndControllerWhereTheFiltersReadThem()
+        {
+            long packed = PackedAddress.Encode(HardwareTypes.Door, 5, 17, 9, 3);
+            HardwareTypes type = HardwareTypes.Unknown;
+            int site = 0, controller = 0, door = 0, point = 0;
+            PackedAddress.Decode((int)packed, ref type, ref site, ref controller, ref door, ref point);
+
+            Assert.Equal(new object[] { HardwareTypes.Door, 5, 17, 9, 3 }, new object[] { type, site, controller, door, point });
+            Assert.Equal((5 << 25) | (17 << 17), (int)packed & 0x7FFE0000);
+            Assert.Equal(PackedAddress.Encode(HardwareTypes.Controller, 5, 17), PackedAddress.ToSSPAddress((5 << 25) | (17 << 17)));
+        }
+    }
+}

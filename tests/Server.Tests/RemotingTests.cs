@@ -1,0 +1,86 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using PrilaRio.dnaFusion.Flex.V1;
+using PrilaRio.dnaFusion.Operators;
+using RemObjects.SDK;
+using RemObjects.SDK.Types;
+using Xunit;
+
+namespace Server.Tests
+{
+    /// <summary>
+    /// XML-RPC calls through the started server's /xmlrpc channel, and the message's type mapping.
+    /// </summary>
+    [Collection("Server")]
+    public class RemotingTests : IDisposable
+    {
+        private readonly ServerFixture _server;
+        private readonly DNAFusionDbContext _db = DNAFusion.DbContext();
+        private readonly APIKey _key = new APIKey { Key = "Remoting" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = "RemotingTests", Enabled = true };
+        private readonly dboController _controller = new dboController
+        {
+            Site = 61, Controller = 201, Description = "Remoting", ControllerType = 1, ConnectionType = 0, Port1Baud = 9600, Port2Baud = 9600
+        };
+
+        public RemotingTests(ServerFixture server)
+        {
+            _server = server;
+            _db.Add(_key);
+            _db.Add(_controller);
+            _db.SaveChanges();
+        }
+
+        public void Dispose()
+        {
+            _db.Delete(_controller);
+            _db.Delete(_key);
+            _db.SaveChanges();
+            _db.Dispose();
+        }
+
+        private XDocument Call(string method, string apiKey)
+        {
+            var call = new XDocument(new XElement("methodCall", new XElement("methodName", method),
+                new XElement("params", new XElement("param", new XElement("value", new XElement("string", apiKey))))));
+            return XDocument.Parse(_server.Call(call.ToString()));
+        }
+
+        private static string Member(XElement structElement, string name)
+        {
+            return structElement.Elements("member").Single(m => (string)m.Element("name") == name).Element("value").Value;
+        }
+
+        [Fact]
+        public void FindAllControllersAnswersStructsAndBadKeyAFault()
+        {
+            var controllers = Call("FlexV1_Hardware.FindAllControllers", _key.Key).Root.Element("params").Descendants("struct");
+            var controller = controllers.Single(s => Member(s, "Site") == "61" && Member(s, "Controller") == "201");
+            Assert.Equal("Remoting", Member(controller, "Description"));
+
+            var fault = Call("FlexV1_Hardware.FindAllControllers", "no such key").Root.Element("fault");
+            Assert.NotNull(fault);
+            Assert.Equal("1", Member(fault.Element("value").Element("struct"), "faultCode"));
+        }
+
+        [Fact]
+        public void ComplexArrayWithBinaryRoundTrips()
+        {
+            var person = new DNADeletedPerson { LastName = "Ä & <b>", Photo = new Binary(new byte[] { 0, 1, 255 }), DateDeleted = new DateTime(2024, 2, 29, 13, 5, 7) };
+            var response = new XmlRpcMessage();
+            response.InitializeResponseMessage(null, "Flex", "FlexV1", "DeletedPersonnelResponse");
+            response.Write("Result", new[] { person }, typeof(DNADeletedPerson[]), StreamingFormat.Default);
+            response.FinalizeMessage();
+
+            var read = new XmlRpcMessage();
+            read.ReadFromStream(new MemoryStream(response.ToArray()));
+            var back = Assert.Single((DNADeletedPerson[])read.Read("Result", typeof(DNADeletedPerson[]), StreamingFormat.Default));
+
+            Assert.Equal(person.LastName, back.LastName);
+            Assert.Equal(person.DateDeleted, back.DateDeleted);
+            Assert.Equal(new byte[] { 0, 1, 255 }, back.Photo.ToArray());
+            Assert.Equal("", back.FirstName);
+        }
+    }
+}

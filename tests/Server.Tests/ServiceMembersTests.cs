@@ -1,0 +1,192 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using PrilaRio.dnaFusion.Flex.Common;
+using PrilaRio.dnaFusion.Flex.V1;
+using PrilaRio.dnaFusion.Operators;
+using Xunit;
+
+namespace Server.Tests
+{
+    /// <summary>
+    /// Personnel groups, credentials, personnel types, instant search, hardware status and the
+    /// API introspection services, called over XML-RPC on the started server.
+    /// </summary>
+    [Collection("Server")]
+    public class ServiceMembersTests : IDisposable
+    {
+        private readonly ServerFixture _server;
+        private readonly DNAFusionDbContext _db = DNAFusion.DbContext();
+        private readonly int _n = new Random().Next(100000, 900000);
+        private readonly APIKey _key;
+        private readonly dboPersonnel _person;
+        private readonly dboGroup _group;
+        private readonly dboCompany _company;
+
+        public ServiceMembersTests(ServerFixture server)
+        {
+            _server = server;
+            _key = new APIKey { Key = "svc" + _n, Name = "ServiceMembersTests", Enabled = true };
+            _company = new dboCompany { Company = "Company" + _n };
+            _group = new dboGroup { GroupName = "Group" + _n, GroupType = (int)GroupType.Personnel };
+            _db.Add(_key);
+            _db.Add(_company);
+            _db.Add(_group);
+            _db.SaveChanges();
+            _person = new dboPersonnel { LastName = "Svc" + _n, FirstName = "Ann", TenantID = 1, EmpID = _n, PersonnelType = 1, Company = _company.CompanyID };
+            _db.Add(_person);
+            _db.SaveChanges();
+        }
+
+        public void Dispose()
+        {
+            foreach (var row in _db.dboUserGroups.Where(p => p.UserID == _person.UserID).ToList()) _db.Delete(row);
+            foreach (var row in _db.dboKeycards.Where(p => p.UserID == _person.UserID).ToList()) _db.Delete(row);
+            foreach (var row in _db.dboDNAHardwareStatus.Where(p => p.Address == _n).ToList()) _db.Delete(row);
+            foreach (var row in _db.dboSiteDrivers.Where(p => p.PackedAddress == _n).ToList()) _db.Delete(row);
+            foreach (var row in new object[] { _person, _group, _company, _key }) _db.Delete(row);
+            _db.SaveChanges();
+            _db.Dispose();
+        }
+
+        [Fact]
+        public void PersonnelGroupGainsAMember()
+        {
+            Assert.True(Bool(Call("FlexV1.AddPersonnelToPersonnelGroup", _key.Key, _person.UserID, _group.GroupID, false)));
+            Assert.False(Bool(Call("FlexV1.AddPersonnelToPersonnelGroup", _key.Key, _person.UserID, _group.GroupID, false)));
+
+            Assert.Equal(1, Int(Call("FlexV1.PersonnelGroupMemberCount", _key.Key, _group.GroupID)));
+            var member = Assert.Single(Items(Call("FlexV1.RetrievePersonnelByGroup", _key.Key, _group.GroupID, 0, 10)));
+            Assert.Equal("Svc" + _n + ", Ann", Member(member, "Name"));
+            var group = Items(Call("FlexV1.RetrievePersonnelGroups", _key.Key)).Single(g => Member(g, "UniqueKey") == _group.GroupID.ToString());
+            Assert.Equal("1", Member(group, "MemberCount"));
+        }
+
+        [Fact]
+        public void AddedCredentialIsFoundByItsId()
+        {
+            var credential = new Dictionary<string, object> { { "UserID", _person.UserID }, { "CardNumber", "C" + _n }, { "CardType", 1 } };
+
+            int id = Int(Call("FlexV1.AddCredential", _key.Key, credential, false));
+
+            Assert.Equal("C" + _n, Member(Call("FlexV1.CredentialByID", _key.Key, id), "CardNumber"));
+        }
+
+        [Fact]
+        public void AccessLevelGroupsAreAppliedToACredential()
+        {
+            var card = new dboKeycard { UserID = _person.UserID, TenantID = 1, KeyNumber = _n, Active = true };
+            var levelGroup = new dboGroup { GroupName = "Levels" + _n, GroupType = 2 };
+            _db.Add(card);
+            _db.Add(levelGroup);
+            _db.SaveChanges();
+            try
+            {
+                Assert.True(Bool(Call("FlexV1.ApplyAccessLevelGroupsToCredential", _key.Key, card.KeycardID, new[] { levelGroup.GroupID })));
+
+                var assigned = Items(Call("FlexV1.AccessLevelGroupsAssignedToCredential", _key.Key, card.KeycardID));
+                Assert.Contains(assigned, g => Member(g, "UniqueKey") == levelGroup.GroupID.ToString());
+            }
+            finally
+            {
+                _db.Delete(levelGroup);
+                _db.SaveChanges();
+            }
+        }
+
+        [Fact]
+        public void PersonnelTypesListTheBuiltInNames()
+        {
+            var types = Items(Call("FlexV1.RetrievePersonnelTypes", _key.Key)).ToList();
+
+            Assert.Equal(12, types.Count);
+            Assert.Equal("Visitor", Member(types[1], "Description"));
+        }
+
+        [Fact]
+        public void InstantSearchFindsThePersonByEachKeyword()
+        {
+            var card = new dboKeycard { UserID = _person.UserID, TenantID = 1, KeyNumber = _n, PIN2 = "P" + _n, Active = true };
+            _db.Add(card);
+            _db.Add(new dboUserGroup { UserID = _person.UserID, GroupID = _group.GroupID, TenantID = 1 });
+            _db.SaveChanges();
+
+            foreach (var criteria in new[] { "Card:" + _n, "Code:P" + _n, "Company:Company" + _n, "Group:Group" + _n, "EmployeeID:" + _n, "Type:Visitor;Svc" + _n })
+            {
+                var people = Items(Call("FlexV1.InstantSearch", _key.Key, criteria, false, false));
+                Assert.True(people.Any(p => Member(p, "UniqueKey") == _person.UserID.ToString()), criteria);
+            }
+            Assert.Contains("Company" + _n, Items(Call("FlexV1.InstantSearchAutoComplete", _key.Key, "Company:Company" + _n)).Select(v => v.Value));
+        }
+
+        [Fact]
+        public void HardwareStatusComesFromTheStatusRecords()
+        {
+            var driver = new dboSiteDriver { SiteName = "S" + _n, PackedAddress = _n };
+            _db.Add(driver);
+            _db.Add(new dboDNAHardwareStatus { Address = _n, Online = true, LastUpdate = DateTime.Now });
+            _db.SaveChanges();
+
+            Assert.Equal(new[] { "1", "0" }, Items(Call("FlexV1_HardwareStatus.ConnectedToSites", _key.Key, new[] { driver.Site, -1 })).Select(v => v.Value));
+            var status = Assert.Single(Items(Call("FlexV1_HardwareStatus.RetrieveStatus", _key.Key, new long[] { _n })));
+            Assert.Equal("1", Member(status, "Online"));
+            Assert.Empty(Items(Call("FlexV1_HardwareStatus.RetrieveUpdatedStatus", _key.Key, new long[] { _n }, DateTime.Now.AddHours(1))));
+        }
+
+        [Fact]
+        public void IntrospectionReportsVersionAndPermittedMethods()
+        {
+            Assert.Equal(typeof(FlexInfo).Assembly.GetName().Version.ToString(), Call("FlexInfo.Version").Value);
+            Assert.Contains("FlexV1.PersonnelByID", Items(Call("FlexPermissions.CanInvoke", _key.Key)).Select(v => v.Value));
+            Assert.Empty(Items(Call("FlexPermissions.CanNotInvoke", _key.Key)));
+            Assert.Contains("faultString", _server.Call(MethodCall("FlexPermissions.CanInvoke", "unknown" + _n).ToString()));
+        }
+
+        #region XML-RPC
+
+        private XElement Call(string method, params object[] args)
+        {
+            var response = XDocument.Parse(_server.Call(MethodCall(method, args).ToString()));
+            var fault = response.Descendants("fault").FirstOrDefault();
+            Assert.True(fault == null, method + ": " + fault);
+            var value = response.Descendants("param").Single().Element("value");
+            return value.Elements().SingleOrDefault() ?? new XElement("string", value.Value);
+        }
+
+        private static XElement MethodCall(string method, params object[] args)
+        {
+            return new XElement("methodCall", new XElement("methodName", method),
+                new XElement("params", args.Select(a => new XElement("param", Value(a)))));
+        }
+
+        private static XElement Value(object a)
+        {
+            if (a is int || a is long) return new XElement("value", new XElement(a is int ? "i4" : "i8", a));
+            if (a is bool) return new XElement("value", new XElement("boolean", (bool)a ? 1 : 0));
+            if (a is DateTime) return new XElement("value", new XElement("dateTime.iso8601", ((DateTime)a).ToString("yyyyMMdd'T'HH':'mm':'ss")));
+            if (a is IDictionary<string, object>)
+                return new XElement("value", new XElement("struct", ((IDictionary<string, object>)a).Select(m => new XElement("member", new XElement("name", m.Key), Value(m.Value)))));
+            if (a is IEnumerable && !(a is string))
+                return new XElement("value", new XElement("array", new XElement("data", ((IEnumerable)a).Cast<object>().Select(Value))));
+            return new XElement("value", new XElement("string", a));
+        }
+
+        private static IEnumerable<XElement> Items(XElement array)
+        {
+            return array.Element("data").Elements("value").Select(v => v.Elements().SingleOrDefault() ?? new XElement("string", v.Value));
+        }
+
+        private static string Member(XElement complex, string name)
+        {
+            return complex.Elements("member").Single(m => m.Element("name").Value == name).Element("value").Value;
+        }
+
+        private static int Int(XElement value) { return int.Parse(value.Value); }
+
+        private static bool Bool(XElement value) { return value.Value == "1"; }
+
+        #endregion
+    }
+}
