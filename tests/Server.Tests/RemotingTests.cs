@@ -1,11 +1,12 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
 using PrilaRio.dnaFusion.Flex.V1;
-using PrilaRio.dnaFusion.Operators;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
+using Telerik.OpenAccess.Data.Common;
 using Xunit;
 
 namespace Server.Tests
@@ -18,7 +19,8 @@ namespace Server.Tests
     {
         private readonly ServerFixture _server;
         private readonly DNAFusionDbContext _db = DNAFusion.DbContext();
-        private readonly APIKey _key = new APIKey { Key = "Remoting" + Guid.NewGuid().ToString("N").Substring(0, 8), Name = "RemotingTests", Enabled = true };
+        private const string Key = "remoting-tests-key";
+
         private readonly dboController _controller = new dboController
         {
             Site = 61, Controller = 201, Description = "Remoting", ControllerType = 1, ConnectionType = 0, Port1Baud = 9600, Port2Baud = 9600
@@ -27,7 +29,8 @@ namespace Server.Tests
         public RemotingTests(ServerFixture server)
         {
             _server = server;
-            _db.Add(_key);
+            _db.ExecuteQuery<int>("INSERT INTO dbo.\"FlexV1APIKey\" (\"APIKey\", \"Name\") VALUES (@Key, 'Remoting tests') ON CONFLICT DO NOTHING RETURNING 1",
+                CommandType.Text, new OAParameter { ParameterName = "Key", DbType = DbType.String, Value = Key });
             _db.Add(_controller);
             _db.SaveChanges();
         }
@@ -35,7 +38,6 @@ namespace Server.Tests
         public void Dispose()
         {
             _db.Delete(_controller);
-            _db.Delete(_key);
             _db.SaveChanges();
             _db.Dispose();
         }
@@ -55,7 +57,7 @@ namespace Server.Tests
         [Fact]
         public void FindAllControllersAnswersStructsAndBadKeyAFault()
         {
-            var controllers = Call("FlexV1_Hardware.FindAllControllers", _key.Key).Root.Element("params").Descendants("struct");
+            var controllers = Call("FlexV1_Hardware.FindAllControllers", Key).Root.Descendants("data").First().Elements("value").Elements("struct");
             var controller = controllers.Single(s => Member(s, "Site") == "61" && Member(s, "Controller") == "201");
             Assert.Equal("Remoting", Member(controller, "Description"));
 
