@@ -536,6 +536,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 				}
 
 				var path = PrilaRio.dnaFusion.Flex.Common.DNAFusion.PhotoPath();
+				CreateDirectory(path);
 				// SafeFilename is applied to the full combined path, so the folder part passes
 				// through it as well as the built name.
 				var filename = System.StringExtension.SafeFilename(Path.Combine(path, this.BuildFilename(dnaPerson, photoNameConfig, format.Extension)));

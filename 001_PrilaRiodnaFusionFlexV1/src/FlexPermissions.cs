@@ -88,9 +88,9 @@ namespace PrilaRio.dnaFusion.Flex.V1
             var result = new List<string>();
 
             foreach (Type service in typeof(FlexPermissions).Assembly.GetTypes()
-                .Where(t => typeof(AFlexService).IsAssignableFrom(t) && !t.IsAbstract && t.GetCustomAttribute<AbstractAttribute>(false) == null))
+                .Where(t => typeof(AFlexService).IsAssignableFrom(t) && !t.IsAbstract && !t.IsDefined(typeof(AbstractAttribute), false)))
             {
-                var attribute = service.GetCustomAttribute<ServiceAttribute>(false);
+                var attribute = service.GetCustomAttributes<ServiceAttribute>(false).FirstOrDefault(p => p.Name != null);
                 if (attribute == null)
                     continue;
 

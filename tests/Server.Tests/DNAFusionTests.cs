@@ -148,8 +148,9 @@ namespace Server.Tests
         public void SentEventReachesTheSubscriberThroughTheDriver()
         {
             Sql("INSERT INTO dbo.\"FlexV1APIKey\" (\"APIKey\", \"Name\") VALUES (@p0, 'DNA driver') ON CONFLICT DO NOTHING", ConfigurationManager.AppSettings["ApiKey"]);
-            new Thread(() => DNADriver.Program.Main(new string[0])) { IsBackground = true }.Start();
-            Assert.True(SpinWait.SpinUntil(DNAFusion.IsDriverRunning, 10000));
+            var driver = Type.GetType("DNADriver.Program, DNADriver", true).GetMethod("Main");
+            new Thread(() => driver.Invoke(null, new object[] { new string[0] })) { IsBackground = true }.Start();
+            Assert.True(SpinWait.SpinUntil(PrilaRio.dnaFusion.Flex.V1.DNAFusion.IsDriverRunning, 10000));
             int port = 18300 + _site;
             var subscriber = new Subscriber();
             using (var listener = new HttpListener())

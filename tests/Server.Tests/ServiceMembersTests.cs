@@ -3,9 +3,10 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
+using Npgsql;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.V1;
-using PrilaRio.dnaFusion.Operators;
+using DNAFusion = PrilaRio.dnaFusion.Flex.V1.DNAFusion;
 using Xunit;
 
 namespace Server.Tests
@@ -20,7 +21,7 @@ namespace Server.Tests
         private readonly ServerFixture _server;
         private readonly DNAFusionDbContext _db = DNAFusion.DbContext();
         private readonly int _n = new Random().Next(100000, 900000);
-        private readonly APIKey _key;
+        private readonly string _key;
         private readonly dboPersonnel _person;
         private readonly dboGroup _group;
         private readonly dboCompany _company;
@@ -28,10 +29,10 @@ namespace Server.Tests
         public ServiceMembersTests(ServerFixture server)
         {
             _server = server;
-            _key = new APIKey { Key = "svc" + _n, Name = "ServiceMembersTests", Enabled = true };
+            _key = "{ServiceMembersTests-" + _n + "}";
+            Sql(@"INSERT INTO dbo.""FlexV1APIKey"" (""APIKey"", ""Name"") VALUES ('" + _key + "', 'ServiceMembersTests')");
             _company = new dboCompany { Company = "Company" + _n };
             _group = new dboGroup { GroupName = "Group" + _n, GroupType = (int)GroupType.Personnel };
-            _db.Add(_key);
             _db.Add(_company);
             _db.Add(_group);
             _db.SaveChanges();
@@ -46,21 +47,32 @@ namespace Server.Tests
             foreach (var row in _db.dboKeycards.Where(p => p.UserID == _person.UserID).ToList()) _db.Delete(row);
             foreach (var row in _db.dboDNAHardwareStatus.Where(p => p.Address == _n).ToList()) _db.Delete(row);
             foreach (var row in _db.dboSiteDrivers.Where(p => p.PackedAddress == _n).ToList()) _db.Delete(row);
-            foreach (var row in new object[] { _person, _group, _company, _key }) _db.Delete(row);
+            foreach (var row in new object[] { _person, _group, _company }) _db.Delete(row);
             _db.SaveChanges();
             _db.Dispose();
+            Sql(@"DELETE FROM dbo.""FlexV1APIKey"" WHERE ""APIKey"" = '" + _key + "'");
+        }
+
+        private static void Sql(string sql)
+        {
+            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
+            {
+                connection.Open();
+                using (var command = new NpgsqlCommand(sql, connection))
+                    command.ExecuteNonQuery();
+            }
         }
 
         [Fact]
         public void PersonnelGroupGainsAMember()
         {
-            Assert.True(Bool(Call("FlexV1.AddPersonnelToPersonnelGroup", _key.Key, _person.UserID, _group.GroupID, false)));
-            Assert.False(Bool(Call("FlexV1.AddPersonnelToPersonnelGroup", _key.Key, _person.UserID, _group.GroupID, false)));
+            Assert.True(Bool(Call("FlexV1.AddPersonnelToPersonnelGroup", _key, _person.UserID, _group.GroupID, false)));
+            Assert.False(Bool(Call("FlexV1.AddPersonnelToPersonnelGroup", _key, _person.UserID, _group.GroupID, false)));
 
-            Assert.Equal(1, Int(Call("FlexV1.PersonnelGroupMemberCount", _key.Key, _group.GroupID)));
-            var member = Assert.Single(Items(Call("FlexV1.RetrievePersonnelByGroup", _key.Key, _group.GroupID, 0, 10)));
+            Assert.Equal(1, Int(Call("FlexV1.PersonnelGroupMemberCount", _key, _group.GroupID)));
+            var member = Assert.Single(Items(Call("FlexV1.RetrievePersonnelByGroup", _key, _group.GroupID, 0, 10)));
             Assert.Equal("Svc" + _n + ", Ann", Member(member, "Name"));
-            var group = Items(Call("FlexV1.RetrievePersonnelGroups", _key.Key)).Single(g => Member(g, "UniqueKey") == _group.GroupID.ToString());
+            var group = Items(Call("FlexV1.RetrievePersonnelGroups", _key)).Single(g => Member(g, "UniqueKey") == _group.GroupID.ToString());
             Assert.Equal("1", Member(group, "MemberCount"));
         }
 
@@ -69,9 +81,9 @@ namespace Server.Tests
         {
             var credential = new Dictionary<string, object> { { "UserID", _person.UserID }, { "CardNumber", "C" + _n }, { "CardType", 1 } };
 
-            int id = Int(Call("FlexV1.AddCredential", _key.Key, credential, false));
+            int id = Int(Call("FlexV1.AddCredential", _key, credential, false));
 
-            Assert.Equal("C" + _n, Member(Call("FlexV1.CredentialByID", _key.Key, id), "CardNumber"));
+            Assert.Equal("C" + _n, Member(Call("FlexV1.CredentialByID", _key, id), "CardNumber"));
         }
 
         [Fact]
@@ -84,9 +96,9 @@ namespace Server.Tests
             _db.SaveChanges();
             try
             {
-                Assert.True(Bool(Call("FlexV1.ApplyAccessLevelGroupsToCredential", _key.Key, card.KeycardID, new[] { levelGroup.GroupID })));
+                Assert.True(Bool(Call("FlexV1.ApplyAccessLevelGroupsToCredential", _key, card.KeycardID, new[] { levelGroup.GroupID })));
 
-                var assigned = Items(Call("FlexV1.AccessLevelGroupsAssignedToCredential", _key.Key, card.KeycardID));
+                var assigned = Items(Call("FlexV1.AccessLevelGroupsAssignedToCredential", _key, card.KeycardID));
                 Assert.Contains(assigned, g => Member(g, "UniqueKey") == levelGroup.GroupID.ToString());
             }
             finally
@@ -99,7 +111,7 @@ namespace Server.Tests
         [Fact]
         public void PersonnelTypesListTheBuiltInNames()
         {
-            var types = Items(Call("FlexV1.RetrievePersonnelTypes", _key.Key)).ToList();
+            var types = Items(Call("FlexV1.RetrievePersonnelTypes", _key)).ToList();
 
             Assert.Equal(12, types.Count);
             Assert.Equal("Visitor", Member(types[1], "Description"));
@@ -115,10 +127,10 @@ namespace Server.Tests
 
             foreach (var criteria in new[] { "Card:" + _n, "Code:P" + _n, "Company:Company" + _n, "Group:Group" + _n, "EmployeeID:" + _n, "Type:Visitor;Svc" + _n })
             {
-                var people = Items(Call("FlexV1.InstantSearch", _key.Key, criteria, false, false));
+                var people = Items(Call("FlexV1.InstantSearch", _key, criteria, false, false));
                 Assert.True(people.Any(p => Member(p, "UniqueKey") == _person.UserID.ToString()), criteria);
             }
-            Assert.Contains("Company" + _n, Items(Call("FlexV1.InstantSearchAutoComplete", _key.Key, "Company:Company" + _n)).Select(v => v.Value));
+            Assert.Contains("Company" + _n, Items(Call("FlexV1.InstantSearchAutoComplete", _key, "Company:Company" + _n)).Select(v => v.Value));
         }
 
         [Fact]
@@ -129,18 +141,18 @@ namespace Server.Tests
             _db.Add(new dboDNAHardwareStatus { Address = _n, Online = true, LastUpdate = DateTime.Now });
             _db.SaveChanges();
 
-            Assert.Equal(new[] { "1", "0" }, Items(Call("FlexV1_HardwareStatus.ConnectedToSites", _key.Key, new[] { driver.Site, -1 })).Select(v => v.Value));
-            var status = Assert.Single(Items(Call("FlexV1_HardwareStatus.RetrieveStatus", _key.Key, new long[] { _n })));
+            Assert.Equal(new[] { "1", "0" }, Items(Call("FlexV1_HardwareStatus.ConnectedToSites", _key, new[] { driver.Site, -1 })).Select(v => v.Value));
+            var status = Assert.Single(Items(Call("FlexV1_HardwareStatus.RetrieveStatus", _key, new long[] { _n })));
             Assert.Equal("1", Member(status, "Online"));
-            Assert.Empty(Items(Call("FlexV1_HardwareStatus.RetrieveUpdatedStatus", _key.Key, new long[] { _n }, DateTime.Now.AddHours(1))));
+            Assert.Empty(Items(Call("FlexV1_HardwareStatus.RetrieveUpdatedStatus", _key, new long[] { _n }, DateTime.Now.AddHours(1))));
         }
 
         [Fact]
         public void IntrospectionReportsVersionAndPermittedMethods()
         {
             Assert.Equal(typeof(FlexInfo).Assembly.GetName().Version.ToString(), Call("FlexInfo.Version").Value);
-            Assert.Contains("FlexV1.PersonnelByID", Items(Call("FlexPermissions.CanInvoke", _key.Key)).Select(v => v.Value));
-            Assert.Empty(Items(Call("FlexPermissions.CanNotInvoke", _key.Key)));
+            Assert.Contains("FlexV1.PersonnelByID", Items(Call("FlexPermissions.CanInvoke", _key)).Select(v => v.Value));
+            Assert.Empty(Items(Call("FlexPermissions.CanNotInvoke", _key)));
             Assert.Contains("faultString", _server.Call(MethodCall("FlexPermissions.CanInvoke", "unknown" + _n).ToString()));
         }
 
