@@ -35,8 +35,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         // Test API Key
         this.CanInvoke(apiKey, "ApplyPrecisionAccessLevelsToCredential");
-        // Each door becomes a precision access level. The door number is carried in AccessLevel,
-        // and every door shares the one time schedule.
+        // Each door becomes a precision access level, and every door shares the one time schedule.
         DNACardAccessLevel[] accessLevels = (from p in doors select new DNACardAccessLevel
         {
           Door = p.DoorID,

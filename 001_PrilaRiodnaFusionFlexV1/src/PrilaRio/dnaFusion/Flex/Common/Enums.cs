@@ -27,6 +27,6 @@ namespace PrilaRio.dnaFusion.Flex.Common
   public enum GroupType
   {
     Personnel = 0,
-    AccessLevel = 1
+    AccessLevel = 2
   }
 }
