@@ -15,8 +15,8 @@ namespace PrilaRio.dnaFusion.Library
 
     public enum AccessCredentialStatus
     {
-        ActiveCredential,
-        UsedCredential
+        ActiveCredential = 0,
+        UsedCredential = 3
     }
 
     public enum SPAccessType

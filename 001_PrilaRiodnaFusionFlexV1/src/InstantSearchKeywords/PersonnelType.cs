@@ -99,12 +99,12 @@ namespace PrilaRio.dnaFusion.Flex.V1.InstantSearchKeywords
             {
                 var Custom = custom.ToList();
 
-                // The key "Custom Person Type 0" replaces slot 6 ("Custom 1"), key 1 replaces slot
-                // 7, and so on. Slot 11 is never replaced.
-                for (int i = 0; i < 5; i++)
+                // The key "Custom Person Type 1" replaces slot 6 ("Custom 1"), key 2 replaces slot
+                // 7, and so on.
+                for (int i = 0; i < 6; i++)
                 {
                     // Look for a match.
-                    string key = $"Custom Person Type {i}";
+                    string key = $"Custom Person Type {i + 1}";
                     var setting = Custom.FirstOrDefault(q => q.Name == key);
                     // A missing or empty setting keeps the built-in name.
                     if (setting != null && setting.Value != string.Empty)
