@@ -1372,10 +1372,10 @@ CREATE OR REPLACE FUNCTION dbo.udfAddressFromPacked(_packed integer) RETURNS tex
            END
 $$;
 
--- A transaction's source: its packed address, or the parts it names when it has none.
+-- A transaction's source: its packed address, or the parts it names when it has none (NULL or 0).
 CREATE OR REPLACE FUNCTION dbo.udfTransAddress(_site integer, _controller integer, _subcontroller integer, _pointid integer,
                                                _pointtype integer, _sourcenumber integer, _packed integer) RETURNS text LANGUAGE sql IMMUTABLE AS $$
-    SELECT coalesce(dbo.udfAddressFromPacked(_packed), concat_ws(':', _site, _controller, _subcontroller, _pointid))
+    SELECT coalesce(dbo.udfAddressFromPacked(nullif(_packed, 0)), concat_ws(':', _site, _controller, _subcontroller, _pointid))
 $$;
 
 -- Who may pass which door: each door of a credential's access levels, and each precision access
@@ -1772,3 +1772,41 @@ CREATE TABLE IF NOT EXISTS dbo."SchindlerCard" (
     "MasterGroup" integer,
     PRIMARY KEY ("KeyCardID")
 );
+
+-- Deleted-record feeds (FlexV1.DeletedPersonnel, FlexV1.DeletedCredentials): the database keeps a copy of each
+-- deleted person and card, stamped with the time of deletion.
+CREATE OR REPLACE FUNCTION dbo.FlexV1_KeepDeletedPersonnel() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM dbo."DeletedPersonnel" WHERE "UserID" = OLD."UserID";
+    INSERT INTO dbo."DeletedPersonnel" ("DateDeleted", "UserID", "TenantID", "LastName", "FirstName", "Company", "Address1",
+        "Address2", "City", "State", "ZIP", "Department", "HomePhone", "WorkPhone", "Location", "EMailAddress", "Title", "Site",
+        "Country", "Other", "Flags", "DLNumber", "SSN", "EmpID", "MiddleName", "DOH", "DNAText1", "DNAText2", "DNAText3",
+        "DNAVal1", "DNAVal2", "DNAVal3", "Token", "Sponsor", "ReasonForVisit")
+    VALUES (LOCALTIMESTAMP, OLD."UserID", OLD."TenantID", OLD."LastName", OLD."FirstName", OLD."Company", OLD."Address1",
+        OLD."Address2", OLD."City", OLD."State", OLD."ZIP", OLD."Department", OLD."HomePhone", OLD."WorkPhone", OLD."Location", OLD."EMailAddress", OLD."Title", OLD."Site",
+        OLD."Country", OLD."Other", OLD."Flags", OLD."DLNumber", OLD."SSN", OLD."EmpID", OLD."MiddleName", OLD."DOH", OLD."DNAText1", OLD."DNAText2", OLD."DNAText3",
+        OLD."DNAVal1", OLD."DNAVal2", OLD."DNAVal3", OLD."Token", OLD."Sponsor", OLD."ReasonForVisit");
+    RETURN OLD;
+END $$;
+
+CREATE OR REPLACE TRIGGER "KeepDeletedPersonnel" AFTER DELETE ON dbo."Personnel"
+    FOR EACH ROW EXECUTE FUNCTION dbo.FlexV1_KeepDeletedPersonnel();
+
+CREATE OR REPLACE FUNCTION dbo.FlexV1_KeepDeletedKeycard() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    DELETE FROM dbo."DeletedKeycard" WHERE "KeycardID" = OLD."KeycardID";
+    INSERT INTO dbo."DeletedKeycard" ("DateDeleted", "KeycardID", "TenantID", "KeyNumber", "Site", "HotStamp", "FacilityCode",
+        "IssueCode", "PIN", "Cardtype", "StartDate", "StopDate", "UserID", "APBMode", "ADAMode", "DisabledReason",
+        "DisabledDescription", "UseCount", "VacationDate", "UpgradeDate", "VacationDuration", "UpgradeDuration", "Active",
+        "FreePass", "VIP", "DisableAPB", "DisableUseCount", "AssetGroup", "TriggerCode", "Flags", "ASSAFacCode",
+        "ASSACredentialFormat", "Token", "CardNumber")
+    VALUES (LOCALTIMESTAMP, OLD."KeycardID", OLD."TenantID", OLD."KeyNumber", OLD."Site", OLD."HotStamp", OLD."FacilityCode",
+        OLD."IssueCode", OLD."PIN", OLD."Cardtype", OLD."StartDate", OLD."StopDate", OLD."UserID", OLD."APBMode", OLD."ADAMode", OLD."DisabledReason",
+        OLD."DisabledDescription", OLD."UseCount", OLD."VacationDate", OLD."UpgradeDate", OLD."VacationDuration", OLD."UpgradeDuration", OLD."Active",
+        OLD."FreePass", OLD."VIP", OLD."DisableAPB", OLD."DisableUseCount", OLD."AssetGroup", OLD."TriggerCode", OLD."Flags", OLD."ASSAFacCode",
+        OLD."ASSACredentialFormat", OLD."Token", OLD."CardNumber");
+    RETURN OLD;
+END $$;
+
+CREATE OR REPLACE TRIGGER "KeepDeletedKeycard" AFTER DELETE ON dbo."Keycard"
+    FOR EACH ROW EXECUTE FUNCTION dbo.FlexV1_KeepDeletedKeycard();

@@ -948,7 +948,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                     PersonnelType = p.PersonnelType,
                     Site = p.Site,
                     StartDate = p.StartDate,
-                    StopDate = p.StartDate,
+                    StopDate = p.StopDate,
                     UserId = p.UserID
                 });
 

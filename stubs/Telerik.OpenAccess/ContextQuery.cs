@@ -121,6 +121,15 @@ namespace Telerik.OpenAccess
             return base.VisitBinary(node);
         }
 
+        // (T?)(T)x of a nullable x is the lifted cast, so a NULL stays NULL as in SQL.
+        protected Expression VisitUnaryX(UnaryExpression node)
+        {
+            if (node.NodeType == ExpressionType.Convert && node.Operand is UnaryExpression inner && inner.NodeType == ExpressionType.Convert
+                && Nullable.GetUnderlyingType(node.Type) == inner.Type && Nullable.GetUnderlyingType(inner.Operand.Type) != null)
+                return Expression.Convert(Visit(inner.Operand), node.Type);
+            return base.VisitUnary(node);
+        }
+
         protected override Expression VisitMethodCall(MethodCallExpression node)
         {
             var method = node.Method;

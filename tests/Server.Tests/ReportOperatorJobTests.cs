@@ -1,0 +1,188 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Xml.Linq;
+using Npgsql;
+using PrilaRio.dnaFusion.Flex.Common;
+using Xunit;
+
+namespace Server.Tests
+{
+    /// <summary>
+    /// The InfoReady reports (trace history, who has access, credential use), operator log-off and the
+    /// permission lists of an operator-profile key, over XML-RPC on the started server. One door of
+    /// a controller of its own opens for Ann's card (three events there); Bob's card opens nothing.
+    /// </summary>
+    [Collection("Server")]
+    public class ReportOperatorJobTests : IDisposable
+    {
+        private const int Site = 61, Door = 3, Level = 7;
+        private readonly ServerFixture _server;
+        private readonly int _ssp = new Random().Next(1, 250);
+        private readonly string _key, _profileKey, _profile;
+        private readonly int _ann, _bob, _annCard, _bobCard;
+
+        public ReportOperatorJobTests(ServerFixture server)
+        {
+            _server = server;
+            _key = "{ReportTests-" + _ssp + "}";
+            _profile = "ReportTests" + _ssp;
+            _profileKey = "ReportTests-profile-" + _ssp + "-0123456789abcdef0123456789abcdef";
+            Dispose();
+            long packed = 2 | (Site << 25) | (_ssp << 17) | (Door << 5);
+            Sql(@"INSERT INTO dbo.""FlexV1APIKey"" (""APIKey"", ""Name"", ""ProfileName"") VALUES (@p0, 'ReportTests', NULL), (@p1, 'ReportTests', @p2);
+                  INSERT INTO dbo.""DNAOperatorProfile"" (""OperatorProfileName"", ""OperatorRights"") VALUES (@p2, decode(repeat('00', 50), 'hex'));
+                  INSERT INTO dbo.""Door"" (""Site"", ""SSP"", ""DoorID"", ""Description"", ""PackedAddress"", ""Elevator"") VALUES (@p3, @p4, @p5, 'Front', @p6, false);
+                  INSERT INTO dbo.""AccessLevelDescription"" (""Site"", ""SSP"", ""SSPAccessLevel"", ""AccessLevelID"", ""Description"") VALUES (@p3, @p4, @p7, @p8, 'Staff');
+                  INSERT INTO dbo.""AccessLevel"" (""AccessLevelID"", ""DoorID"", ""TimeSchedule"") VALUES (@p8, @p5, 1);",
+                _key, _profileKey, _profile, Site, _ssp, Door, packed, Level, -_ssp);
+            _ann = Insert(@"INSERT INTO dbo.""Personnel"" (""LastName"", ""FirstName"", ""TenantID"", ""EmpID"") VALUES (@p0, 'Ann', 0, @p1) RETURNING ""UserID""", "REPORT" + _ssp, _ssp);
+            _bob = Insert(@"INSERT INTO dbo.""Personnel"" (""LastName"", ""FirstName"", ""TenantID"", ""EmpID"") VALUES (@p0, 'Bob', 0, @p1) RETURNING ""UserID""", "REPORT" + _ssp, _ssp);
+            _annCard = Insert(@"INSERT INTO dbo.""Keycard"" (""UserID"", ""TenantID"", ""KeyNumber"", ""Active"", ""StartDate"", ""StopDate"", ""LastAccessDate"", ""LastAccessAddr"")
+                VALUES (@p0, 0, @p1, true, '2024-01-01', '2030-12-31', '2024-05-03 10:00', @p2) RETURNING ""KeycardID""", _ann, 7000000L + _ssp, (int)packed);
+            _bobCard = Insert(@"INSERT INTO dbo.""Keycard"" (""UserID"", ""TenantID"", ""KeyNumber"", ""Active"", ""StartDate"", ""StopDate"")
+                VALUES (@p0, 0, @p1, true, '2024-01-01', '2030-12-31') RETURNING ""KeycardID""", _bob, 7100000L + _ssp);
+            Sql(@"INSERT INTO dbo.""PersonnelAccessLevel"" (""TenantID"", ""KeycardID"", ""Site"", ""SSP"", ""AccessLevel"", ""PrecisionAccess"", ""TempUpgrade"") VALUES (0, @p0, @p1, @p2, @p3, false, false);
+                  INSERT INTO dbo.""Transaction"" (""Site"", ""Controller"", ""RDR_PTNumber"", ""EventTypeIndex"", ""EventDateTime"", ""KeyNumber"", ""UserID"", ""PackedAddress"")
+                  SELECT @p1, @p2, @p4, e, d, @p5, @p6, @p7 FROM (VALUES (52, timestamp '2024-05-01 10:00'), (50, timestamp '2024-05-02 10:00'), (52, timestamp '2024-05-03 10:00')) v (e, d);",
+                _annCard, Site, _ssp, -_ssp, Door, 7000000L + _ssp, _ann, packed);
+        }
+
+        public void Dispose()
+        {
+            Sql(@"DELETE FROM dbo.""Transaction"" WHERE ""Site"" = @p0 AND ""Controller"" = @p1;
+                  DELETE FROM dbo.""PersonnelAccessLevel"" WHERE ""Site"" = @p0 AND ""SSP"" = @p1;
+                  DELETE FROM dbo.""Keycard"" WHERE ""UserID"" IN (SELECT ""UserID"" FROM dbo.""Personnel"" WHERE ""LastName"" = @p2);
+                  DELETE FROM dbo.""Personnel"" WHERE ""LastName"" = @p2;
+                  DELETE FROM dbo.""AccessLevel"" WHERE ""AccessLevelID"" = -@p1;
+                  DELETE FROM dbo.""AccessLevelDescription"" WHERE ""Site"" = @p0 AND ""SSP"" = @p1;
+                  DELETE FROM dbo.""Door"" WHERE ""Site"" = @p0 AND ""SSP"" = @p1;
+                  DELETE FROM dbo.""FlexV1APIKey"" WHERE ""APIKey"" IN (@p3, @p4);
+                  DELETE FROM dbo.""DNAOperatorProfile"" WHERE ""OperatorProfileName"" = @p5;",
+                Site, _ssp, "REPORT" + _ssp, _key, _profileKey, _profile);
+        }
+
+        [Fact]
+        public void DoorTraceHistoryPagesTheDeniedEvents()
+        {
+            var from = new DateTime(2024, 1, 1);
+            var to = new DateTime(2024, 12, 31);
+
+            var page = Items(Call("FlexV1_InfoReady.DoorTraceHistory", _key, 0, 1, Site, _ssp, Door, from, to, true, false, true));
+            Assert.Equal("50", Member(Assert.Single(page), "EventTypeIndex"));
+            Assert.Equal("2", Call("FlexV1_InfoReady.DoorTraceHistoryCount", _key, Site, _ssp, Door, from, to, true, true, false).Value);
+            Assert.Contains("Page index must be greater than zero", Fault("FlexV1_InfoReady.TraceHistoryByDoor", _key, 10, 0, Site, _ssp, Door, from, to, false, false, false));
+        }
+
+        [Fact]
+        public void WhoHasAccessListsTheCardThatOpensTheDoor()
+        {
+            var holder = Assert.Single(Items(Call("FlexV1_InfoReady.WhoHasAccessToDoor", _key, 0, 10, Site, _ssp, Door)));
+            Assert.Equal(_annCard.ToString(), Member(holder, "CredentialId"));
+            Assert.Equal("Staff", Member(holder, "ALDescription"));
+            Assert.Equal("1", Call("FlexV1_InfoReady.HasAccessToByPersonnelCount", _key, _ann).Value);
+            Assert.Equal("0", Call("FlexV1_InfoReady.HasAccessToByPersonnelCount", _key, _bob).Value);
+        }
+
+        [Fact]
+        public void UsageReportsShowLastUseAndTheUnusedCard()
+        {
+            var used = Items(Call("FlexV1_InfoReady.LastUsed", _key, 0, 0, 0)).Single(u => Member(u, "CredentialId") == _annCard.ToString());
+            Assert.Equal("Front", Member(used, "Description"));
+
+            var unused = Items(Call("FlexV1_InfoReady.NonUse", _key, 0, 0, 0, new DateTime(2024, 5, 2), new int[0], new int[0], new long[0], true));
+            Assert.DoesNotContain(unused, u => Member(u, "CredentialId") == _annCard.ToString());
+            var bob = unused.Single(u => Member(u, "CredentialId") == _bobCard.ToString());
+            Assert.Equal("20301231T00:00:00", Member(bob, "StopDate"));
+        }
+
+        [Fact]
+        public void LogOffNeedsAKnownKey()
+        {
+            Assert.Equal("none", Call("FlexV1_Operator.LogOff", _key, "reporter", "done").Name.LocalName);
+            Assert.Contains("invalid API key", Fault("FlexV1_Operator.LogOff", "unknown" + _ssp, "reporter", "done"));
+        }
+
+        [Fact]
+        public void ProfileKeyListsWhatItsRightsPermit()
+        {
+            var can = Items(Call("FlexPermissions.CanInvoke", _profileKey)).Select(v => v.Value).ToList();
+            var cannot = Items(Call("FlexPermissions.CanNotInvoke", _profileKey)).Select(v => v.Value).ToList();
+
+            Assert.Contains("FlexInfo.Version", can);
+            Assert.Contains("FlexV1_InfoReady.WhoHasAccessToDoor", cannot);
+            Assert.Empty(can.Intersect(cannot));
+        }
+
+        #region Database and XML-RPC
+
+        private static void Sql(string sql, params object[] args)
+        {
+            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
+            using (var command = new NpgsqlCommand(sql, connection))
+            {
+                connection.Open();
+                for (int i = 0; i < args.Length; i++)
+                    command.Parameters.AddWithValue("p" + i, args[i]);
+                command.ExecuteNonQuery();
+            }
+        }
+
+        private static int Insert(string sql, params object[] args)
+        {
+            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
+            using (var command = new NpgsqlCommand(sql, connection))
+            {
+                connection.Open();
+                for (int i = 0; i < args.Length; i++)
+                    command.Parameters.AddWithValue("p" + i, args[i]);
+                return (int)command.ExecuteScalar();
+            }
+        }
+
+        private XElement Call(string method, params object[] args)
+        {
+            var response = XDocument.Parse(_server.Call(MethodCall(method, args).ToString()));
+            var fault = response.Descendants("fault").FirstOrDefault();
+            Assert.True(fault == null, method + ": " + fault);
+            var value = response.Descendants("param").Select(p => p.Element("value")).SingleOrDefault();
+            return value == null ? new XElement("none") : value.Elements().SingleOrDefault() ?? new XElement("string", value.Value);
+        }
+
+        private string Fault(string method, params object[] args)
+        {
+            var fault = XDocument.Parse(_server.Call(MethodCall(method, args).ToString())).Descendants("fault").SingleOrDefault();
+            Assert.NotNull(fault);
+            return fault.Value;
+        }
+
+        private static XElement MethodCall(string method, params object[] args)
+        {
+            return new XElement("methodCall", new XElement("methodName", method),
+                new XElement("params", args.Select(a => new XElement("param", Value(a)))));
+        }
+
+        private static XElement Value(object a)
+        {
+            if (a is int || a is long) return new XElement("value", new XElement(a is int ? "i4" : "i8", a));
+            if (a is bool) return new XElement("value", new XElement("boolean", (bool)a ? 1 : 0));
+            if (a is DateTime) return new XElement("value", new XElement("dateTime.iso8601", ((DateTime)a).ToString("yyyyMMdd'T'HH':'mm':'ss")));
+            if (a is IEnumerable && !(a is string))
+                return new XElement("value", new XElement("array", new XElement("data", ((IEnumerable)a).Cast<object>().Select(Value))));
+            return new XElement("value", new XElement("string", a));
+        }
+
+        private static IEnumerable<XElement> Items(XElement array)
+        {
+            return array.Element("data").Elements("value").Select(v => v.Elements().SingleOrDefault() ?? new XElement("string", v.Value));
+        }
+
+        private static string Member(XElement complex, string name)
+        {
+            return complex.Elements("member").Single(m => m.Element("name").Value == name).Element("value").Value;
+        }
+
+        #endregion
+    }
+}
