@@ -122,7 +122,7 @@ namespace Telerik.OpenAccess
         }
 
         // (T?)(T)x of a nullable x is the lifted cast, so a NULL stays NULL as in SQL.
-        protected Expression VisitUnaryX(UnaryExpression node)
+        protected override Expression VisitUnary(UnaryExpression node)
         {
             if (node.NodeType == ExpressionType.Convert && node.Operand is UnaryExpression inner && inner.NodeType == ExpressionType.Convert
                 && Nullable.GetUnderlyingType(node.Type) == inner.Type && Nullable.GetUnderlyingType(inner.Operand.Type) != null)
