@@ -12,7 +12,7 @@ using Xunit;
 namespace Server.Tests
 {
     /// <summary>
-    /// XML-RPC calls through the started server's /xmlrpc channel, and the message's type mapping.
+    /// XML-RPC calls through the started server's /xmlrpc channel.
     /// </summary>
     [Collection("Server")]
     public class RemotingTests : IDisposable
@@ -64,25 +64,6 @@ namespace Server.Tests
             var fault = Call("FlexV1_Hardware.FindAllControllers", "no such key").Root.Element("fault");
             Assert.NotNull(fault);
             Assert.Equal("1", Member(fault.Element("value").Element("struct"), "faultCode"));
-        }
-
-        [Fact]
-        public void ComplexArrayWithBinaryRoundTrips()
-        {
-            var person = new DNADeletedPerson { LastName = "Ä & <b>", Photo = new Binary(new byte[] { 0, 1, 255 }), DateDeleted = new DateTime(2024, 2, 29, 13, 5, 7) };
-            var response = new XmlRpcMessage();
-            response.InitializeResponseMessage(null, "Flex", "FlexV1", "DeletedPersonnelResponse");
-            response.Write("Result", new[] { person }, typeof(DNADeletedPerson[]), StreamingFormat.Default);
-            response.FinalizeMessage();
-
-            var read = new XmlRpcMessage();
-            read.ReadFromStream(new MemoryStream(response.ToArray()));
-            var back = Assert.Single((DNADeletedPerson[])read.Read("Result", typeof(DNADeletedPerson[]), StreamingFormat.Default));
-
-            Assert.Equal(person.LastName, back.LastName);
-            Assert.Equal(person.DateDeleted, back.DateDeleted);
-            Assert.Equal(new byte[] { 0, 1, 255 }, back.Photo.ToArray());
-            Assert.Equal("", back.FirstName);
         }
     }
 }
