@@ -11,7 +11,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 {
 #region Main Classes
 /// <summary>
-/// Activators that the SDK calls to create empty door, elevator, door-flag and alarm-state records
+/// Activators that the SDK calls to create empty door, door-flag and alarm-state records
 /// before it reads their fields from the stream. Each activator returns a new instance on every
 /// call.
 /// </summary>
@@ -22,15 +22,6 @@ public class DNADoor_Activator : ITypeActivator
 public object CreateInstance()
 {
 return new DNADoor();
-}
-}
-[Obfuscation(Exclude=true,ApplyToMembers=false)]
-[Activator]
-public class DNAElevator_Activator : ITypeActivator
-{
-public object CreateInstance()
-{
-return new DNAElevator();
 }
 }
 [Obfuscation(Exclude=true,ApplyToMembers=false)]

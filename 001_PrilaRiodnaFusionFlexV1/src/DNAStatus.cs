@@ -436,4 +436,19 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			aSerializer.WriteBoolean("TemporaryOverride", TemporaryOverride);
 		}
   }
+
+	[global::RemObjects.SDK.ActivatorAttribute()]
+	[global::System.Reflection.ObfuscationAttribute(Exclude=true, ApplyToMembers=false)]
+	public class DNAStatus_Activator : global::RemObjects.SDK.ITypeActivator
+	{
+		
+		public DNAStatus_Activator()
+		{
+		}
+		
+		public object CreateInstance()
+		{
+			return new DNAStatus();
+		}
+	}
 }

@@ -824,4 +824,19 @@ namespace PrilaRio.dnaFusion.Flex.V1
         }
         #endregion
     }
+
+	[global::RemObjects.SDK.ActivatorAttribute()]
+	[global::System.Reflection.ObfuscationAttribute(Exclude=true, ApplyToMembers=false)]
+	public class DNADoorExtFlags_Activator : global::RemObjects.SDK.ITypeActivator
+	{
+		
+		public DNADoorExtFlags_Activator()
+		{
+		}
+		
+		public object CreateInstance()
+		{
+			return new DNADoorExtFlags();
+		}
+	}
 }

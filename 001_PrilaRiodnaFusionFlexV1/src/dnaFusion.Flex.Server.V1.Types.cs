@@ -17,7 +17,7 @@ namespace PrilaRio.dnaFusion.Flex.V1{
   [System.Reflection.Obfuscation(Exclude=true)]
   [Serializable()]
   [Remotable(ActivatorClass=typeof(DNAFusionEvent_Activator))]
-  public class DNAFusionEvent : ComplexType{
+  public partial class DNAFusionEvent : ComplexType{
     #region Constructor
     /// <summary>
     /// An empty constructor is needed so the activator can create an instance before ReadComplex
@@ -491,4 +491,34 @@ namespace PrilaRio.dnaFusion.Flex.V1{
 
   #endregion
 
+
+	[global::RemObjects.SDK.ActivatorAttribute()]
+	[global::System.Reflection.ObfuscationAttribute(Exclude=true, ApplyToMembers=false)]
+	public class DNAFusionEvent_Activator : global::RemObjects.SDK.ITypeActivator
+	{
+		
+		public DNAFusionEvent_Activator()
+		{
+		}
+		
+		public object CreateInstance()
+		{
+			return new DNAFusionEvent();
+		}
+	}
+
+	[global::RemObjects.SDK.ActivatorAttribute()]
+	[global::System.Reflection.ObfuscationAttribute(Exclude=true, ApplyToMembers=false)]
+	public class DNAHardwareSecurity_Activator : global::RemObjects.SDK.ITypeActivator
+	{
+		
+		public DNAHardwareSecurity_Activator()
+		{
+		}
+		
+		public object CreateInstance()
+		{
+			return new DNAHardwareSecurity();
+		}
+	}
 }
