@@ -1810,3 +1810,17 @@ END $$;
 
 CREATE OR REPLACE TRIGGER "KeepDeletedKeycard" AFTER DELETE ON dbo."Keycard"
     FOR EACH ROW EXECUTE FUNCTION dbo.FlexV1_KeepDeletedKeycard();
+
+-- Last-modified feeds (FlexV1.PersonnelByLastModified, FlexV1.CredentialsByLastModified): a new person or card
+-- is stamped with the time it was added, when it comes without a stamp.
+CREATE OR REPLACE FUNCTION dbo.FlexV1_StampNewRecord() RETURNS trigger LANGUAGE plpgsql AS $$
+BEGIN
+    NEW."LastChangeDate" := coalesce(NEW."LastChangeDate", LOCALTIMESTAMP);
+    RETURN NEW;
+END $$;
+
+CREATE OR REPLACE TRIGGER "StampNewPersonnel" BEFORE INSERT ON dbo."Personnel"
+    FOR EACH ROW EXECUTE FUNCTION dbo.FlexV1_StampNewRecord();
+
+CREATE OR REPLACE TRIGGER "StampNewKeycard" BEFORE INSERT ON dbo."Keycard"
+    FOR EACH ROW EXECUTE FUNCTION dbo.FlexV1_StampNewRecord();

@@ -45,8 +45,10 @@ namespace Server.Tests
         [Fact]
         public void AddedPersonIsModifiedAndReadBack()
         {
+            var before = (DateTime)Sql("SELECT LOCALTIMESTAMP - interval '1 second'");
             var person = new Dictionary<string, object> { { "LastName", "Rec" + _n }, { "FirstName", "Ann" }, { "EmployeeID", _n } };
             int id = Int(Call("FlexV1.AddPersonnelRecord", _key, person));
+            Assert.Contains(id.ToString(), Items(Call("FlexV1.PersonnelByLastModified", _key, before, false, false)).Select(p => Member(p, "UniqueKey")));
             person["UniqueKey"] = id;
             person["FirstName"] = "Bo";
 
