@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Linq;
@@ -88,8 +87,6 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			ClientBase = client;
 		}
 
-		private readonly Dictionary<int, bool> _tenantPointCache = new Dictionary<int, bool>();
-
 		/// <summary>
 		/// True when the controller of the site is outside the tenants of the caller's operator
 		/// profile, so its objects are hidden. Callers that are not operator profiles see everything.
@@ -98,18 +95,12 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			var profile = ClientBase as dboDNAOperatorProfile;
 			if (profile == null)
 				return false;
-			int key = (site << 8) | (controller & 0xFF);
-			bool hidden;
-			if (!_tenantPointCache.TryGetValue(key, out hidden)) {
-				using (var context = DNAFusionDbContext.DbContext()) {
-					var siteParameter = new OAParameter { ParameterName = "Site", DbType = DbType.Int32, Value = site };
-					var controllerParameter = new OAParameter { ParameterName = "Controller", DbType = DbType.Int32, Value = controller };
-					var profileParameter = new OAParameter { ParameterName = "Profile", DbType = DbType.String, Value = profile.ProfileName };
-					hidden = context.ExecuteQuery<int>("SELECT [dbo].[FlexV1_FilterTenantByPoint](@Site, @Controller, @Profile)", CommandType.Text, siteParameter, controllerParameter, profileParameter).FirstOrDefault() != 1;
-				}
-				_tenantPointCache[key] = hidden;
+			using (var context = DNAFusionDbContext.DbContext()) {
+				var siteParameter = new OAParameter { ParameterName = "Site", DbType = DbType.Int32, Value = site };
+				var controllerParameter = new OAParameter { ParameterName = "Controller", DbType = DbType.Int32, Value = controller };
+				var profileParameter = new OAParameter { ParameterName = "Profile", DbType = DbType.String, Value = profile.ProfileName };
+				return context.ExecuteQuery<int>("SELECT [dbo].[FlexV1_FilterTenantByPoint](@Site, @Controller, @Profile)", CommandType.Text, siteParameter, controllerParameter, profileParameter).FirstOrDefault() != 1;
 			}
-			return hidden;
 		}
 	}
 }

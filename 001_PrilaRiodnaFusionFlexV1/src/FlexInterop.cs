@@ -20,7 +20,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			SiAuto.Main.LogString("data", data);
 			this.CanInvoke(apiKey, "BroadcastEvent");
 
-			Singleton<TinyMessengerHub>.Instance.Publish(new TransactionMessage(this, data));
+			Singleton<TinyMessengerHub>.Instance.Publish(new TransactionMessage(data));
 		}
 	}
 }

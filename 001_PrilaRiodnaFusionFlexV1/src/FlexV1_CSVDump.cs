@@ -37,7 +37,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         protected virtual IClientBase CanInvoke(string apiKey, HttpSysServerChannelInfo info)
         {
             info.Context.Response.StatusCode = (int)HttpStatusCode.NotImplemented;
-            info.Context.Response.StatusDescription = "Not Implemented: use flexv1_personneldump or flexv1_credentialdump";
+            info.Context.Response.StatusDescription = "Not Implemented";
             return null;
         }
 

@@ -83,8 +83,6 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
 				CanInvoke(apiKey, "ApplyAccessLevelGroupsToCredential");
 
-				// Groups already on the credential are skipped, and each group the caller may not
-				// assign is refused before anything is applied.
 				int[] assigned = (from p in AccessLevelGroupsByCredential(credentialId) select p.ID).ToArray();
 				int[] groups = (accessLevelGroups ?? new int[0]).Distinct().Where(p => !assigned.Contains(p)).ToArray();
 

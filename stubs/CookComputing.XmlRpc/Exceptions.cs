@@ -5,15 +5,7 @@ namespace CookComputing.XmlRpc
 {
     public class XmlRpcException : ApplicationException
     {
-        public XmlRpcException()
-        {
-        }
-
         public XmlRpcException(string message) : base(message)
-        {
-        }
-
-        public XmlRpcException(string message, Exception innerException) : base(message, innerException)
         {
         }
     }

@@ -1,7 +1,6 @@
 // Stand-in for XML-RPC.NET (CookComputing.XmlRpc): the client proxy base that posts methodCall documents over HTTP.
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -12,32 +11,13 @@ namespace CookComputing.XmlRpc
 {
     public interface IXmlRpcProxy
     {
-        string Url { get; set; }
-
-        int Timeout { get; set; }
     }
 
-    public class XmlRpcClientProtocol : Component, IXmlRpcProxy
+    public class XmlRpcClientProtocol : IXmlRpcProxy
     {
         private readonly HashSet<HttpWebRequest> _pending = new HashSet<HttpWebRequest>();
 
-        public XmlRpcClientProtocol()
-        {
-            var urlAttribute = GetType().GetCustomAttribute<XmlRpcUrlAttribute>(true)
-                ?? GetType().GetInterfaces().Select(i => i.GetCustomAttribute<XmlRpcUrlAttribute>()).FirstOrDefault(a => a != null);
-            Url = urlAttribute?.Uri;
-        }
-
         public string Url { get; set; }
-
-        public int Timeout { get; set; } = 100000;
-
-        public string UserAgent { get; set; } = "XML-RPC.NET";
-
-        public object Invoke(string methodName, params object[] parameters)
-        {
-            return Invoke(this, methodName, parameters);
-        }
 
         public object Invoke(object clientObj, string methodName, params object[] parameters)
         {
@@ -117,9 +97,6 @@ namespace CookComputing.XmlRpc
             var request = (HttpWebRequest)WebRequest.Create(Url);
             request.Method = "POST";
             request.ContentType = "text/xml";
-            request.UserAgent = UserAgent;
-            request.Timeout = Timeout;
-            request.ReadWriteTimeout = Timeout;
             request.Proxy = null;
             request.ContentLength = body.Length;
             lock (_pending)

@@ -54,8 +54,7 @@ namespace CookComputing.XmlRpc
             var name = XmlRpcSerializer.ReadCall(body, out var parameters);
             var method = GetType().GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance)
                 .Concat(GetType().GetInterfaces().SelectMany(i => i.GetMethods()))
-                .FirstOrDefault(m => m.GetCustomAttribute<XmlRpcMethodAttribute>() is XmlRpcMethodAttribute a
-                                     && (a.Method ?? m.Name) == name);
+                .FirstOrDefault(m => m.GetCustomAttribute<XmlRpcMethodAttribute>()?.Method == name);
             if (method == null)
             {
                 throw new XmlRpcFaultException(-32601, "unsupported method " + name);

@@ -443,7 +443,7 @@ namespace CookComputing.XmlRpc
                     var prop = p;
                     list.Add(new Member
                     {
-                        Name = prop.GetCustomAttribute<XmlRpcMemberAttribute>()?.Member ?? prop.Name,
+                        Name = prop.Name,
                         Type = prop.PropertyType,
                         CanSet = prop.CanWrite && prop.GetSetMethod() != null,
                         Get = o => prop.GetValue(o, null),
@@ -455,7 +455,7 @@ namespace CookComputing.XmlRpc
                     var field = f;
                     list.Add(new Member
                     {
-                        Name = field.GetCustomAttribute<XmlRpcMemberAttribute>()?.Member ?? field.Name,
+                        Name = field.Name,
                         Type = field.FieldType,
                         CanSet = !field.IsInitOnly,
                         Get = field.GetValue,

@@ -37,15 +37,7 @@ namespace RemObjects.SDK
     [AttributeUsage(AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Parameter | AttributeTargets.ReturnValue)]
     public class StreamAsAttribute : Attribute
     {
-        public StreamAsAttribute(StreamingFormat format) { Format = format; }
-
-        public StreamingFormat Format { get; }
-    }
-
-    [AttributeUsage(AttributeTargets.Method)]
-    public class OperationAttribute : Attribute
-    {
-        public bool ServerMessageIsReturnType { get; set; }
+        public StreamAsAttribute(StreamingFormat format) { }
     }
 
     public abstract class Serializer
@@ -69,9 +61,6 @@ namespace RemObjects.SDK
 
     public interface IMessage
     {
-        string InterfaceName { get; }
-        string MessageName { get; }
-
         string ReadAnsiString(string name);
         int ReadInt32(string name);
         long ReadInt64(string name);
@@ -90,7 +79,6 @@ namespace RemObjects.SDK
         void InitializeResponseMessage(Server.IServerChannelInfo channelInfo, string libraryName, string interfaceName, string messageName);
         void FinalizeMessage();
         void Clear();
-        void WriteException(Exception exception);
     }
 
     public class ObjectDisposer : IDisposable

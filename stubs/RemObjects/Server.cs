@@ -34,10 +34,8 @@ namespace RemObjects.SDK.Server
 
         public ServiceAttribute(object hostServiceType)
         {
-            HostServiceType = hostServiceType;
         }
 
-        public object HostServiceType { get; }
         public string Name { get; set; }
         public Type InvokerClass { get; set; }
         public Type ActivatorClass { get; set; }

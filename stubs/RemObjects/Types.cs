@@ -60,17 +60,14 @@ namespace RemObjects.SDK.Types
     public class ServerException : Exception
     {
         public ServerException(string message)
-            : this(message, true)
+            : base(message)
         {
         }
 
         public ServerException(string message, bool fromServer)
             : base(message)
         {
-            FromServer = fromServer;
         }
-
-        public bool FromServer { get; }
     }
 }
 
@@ -88,8 +85,6 @@ namespace Xrpc
     [AttributeUsage(AttributeTargets.Parameter)]
     public class MappingAttribute : Attribute
     {
-        public MappingAttribute(string name) { Name = name; }
-
-        public string Name { get; }
+        public MappingAttribute(string name) { }
     }
 }

@@ -30,8 +30,6 @@ namespace RemObjects.SDK.Server
             }
         }
 
-        public IEnumerable<string> ServiceNames => fServices.Keys;
-
         private static MethodInfo FindInvoke(ServiceEntry entry, string messageName)
         {
             return entry.InvokerClass.GetMethod("Invoke_" + messageName, BindingFlags.Public | BindingFlags.Static | BindingFlags.FlattenHierarchy | BindingFlags.IgnoreCase);

@@ -24,8 +24,6 @@ namespace RemObjects.SDK
         public string InterfaceName { get; private set; }
         public string MessageName { get; private set; }
 
-        public XDocument Document => fDocument;
-
         public void ReadFromStream(Stream stream)
         {
             var doc = XDocument.Load(stream);

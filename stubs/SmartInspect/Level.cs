@@ -7,20 +7,10 @@ namespace Gurock.SmartInspect
         Verbose,
         Message,
         Warning,
-        Error,
-        Fatal,
-        Control
+        Error
     }
 
     public enum SourceId
     {
-        Html,
-        JavaScript,
-        VbScript,
-        Perl,
-        Sql,
-        Ini,
-        Python,
-        Xml
     }
 }

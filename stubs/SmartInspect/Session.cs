@@ -13,21 +13,15 @@ namespace Gurock.SmartInspect
         {
             Parent = parent;
             Name = name;
-            Active = true;
         }
 
         public SmartInspect Parent { get; private set; }
 
-        public string Name { get; set; }
-
-        public bool Active { get; set; }
+        public string Name { get; private set; }
 
         private void Send(Level level, string title, string body = null)
         {
-            if (Active)
-            {
-                Parent.Write(this, level, title, body);
-            }
+            Parent.Write(this, level, title, body);
         }
 
         private static string MethodName(object instance, string methodName)
@@ -113,8 +107,6 @@ namespace Gurock.SmartInspect
 
         public void WatchBool(string name, bool value) { LogValue(Parent.DefaultLevel, "Watch " + name, value); }
 
-        public void WatchBool(Level level, string name, bool value) { LogValue(level, "Watch " + name, value); }
-
         private static string Format(string title, object[] args)
         {
             return args == null || args.Length == 0 ? title : string.Format(title, args);
@@ -183,8 +175,6 @@ namespace Gurock.SmartInspect
             var items = list == null ? Enumerable.Empty<object>() : list.Cast<object>();
             Send(level, title, string.Join(Environment.NewLine, items.Select(i => i == null ? "<null>" : i.ToString())));
         }
-
-        public void LogSql(string title, string source) { LogSql(Parent.DefaultLevel, title, source); }
 
         public void LogSql(Level level, string title, string source) { Send(level, title, source); }
 

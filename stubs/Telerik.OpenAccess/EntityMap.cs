@@ -27,7 +27,6 @@ namespace Telerik.OpenAccess
     {
         private static readonly ConcurrentDictionary<string, EntityMap> maps = new ConcurrentDictionary<string, EntityMap>();
 
-        public Type Type;
         public string Table;
         public EntityColumn[] Columns;
         public EntityColumn[] Keys;
@@ -95,7 +94,6 @@ namespace Telerik.OpenAccess
             }
             return new EntityMap
             {
-                Type = type,
                 Table = table,
                 Columns = mapped.ToArray(),
                 Keys = mapped.Where(c => c.IsKey).ToArray()

@@ -69,10 +69,7 @@ namespace Telerik.OpenAccess
     {
         public FieldAliasAttribute(string fieldName)
         {
-            FieldName = fieldName;
         }
-
-        public string FieldName { get; }
     }
 
     [AttributeUsage(AttributeTargets.Class)]
@@ -94,11 +91,9 @@ namespace Telerik.OpenAccess.Metadata
 
     public class XmlMetadataSource : MetadataSource
     {
-        public string ResourceName { get; private set; }
-
         public static XmlMetadataSource FromAssemblyResource(string name)
         {
-            return new XmlMetadataSource { ResourceName = name };
+            return new XmlMetadataSource();
         }
     }
 
@@ -178,12 +173,10 @@ namespace Telerik.OpenAccess.RT
             public RegistryFieldInfo(System.Reflection.FieldInfo field, bool isKey, bool b2, bool b3, string name)
             {
                 Field = field;
-                IsKey = isKey;
                 Name = name;
             }
 
             public System.Reflection.FieldInfo Field { get; }
-            public bool IsKey { get; }
             public string Name { get; }
         }
 

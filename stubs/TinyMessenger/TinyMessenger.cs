@@ -7,42 +7,16 @@ namespace TinyMessenger
 {
     public interface ITinyMessage
     {
-        object Sender { get; }
     }
 
-    public abstract class TinyMessageBase : ITinyMessage
+    public sealed class TinyMessageSubscriptionToken
     {
-        private readonly WeakReference _sender;
-
-        protected TinyMessageBase(object sender)
+        internal TinyMessageSubscriptionToken(Type messageType)
         {
-            _sender = new WeakReference(sender);
-        }
-
-        public object Sender
-        {
-            get { return _sender.Target; }
-        }
-    }
-
-    public sealed class TinyMessageSubscriptionToken : IDisposable
-    {
-        private readonly WeakReference _hub;
-
-        internal TinyMessageSubscriptionToken(TinyMessengerHub hub, Type messageType)
-        {
-            _hub = new WeakReference(hub);
             MessageType = messageType;
         }
 
         internal Type MessageType { get; private set; }
-
-        public void Dispose()
-        {
-            var hub = _hub.Target as TinyMessengerHub;
-            if (hub != null)
-                hub.Unsubscribe(this);
-        }
     }
 
     public class TinyMessengerHub
@@ -55,18 +29,13 @@ namespace TinyMessenger
         {
             if (deliveryAction == null)
                 throw new ArgumentNullException("deliveryAction");
-            var token = new TinyMessageSubscriptionToken(this, typeof(TMessage));
+            var token = new TinyMessageSubscriptionToken(typeof(TMessage));
             lock (_lock)
                 _subscriptions.Add(new KeyValuePair<TinyMessageSubscriptionToken, Action<ITinyMessage>>(token, m => deliveryAction((TMessage)m)));
             return token;
         }
 
         public void Unsubscribe<TMessage>(TinyMessageSubscriptionToken subscriptionToken) where TMessage : class, ITinyMessage
-        {
-            Unsubscribe(subscriptionToken);
-        }
-
-        internal void Unsubscribe(TinyMessageSubscriptionToken subscriptionToken)
         {
             lock (_lock)
                 _subscriptions.RemoveAll(s => s.Key == subscriptionToken);

@@ -1,6 +1,5 @@
 // Stand-in for the video platform's access-control API (VideoOS.Platform.AccessControl.Elements): element types and instances.
 using System.Collections.Generic;
-using System.Linq;
 using VideoOS.Platform.AccessControl.Plugin;
 
 namespace VideoOS.Platform.AccessControl.Elements
@@ -11,17 +10,11 @@ namespace VideoOS.Platform.AccessControl.Elements
         {
             Id = id;
             Name = name;
-            IconKey = iconKey;
-            Properties = (properties ?? Enumerable.Empty<ACProperty>()).ToArray();
         }
 
         public string Id { get; }
 
         public string Name { get; }
-
-        public string IconKey { get; }
-
-        public IEnumerable<ACProperty> Properties { get; }
     }
 
     public abstract class ACTypeElement : ACElement
@@ -29,10 +22,7 @@ namespace VideoOS.Platform.AccessControl.Elements
         protected ACTypeElement(string id, string name, string iconKey, IEnumerable<ACProperty> properties, IEnumerable<string> categories)
             : base(id, name, iconKey, properties)
         {
-            Categories = (categories ?? Enumerable.Empty<string>()).ToArray();
         }
-
-        public IEnumerable<string> Categories { get; }
     }
 
     public class ACCommandType : ACTypeElement
@@ -45,10 +35,7 @@ namespace VideoOS.Platform.AccessControl.Elements
         public ACCommandType(string id, string name, string iconKey, IEnumerable<ACProperty> properties, IEnumerable<string> categories, int sortOrder)
             : base(id, name, iconKey, properties, categories)
         {
-            SortOrder = sortOrder;
         }
-
-        public int SortOrder { get; }
     }
 
     public class ACStateType : ACTypeElement
@@ -73,16 +60,7 @@ namespace VideoOS.Platform.AccessControl.Elements
             IEnumerable<string> stateTypeIds, IEnumerable<string> commandTypeIds, IEnumerable<string> eventTypeIds)
             : base(id, name, iconKey, properties, categories)
         {
-            StateTypeIds = (stateTypeIds ?? Enumerable.Empty<string>()).ToArray();
-            CommandTypeIds = (commandTypeIds ?? Enumerable.Empty<string>()).ToArray();
-            EventTypeIds = (eventTypeIds ?? Enumerable.Empty<string>()).ToArray();
         }
-
-        public IEnumerable<string> StateTypeIds { get; }
-
-        public IEnumerable<string> CommandTypeIds { get; }
-
-        public IEnumerable<string> EventTypeIds { get; }
     }
 
     public class ACServerType : ACInstanceType

@@ -172,26 +172,13 @@ namespace VideoOS.Platform.AccessControl.Plugin
 
     public class ACExternalCommand
     {
-        public ACExternalCommand(string id, string name)
-        {
-            Id = id;
-            Name = name;
-        }
-
-        public string Id { get; }
-
-        public string Name { get; }
     }
 
     public static class ACUtil
     {
-        public static event EventHandler<string> Logged;
-
         public static void Log(bool isError, string source, string message)
         {
-            var line = string.Format("{0:HH:mm:ss} {1} {2}: {3}", DateTime.Now, isError ? "ERROR" : "INFO", source, message);
-            Logged?.Invoke(null, line);
-            Console.Error.WriteLine(line);
+            Console.Error.WriteLine("{0:HH:mm:ss} {1} {2}: {3}", DateTime.Now, isError ? "ERROR" : "INFO", source, message);
         }
     }
 }

@@ -32,10 +32,6 @@ namespace VideoOS.Platform.AccessControl.Plugin
             Key = key;
             DisplayName = displayName;
             DefaultValue = defaultValue;
-            Importance = importance;
-            IsRequired = isRequired;
-            Description = description;
-            ValueType = valueType;
         }
 
         public string Key { get; }
@@ -43,14 +39,6 @@ namespace VideoOS.Platform.AccessControl.Plugin
         public string DisplayName { get; }
 
         public string DefaultValue { get; }
-
-        public int Importance { get; }
-
-        public bool IsRequired { get; }
-
-        public string Description { get; }
-
-        public string ValueType { get; }
     }
 
     public class ACPropertyValidationResult
@@ -77,43 +65,23 @@ namespace VideoOS.Platform.AccessControl.Plugin
     {
         public ACIconInfo(string key, Image image)
         {
-            Key = key;
-            Image = image;
         }
 
         public ACIconInfo(string key, Icon icon)
         {
-            Key = key;
-            Icon = icon;
         }
-
-        public string Key { get; }
-
-        public Image Image { get; }
-
-        public Icon Icon { get; }
     }
 
     public class ACCategoryInfo
     {
         public enum ACTypes
         {
-            Controller,
-            EventType
+            Controller
         }
 
         public ACCategoryInfo(string id, string name, ACTypes type)
         {
-            Id = id;
-            Name = name;
-            Type = type;
         }
-
-        public string Id { get; }
-
-        public string Name { get; }
-
-        public ACTypes Type { get; }
     }
 
     public class ACCommandResult
@@ -139,17 +107,11 @@ namespace VideoOS.Platform.AccessControl.Plugin
         {
             OperationableInstanceId = operationableInstanceId;
             StateTypeIds = (stateTypeIds ?? Enumerable.Empty<string>()).ToArray();
-            IconKey = iconKey;
-            Properties = (properties ?? Enumerable.Empty<ACProperty>()).ToArray();
         }
 
         public string OperationableInstanceId { get; }
 
         public IEnumerable<string> StateTypeIds { get; }
-
-        public string IconKey { get; }
-
-        public IEnumerable<ACProperty> Properties { get; }
     }
 
     public class ACEvent
@@ -157,18 +119,13 @@ namespace VideoOS.Platform.AccessControl.Plugin
         public ACEvent(string id, string eventTypeId, string sourceId, DateTime timestamp, string name, string message,
             IEnumerable<string> relatedCredentialHolderIds, IEnumerable<string> relatedOperationableInstanceIds, IEnumerable<ACProperty> properties)
         {
-            Id = id;
             EventTypeId = eventTypeId;
             SourceId = sourceId;
             Timestamp = timestamp;
             Name = name;
             Message = message;
             RelatedCredentialHolderIds = (relatedCredentialHolderIds ?? Enumerable.Empty<string>()).ToArray();
-            RelatedOperationableInstanceIds = (relatedOperationableInstanceIds ?? Enumerable.Empty<string>()).ToArray();
-            Properties = (properties ?? Enumerable.Empty<ACProperty>()).ToArray();
         }
-
-        public string Id { get; }
 
         public string EventTypeId { get; }
 
@@ -181,10 +138,6 @@ namespace VideoOS.Platform.AccessControl.Plugin
         public string Message { get; }
 
         public IEnumerable<string> RelatedCredentialHolderIds { get; }
-
-        public IEnumerable<string> RelatedOperationableInstanceIds { get; }
-
-        public IEnumerable<ACProperty> Properties { get; }
     }
 
     public class ACFetchConfigurationStatusChangedEventArgs : EventArgs
@@ -203,7 +156,6 @@ namespace VideoOS.Platform.AccessControl.Plugin
         public ACFetchConfigurationStatusChangedEventArgs(double progress, string message)
         {
             Progress = progress;
-            Message = message;
         }
 
         public string ErrorMessage { get; }
@@ -211,30 +163,19 @@ namespace VideoOS.Platform.AccessControl.Plugin
         public ACConfiguration Configuration { get; }
 
         public double Progress { get; }
-
-        public string Message { get; }
     }
 
     public class ACCredentialHolder
     {
         public ACCredentialHolder(string id, string name, IEnumerable<string> roles, Image image, IEnumerable<ACProperty> properties)
         {
-            Id = id;
             Name = name;
-            Roles = (roles ?? Enumerable.Empty<string>()).ToArray();
             Image = image;
-            Properties = (properties ?? Enumerable.Empty<ACProperty>()).ToArray();
         }
-
-        public string Id { get; }
 
         public string Name { get; }
 
-        public IEnumerable<string> Roles { get; }
-
         public Image Image { get; }
-
-        public IEnumerable<ACProperty> Properties { get; }
     }
 
     public class ACCredentialHolderSearchResult
@@ -243,14 +184,11 @@ namespace VideoOS.Platform.AccessControl.Plugin
         {
             Id = id;
             Name = name;
-            Roles = (roles ?? Enumerable.Empty<string>()).ToArray();
         }
 
         public string Id { get; }
 
         public string Name { get; }
-
-        public IEnumerable<string> Roles { get; }
     }
 
     public class ACCredentialHolderSearchResults
@@ -275,14 +213,11 @@ namespace VideoOS.Platform.AccessControl.Plugin
 
     public class ACConfiguration
     {
-        private ACConfiguration(DateTime timestamp, ACElement[] elements)
+        private ACConfiguration(ACElement[] elements)
         {
-            Timestamp = timestamp;
             ACElements = elements;
             ACServer = elements.OfType<ACServer>().Single();
         }
-
-        public DateTime Timestamp { get; }
 
         public IEnumerable<ACElement> ACElements { get; }
 
@@ -327,7 +262,7 @@ namespace VideoOS.Platform.AccessControl.Plugin
                 }
             }
 
-            return new ACConfiguration(timestamp, list);
+            return new ACConfiguration(list);
         }
     }
 }

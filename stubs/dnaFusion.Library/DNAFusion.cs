@@ -12,7 +12,7 @@ namespace PrilaRio.dnaFusion.Library
         private static string connectionString;
 
         /// <summary>
-        /// The DNA Fusion database; unless the host sets it, the "DNAFusion" connection string of the running program's .config.
+        /// The DNA Fusion database: the "DNAFusion" connection string of the running program's .config.
         /// </summary>
         public static string ConnectionString
         {
@@ -27,7 +27,6 @@ namespace PrilaRio.dnaFusion.Library
                 }
                 return connectionString;
             }
-            set { connectionString = value; }
         }
 
         public static KeyCard GetKeycardByID(int keycardId)

@@ -8,9 +8,8 @@ namespace PrilaRio.dnaFusion.Library
 
     public enum MacroActionTypes
     {
-        None,
-        DoorMode,
-        SetPointCommand
+        DoorMode = 1,
+        SetPointCommand = 2
     }
 
     public enum AccessCredentialStatus
@@ -21,9 +20,6 @@ namespace PrilaRio.dnaFusion.Library
 
     public enum SPAccessType
     {
-        Legacy,
-        Global,
-        Precision,
-        Unknown
+        Unknown = 3
     }
 }

@@ -17,15 +17,12 @@ namespace PrilaRio.dnaFusion.Library
         {
             var definitions = new MacroDefinitions();
             definitions.Items.AddRange(Db.Query(
-                "SELECT \"ActionType\", \"ActionParm1\", \"ActionParm2\", \"ActionParm3\", \"ActionParm4\" FROM dbo.\"MacroDefinition\"" +
+                "SELECT \"ActionType\", \"ActionParm3\" FROM dbo.\"MacroDefinition\"" +
                 " WHERE \"Site\" = @p0 AND \"SSP\" = @p1 AND \"MacroID\" = @p2 ORDER BY \"ActionOrder\"",
                 r => new MacroDefinition
                 {
                     ActionType = Db.Int(r, "ActionType"),
-                    ActionParm1 = Db.Int(r, "ActionParm1"),
-                    ActionParm2 = Db.Int(r, "ActionParm2"),
-                    ActionParm3 = Db.Int(r, "ActionParm3"),
-                    ActionParm4 = Db.Int(r, "ActionParm4")
+                    ActionParm3 = Db.Int(r, "ActionParm3")
                 }, site, controller, macroId));
             return new Macro { MacroDefinitions = definitions };
         }
@@ -55,12 +52,6 @@ namespace PrilaRio.dnaFusion.Library
     {
         public int ActionType { get; internal set; }
 
-        public int ActionParm1 { get; internal set; }
-
-        public int ActionParm2 { get; internal set; }
-
         public int ActionParm3 { get; internal set; }
-
-        public int ActionParm4 { get; internal set; }
     }
 }

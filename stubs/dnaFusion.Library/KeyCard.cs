@@ -34,17 +34,14 @@ namespace PrilaRio.dnaFusion.Library
 
         public int AssaCredentialFormat { get; set; }
 
-        public int UserID { get; set; }
-
         internal static List<KeyCardObject> Load(string where, params object[] args)
         {
-            return Db.Query("SELECT \"KeycardID\", \"KeyNumber\", \"ASSACredentialFormat\", \"UserID\" FROM dbo.\"Keycard\" WHERE " + where + " ORDER BY \"KeycardID\"",
+            return Db.Query("SELECT \"KeycardID\", \"KeyNumber\", \"ASSACredentialFormat\" FROM dbo.\"Keycard\" WHERE " + where + " ORDER BY \"KeycardID\"",
                 r => new KeyCardObject
                 {
                     KeyCardID = Db.Int(r, "KeycardID"),
                     KeyCard = Db.Long(r, "KeyNumber"),
-                    AssaCredentialFormat = Db.Int(r, "ASSACredentialFormat"),
-                    UserID = Db.Int(r, "UserID")
+                    AssaCredentialFormat = Db.Int(r, "ASSACredentialFormat")
                 }, args);
         }
 

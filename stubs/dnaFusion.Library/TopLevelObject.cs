@@ -87,8 +87,6 @@ namespace PrilaRio.dnaFusion.Library
     {
         public int CompanyID { get; internal set; }
 
-        public int TenantID { get; internal set; }
-
         /// <summary>
         /// Deletes the company; its people no longer name it.
         /// </summary>

@@ -20,7 +20,6 @@ namespace PrilaRio.DataAccess
 
       public Guard(object target)
       {
-        if (target == null) throw new ArgumentNullException("target");
         Monitor.Enter(target);
         _target = target;
       }

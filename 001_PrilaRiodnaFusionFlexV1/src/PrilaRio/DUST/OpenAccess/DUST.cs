@@ -1,4 +1,3 @@
-using System;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -29,9 +28,6 @@ namespace PrilaRio.DUST.OpenAccess
 
     public void Execute()
     {
-      if (_script == null)
-        throw new InvalidOperationException("No script loaded");
-
       using (var connection = new NpgsqlConnection(ConnectionString))
       {
         connection.Open();

@@ -6,13 +6,6 @@ namespace PrilaRio.dnaFusion.Operators
   /// </summary>
   public abstract class ADNAOperator
   {
-    protected ADNAOperator(string operatorName)
-    {
-      OperatorName = operatorName;
-    }
-
-    public string OperatorName { get; private set; }
-
     public abstract bool Login(string operatorName, string password, ref string message);
 
     public abstract bool AllowWebUse { get; }

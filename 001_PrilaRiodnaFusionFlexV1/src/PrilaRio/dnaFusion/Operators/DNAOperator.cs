@@ -13,7 +13,7 @@ namespace PrilaRio.dnaFusion.Operators
     private dboDNAOperator _operator;
     private OperatorProfile _profile;
 
-    public DNAOperator(string operatorName) : base(operatorName) {}
+    public DNAOperator(string operatorName) {}
 
     public override bool Login(string operatorName, string password, ref string message)
     {

@@ -6,8 +6,6 @@ namespace PrilaRio.dnaFusion.Operators
   public enum DevicePlatform
   {
     desktop = 0,
-    web = 1,
-    mobile = 2,
-    service = 3
+    web = 1
   }
 }

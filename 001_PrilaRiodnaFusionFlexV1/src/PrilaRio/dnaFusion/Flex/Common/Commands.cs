@@ -75,7 +75,7 @@ namespace PrilaRio.dnaFusion.Flex.Common
         command.DateDownloaded = new DateTime(2000, 1, 1);
         command.DateRequested = DateTime.Now;
         command.Parameters = string.Empty;
-        command.RequestedBy = string.Format("{0}: Flex", _client == null ? string.Empty : _client.AuditName);
+        command.RequestedBy = string.Format("{0}: Flex", _client.AuditName);
         command.AuditText = _audit && audit ? auditText : string.Empty;
         command.Add();
         return true;

@@ -10,8 +10,6 @@ namespace PrilaRio.dnaFusion.Flex.Common
   {
     public enum DatabaseVersion
     {
-      V600 = 600,
-      V630 = 630,
       V642 = 642
     }
 

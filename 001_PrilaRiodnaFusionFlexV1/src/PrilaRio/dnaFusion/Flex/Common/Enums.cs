@@ -3,15 +3,12 @@ namespace PrilaRio.dnaFusion.Flex.Common
   /// <summary>Systems outside DNA Fusion that credentials are downloaded to (SrcSystem).</summary>
   public enum ExternalSystems
   {
-    DNAFusion = 0,
     GoneWest = 1
   }
 
   /// <summary>Operation of an external-system download row.</summary>
   public enum ExternalSystemOperations
   {
-    Add = 1,
-    Modify = 2,
     Delete = 3
   }
 
@@ -19,8 +16,6 @@ namespace PrilaRio.dnaFusion.Flex.Common
   public static class SubGroupTypes
   {
     public const int Normal = 0;
-    public const int Elevator = 1;
-    public const int Precision = 2;
   }
 
   /// <summary>Kind of a group record.</summary>

@@ -7,13 +7,10 @@ namespace PrilaRio.dnaFusion.Flex.Common
   /// </summary>
   public class TransactionMessage : ITinyMessage
   {
-    public TransactionMessage(object sender, string content)
+    public TransactionMessage(string content)
     {
-      Sender = sender;
       Content = content;
     }
-
-    public object Sender { get; private set; }
 
     public string Content { get; private set; }
   }

@@ -127,12 +127,6 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
     public class FlexV1_HardwareStatus : FlexV1Client
     {
-        [XmlRpcMethod("FlexV1_HardwareStatus.RetrieveStatus")]
-        public Task<DNAStatus[]> RetrieveStatus(string apiKey, long[] AHardware, CancellationToken token = default)
-        {
-            return Call<DNAStatus[]>(nameof(RetrieveStatus), token, apiKey, AHardware);
-        }
-
         [XmlRpcMethod("FlexV1_HardwareStatus.RetrieveUpdatedStatus")]
         public Task<DNAStatus[]> RetrieveUpdatedStatus(string apiKey, long[] AHardware, DateTime ALastUpdate, CancellationToken token = default)
         {

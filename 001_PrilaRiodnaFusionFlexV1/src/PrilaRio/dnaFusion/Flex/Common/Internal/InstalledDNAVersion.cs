@@ -9,8 +9,6 @@ namespace PrilaRio.dnaFusion.Flex.Common.Internal
   {
     None = 0,
     DNA6_0 = 60,
-    DNA6_4 = 64,
-    DNA7_0 = 70,
     DNA8_0 = 80
   }
 

@@ -113,7 +113,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Plugin
             }
             else
             {
-                var filePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), "PrilaRio, Inc", "Flex.Milestone");
+                var filePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), "PrilaRio, Inc\\Flex.Milestone");
 
                 if (!Directory.Exists(filePath))
                 {
@@ -129,7 +129,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Plugin
                 }
                 else
                 {
-                    var logFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), "PrilaRio, Inc", "Flex.Milestone", "Log Files");
+                    var logFilePath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonDocuments), "PrilaRio, Inc\\Flex.Milestone\\Log Files");
 
                     if (!Directory.Exists(logFilePath))
                     {

@@ -12,11 +12,6 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Processes
 
         public List<KeyValuePair<ProcessOutputLevel, string>> Lines { get; } = new List<KeyValuePair<ProcessOutputLevel, string>>();
 
-        public string Text(ProcessOutputLevel level)
-        {
-            return string.Join("\n", Lines.Where(p => p.Key == level).Select(p => p.Value));
-        }
-
         public override string ToString()
         {
             return string.Join("\n", Lines.Select(p => p.Value));
