@@ -1,16 +1,14 @@
 using System;
-using System.Collections;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
 using System.Net;
 using System.Xml.Linq;
 using CookComputing.XmlRpc;
-using Npgsql;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.V1;
 using Xunit;
+using static Server.Tests.Helpers;
 
 namespace Server.Tests
 {
@@ -22,7 +20,6 @@ namespace Server.Tests
     [Collection("Server")]
     public class ControlEventJobTests : IDisposable
     {
-        private static readonly string ConnectionString = ConfigurationManager.ConnectionStrings["DNAFusion"].ConnectionString;
         private readonly ServerFixture _server;
         private readonly int _n = new Random().Next(10000, 90000);
         private readonly int _site;
@@ -51,68 +48,6 @@ namespace Server.Tests
             Sql("DELETE FROM dbo.\"FlexV1APIKey\" WHERE \"APIKey\" = @p0", _key);
         }
 
-        private static List<object[]> Sql(string sql, params object[] args)
-        {
-            using (var connection = new NpgsqlConnection(ConnectionString))
-            {
-                connection.Open();
-                using (var command = new NpgsqlCommand(sql, connection))
-                {
-                    for (int i = 0; i < args.Length; i++)
-                        command.Parameters.AddWithValue("p" + i, args[i]);
-                    using (var reader = command.ExecuteReader())
-                    {
-                        var rows = new List<object[]>();
-                        while (reader.Read())
-                        {
-                            var row = new object[reader.FieldCount];
-                            reader.GetValues(row);
-                            rows.Add(row);
-                        }
-                        return rows;
-                    }
-                }
-            }
-        }
-
-        private static XElement Value(object a)
-        {
-            if (a is int || a is long) return new XElement("value", new XElement(a is int ? "i4" : "i8", a));
-            if (a is bool) return new XElement("value", new XElement("boolean", (bool)a ? 1 : 0));
-            if (a is DateTime) return new XElement("value", new XElement("dateTime.iso8601", ((DateTime)a).ToString("yyyyMMdd'T'HH':'mm':'ss")));
-            if (a is IEnumerable && !(a is string))
-                return new XElement("value", new XElement("array", new XElement("data", ((IEnumerable)a).Cast<object>().Select(Value))));
-            return new XElement("value", new XElement("string", a));
-        }
-
-        /// <summary>
-        /// Posts the call with this test's key first and returns the response document.
-        /// </summary>
-        private XDocument Post(string apiKey, string method, params object[] args)
-        {
-            var call = new XElement("methodCall", new XElement("methodName", method),
-                new XElement("params", new[] { (object)apiKey }.Concat(args).Select(a => new XElement("param", Value(a)))));
-            return XDocument.Parse(_server.Call(call.ToString()));
-        }
-
-        private XDocument Call(string method, params object[] args)
-        {
-            var response = Post(_key, method, args);
-            Assert.True(response.Descendants("fault").FirstOrDefault() == null, method + ": " + response);
-            return response;
-        }
-
-        private string Fault(string apiKey, string method, params object[] args)
-        {
-            var fault = Post(apiKey, method, args).Descendants("fault").Single();
-            return Members(new XDocument(fault), "faultString").Single();
-        }
-
-        private static IEnumerable<string> Members(XDocument response, string name)
-        {
-            return response.Descendants("member").Where(m => m.Element("name").Value == name).Select(m => m.Element("value").Value);
-        }
-
         private List<object[]> Queued()
         {
             return Sql("SELECT \"DNACommand\", \"DNASSP\", \"VariableQty\", \"DNAVariable1\", \"DNAVariable2\", \"DNAVariable3\", \"DNAVariable4\"" +
@@ -123,13 +58,13 @@ namespace Server.Tests
         public void DoorOverridesMasksAndResumeAreQueued()
         {
             Sql("INSERT INTO dbo.\"Door\" (\"Site\", \"SSP\", \"DoorID\", \"DefaultMode\") VALUES (@p0, 2, 5, 4)", _site);
-            Call("FlexV1_DNAFusion.ControlDoorModeTemporaryOverrideIndefinite", _site, 2, 3, (int)DNADoorMode.Unlocked);
-            Call("FlexV1_DNAFusion.ControlDoorModeTemporaryOverrideByMinutes", _site, 2, 3, (int)DNADoorMode.Locked, 15);
-            Call("FlexV1_DNAFusion.ControlDoorModeTemporaryOverrideByTimeOfDay", _site, 2, 3, (int)DNADoorMode.Locked, new DateTime(2024, 1, 1, 13, 30, 0));
-            Call("FlexV1_DNAFusion.ControlDoorModeCancelTemporaryOverride", _site, 2, 3);
-            Call("FlexV1_DNAFusion.ControlDoorMask", _site, 2, 3, (int)DNADoorAlarm.Held, true);
-            Call("FlexV1_DNAFusion.ResumeDoorMode", _site, 2, 5);
-            Call("FlexV1_DNAFusion.ResumeDoorMode", _site, 2, 99);
+            _server.Call("FlexV1_DNAFusion.ControlDoorModeTemporaryOverrideIndefinite", _key, _site, 2, 3, (int)DNADoorMode.Unlocked);
+            _server.Call("FlexV1_DNAFusion.ControlDoorModeTemporaryOverrideByMinutes", _key, _site, 2, 3, (int)DNADoorMode.Locked, 15);
+            _server.Call("FlexV1_DNAFusion.ControlDoorModeTemporaryOverrideByTimeOfDay", _key, _site, 2, 3, (int)DNADoorMode.Locked, new DateTime(2024, 1, 1, 13, 30, 0));
+            _server.Call("FlexV1_DNAFusion.ControlDoorModeCancelTemporaryOverride", _key, _site, 2, 3);
+            _server.Call("FlexV1_DNAFusion.ControlDoorMask", _key, _site, 2, 3, (int)DNADoorAlarm.Held, true);
+            _server.Call("FlexV1_DNAFusion.ResumeDoorMode", _key, _site, 2, 5);
+            _server.Call("FlexV1_DNAFusion.ResumeDoorMode", _key, _site, 2, 99);
 
             int temp = CommandCode.TempAcrMode.Value();
             Assert.Equal(new[]
@@ -146,8 +81,8 @@ namespace Server.Tests
         [Fact]
         public void ElevatorModeAndFloorsAreQueued()
         {
-            Call("FlexV1_DNAFusion.ControlElevatorMode", _site, 2, 4, (int)DNADoorMode.FacilityCodeOnly);
-            Call("FlexV1_DNAFusion.MomentaryUnlockElevatorFloors", _site, 2, 4, new[] { 3, 6 });
+            _server.Call("FlexV1_DNAFusion.ControlElevatorMode", _key, _site, 2, 4, (int)DNADoorMode.FacilityCodeOnly);
+            _server.Call("FlexV1_DNAFusion.MomentaryUnlockElevatorFloors", _key, _site, 2, 4, new[] { 3, 6 });
 
             Assert.Equal(new[]
             {
@@ -155,16 +90,16 @@ namespace Server.Tests
                 new object[] { CommandCode.Unlock.Value(), 2, 0, 2, 4, 0, 3 },
                 new object[] { CommandCode.Unlock.Value(), 2, 0, 2, 4, 0, 6 }
             }, Queued());
-            Assert.Contains("invalid API key", Fault("no such key", "FlexV1_DNAFusion.ControlElevatorMode", _site, 2, 4, 1));
+            Assert.Contains("invalid API key", Member(_server.Fault("FlexV1_DNAFusion.ControlElevatorMode", "no such key", _site, 2, 4, 1), "faultString"));
             Assert.Equal(3, Queued().Count);
         }
 
         [Fact]
         public void PointMpgAndTimeScheduleControlAreQueued()
         {
-            Call("FlexV1_DNAFusion.ControlPointMask", _site, 2, 2, 4, true);
-            Call("FlexV1_DNAFusion.ControlMPG", _site, 2, 7, (int)DNAControlMPG.Disarm);
-            Call("FlexV1_DNAFusion.ControlTimeSchedule", _site, 2, 9, (int)DNATimeScheduleControl.TemporarySet);
+            _server.Call("FlexV1_DNAFusion.ControlPointMask", _key, _site, 2, 2, 4, true);
+            _server.Call("FlexV1_DNAFusion.ControlMPG", _key, _site, 2, 7, (int)DNAControlMPG.Disarm);
+            _server.Call("FlexV1_DNAFusion.ControlTimeSchedule", _key, _site, 2, 9, (int)DNATimeScheduleControl.TemporarySet);
 
             Assert.Equal(new[]
             {
@@ -179,27 +114,27 @@ namespace Server.Tests
         {
             Func<int, int, int, string, object[]> command = (control, id, status, text) => new object[]
             {
-                control, id, _site, 2, 1, (int)CommandCode.Unlock, 0, 2, 2, 3, 0, 0, 0, 0, 0, 0, 0,
+                _key, control, id, _site, 2, 1, (int)CommandCode.Unlock, 0, 2, 2, 3, 0, 0, 0, 0, 0, 0, 0,
                 new DateTime(2000, 1, 1), new DateTime(2024, 5, 1, 10, 0, 0), text, status, "audit " + _n, 0L
             };
-            Call("FlexV1_DNAFusion.DirectCommand", command((int)DirectControl.Add, 0, 0, "first"));
-            Call("FlexV1_DNAFusion.DirectCommand", command((int)DirectControl.Add, 0, 0, "second"));
+            _server.Call("FlexV1_DNAFusion.DirectCommand", command((int)DirectControl.Add, 0, 0, "first"));
+            _server.Call("FlexV1_DNAFusion.DirectCommand", command((int)DirectControl.Add, 0, 0, "second"));
             var ids = Sql("SELECT \"HardwareControlID\" FROM dbo.\"HardwareControl\" WHERE \"DNASite\" = @p0 ORDER BY 1", _site).Select(r => (int)r[0]).ToArray();
-            Call("FlexV1_DNAFusion.DirectCommand", command((int)DirectControl.Update, ids[0], 1, "changed"));
-            Call("FlexV1_DNAFusion.DirectCommand", command((int)DirectControl.Remove, ids[1], 0, "second"));
+            _server.Call("FlexV1_DNAFusion.DirectCommand", command((int)DirectControl.Update, ids[0], 1, "changed"));
+            _server.Call("FlexV1_DNAFusion.DirectCommand", command((int)DirectControl.Remove, ids[1], 0, "second"));
             Assert.Equal(new object[] { ids[0], CommandCode.Unlock.Value(), 1, "changed" },
                 Assert.Single(Sql("SELECT \"HardwareControlID\", \"DNACommand\", \"DNAStatus\", \"DNAStringData\" FROM dbo.\"HardwareControl\" WHERE \"DNASite\" = @p0", _site)));
 
-            Call("FlexV1_DNAFusion.AddDNADownload", _site, (int)CommandCode.Unlock, "p=1", 4242L, 2, 1, 3, 0, "download " + _n);
+            _server.Call("FlexV1_DNAFusion.AddDNADownload", _key, _site, (int)CommandCode.Unlock, "p=1", 4242L, 2, 1, 3, 0, "download " + _n);
             Assert.Equal(new object[] { -69, 2, CommandCode.Unlock.Value(), 4242L, 1, 3, "p=1" }, Assert.Single(Sql(
                 "SELECT \"DNAStation\", \"DNASSP\", \"CommandID\", \"ObjectID\", \"DNASIO\", \"DNAPoint\", \"Parameters\" FROM dbo.\"Command\" WHERE \"DNASite\" = @p0", _site)));
 
             Sql("INSERT INTO dbo.\"Controller\" (\"Site\", \"Controller\") VALUES (@p0, 2)", _site);
-            Call("FlexV1_DNAFusion.SetUseLimit", 0, (long)_n, 3, false);
+            _server.Call("FlexV1_DNAFusion.SetUseLimit", _key, 0, (long)_n, 3, false);
             Assert.Equal(new object[] { CommandCode.UseLimitI64.Value(), 2, 3 }, Assert.Single(Sql(
                 "SELECT \"DNACommand\", \"DNASSP\", \"DNAVariable3\" FROM dbo.\"HardwareControl\" WHERE \"DNASite\" = @p0 AND \"KeyNumber\" = @p1", _site, (long)_n)));
 
-            Assert.Contains("out of range", Fault(_key, "FlexV1_DNAFusion.ExecuteDirectCommand", 0));
+            Assert.Contains("out of range", Member(_server.Fault("FlexV1_DNAFusion.ExecuteDirectCommand", _key, 0), "faultString"));
         }
 
         [Fact]
@@ -211,18 +146,18 @@ namespace Server.Tests
             Sql("INSERT INTO dbo.\"Acknowlegement\" (\"AcknowlegementIndex\", \"AcknowlegementText\") VALUES (@p0, @p1)", _n, "j4 " + _n);
             var ids = new[] { access, comm, access }.Select(e => (int)Sql("INSERT INTO dbo.\"Transaction\" (\"EventTypeIndex\", \"TransactionData\", \"EventDateTime\")" +
                 " VALUES (@p0, @p1, now()) RETURNING \"TransID\"", e, "j4 " + _n)[0][0]).ToArray();
-            Func<XDocument, IEnumerable<int>> keys = response => Members(response, "UniqueKey").Select(int.Parse);
+            Func<XElement, IEnumerable<int>> keys = events => Items(events).Select(e => int.Parse(Member(e, "UniqueKey")));
             try
             {
-                Assert.Equal(new[] { ids[2], ids[1], ids[0] }, keys(Call("FlexV1_Events.Get", (long)ids[0], (long)ids[2], 0, new int[0])));
-                Assert.Equal(new[] { ids[1], ids[0] }, keys(Call("FlexV1_Events.Get", (long)ids[0], 0L, 2, new int[0])));
-                Assert.Equal(new[] { ids[2], ids[0] }, keys(Call("FlexV1_Events.Get", (long)ids[0], (long)ids[2], 0, new[] { (int)DNAEventFilter.Access })));
+                Assert.Equal(new[] { ids[2], ids[1], ids[0] }, keys(_server.Call("FlexV1_Events.Get", _key, (long)ids[0], (long)ids[2], 0, new int[0])));
+                Assert.Equal(new[] { ids[1], ids[0] }, keys(_server.Call("FlexV1_Events.Get", _key, (long)ids[0], 0L, 2, new int[0])));
+                Assert.Equal(new[] { ids[2], ids[0] }, keys(_server.Call("FlexV1_Events.Get", _key, (long)ids[0], (long)ids[2], 0, new[] { (int)DNAEventFilter.Access })));
 
-                var description = Call("FlexV1_Events.RetrieveEventDescriptions").Descendants("struct").Single(d => Members(new XDocument(d), "Index").Single() == comm.ToString());
-                Assert.Equal(new[] { "j4 " + _n + " comm", "6", "1" }, new[] { "Description", "GroupIndex", "Priority" }.Select(m => Members(new XDocument(description), m).Single()));
-                Assert.Contains("j4 " + _n, Members(Call("FlexV1_Events.PredefinedDispatches"), "Description"));
+                var description = Items(_server.Call("FlexV1_Events.RetrieveEventDescriptions", _key)).Single(d => Member(d, "Index") == comm.ToString());
+                Assert.Equal(new[] { "j4 " + _n + " comm", "6", "1" }, new[] { "Description", "GroupIndex", "Priority" }.Select(m => Member(description, m)));
+                Assert.Contains("j4 " + _n, Items(_server.Call("FlexV1_Events.PredefinedDispatches", _key)).Select(d => Member(d, "Description")));
 
-                Assert.Contains("not present", Fault(_key, "FlexV1_Events.Get", 0L, 0L, 0, new[] { 9 }));
+                Assert.Contains("not present", Member(_server.Fault("FlexV1_Events.Get", _key, 0L, 0L, 0, new[] { 9 }), "faultString"));
             }
             finally
             {
@@ -236,12 +171,12 @@ namespace Server.Tests
             Sql("INSERT INTO dbo.\"EventGroup\" (\"Group\", \"GroupDescription\") VALUES (1, 'Access') ON CONFLICT DO NOTHING");
             Sql("INSERT INTO dbo.\"EventDescription\" (\"EventTypeIndex\", \"TransactionDescription\", \"Group\") VALUES (405, 'Direct command processed', 1) ON CONFLICT DO NOTHING");
 
-            int group = int.Parse(Call("FlexV1_Events.AddEventGroup", "j4 " + _n, 3).Descendants("i4").Single().Value);
+            int group = Int(_server.Call("FlexV1_Events.AddEventGroup", _key, "j4 " + _n, 3));
             Assert.True(group >= 100);
-            Assert.Equal(group.ToString(), Call("FlexV1_Events.AddEventGroup", "j4 " + _n, 4).Descendants("i4").Single().Value);
-            Assert.Contains("j4 " + _n, Members(Call("FlexV1_Events.RetrieveEventGroups"), "Description"));
+            Assert.Equal(group, Int(_server.Call("FlexV1_Events.AddEventGroup", _key, "j4 " + _n, 4)));
+            Assert.Contains("j4 " + _n, Items(_server.Call("FlexV1_Events.RetrieveEventGroups", _key)).Select(g => Member(g, "Description")));
 
-            int index = int.Parse(Call("FlexV1_Events.AddEventDescription", "j4 " + _n + " custom", group, true, true, false, true, 5).Descendants("i4").Single().Value);
+            int index = Int(_server.Call("FlexV1_Events.AddEventDescription", _key, "j4 " + _n + " custom", group, true, true, false, true, 5));
             Assert.True(index >= 50000);
             Assert.Equal(new object[] { group, true, 5 }, Assert.Single(Sql(
                 "SELECT \"Group\", \"Alarm\", \"Priority\" FROM dbo.\"EventDescription\" WHERE \"EventTypeIndex\" = @p0 AND \"TransactionDescription\" = @p1", index, "j4 " + _n + " custom")));
@@ -274,18 +209,18 @@ namespace Server.Tests
                 listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
                 listener.Start();
                 new System.Threading.Thread(() => { while (listener.IsListening) subscriber.ProcessRequest(listener.GetContext()); }) { IsBackground = true }.Start();
-                Call("FlexV1_Events.Subscribe", "http://127.0.0.1:" + port + "/", (int)SubscribeTo.Alarms);
+                _server.Call("FlexV1_Events.Subscribe", _key, "http://127.0.0.1:" + port + "/", (int)SubscribeTo.Alarms);
 
                 Func<int, string, string> transaction = (alarm, index) => new XElement("Transaction",
                     new XElement("Header", new XElement("Pack", PackedAddress.Encode(HardwareTypes.Door, _site, 2, 3, 0)), new XElement("Trans", "05/01/2024 10:00:00")),
                     new XElement("EventIndex", index), new XElement("AlarmId", _n), new XElement("AlarmDisplay", new XElement("AlarmEvent", alarm))).ToString();
-                Call("FlexInterop.BroadcastEvent", transaction(0, "405"));
-                Call("FlexInterop.BroadcastEvent", transaction(1, "20"));
+                _server.Call("FlexInterop.BroadcastEvent", _key, transaction(0, "405"));
+                _server.Call("FlexInterop.BroadcastEvent", _key, transaction(1, "20"));
 
                 string received;
                 Assert.True(subscriber.Received.TryTake(out received, TimeSpan.FromSeconds(20)));
                 Assert.Equal("alarm " + _n + " " + _site, received);
-                Call("FlexV1_Events.Unsubscribe");
+                _server.Call("FlexV1_Events.Unsubscribe", _key);
                 Assert.Empty(Sql("SELECT 1 FROM dbo.\"FlexV1Subscriber\" WHERE \"ApiKey\" = @p0", _key));
                 Assert.False(subscriber.Received.TryTake(out received, TimeSpan.FromSeconds(1)));
             }

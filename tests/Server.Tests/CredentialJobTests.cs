@@ -1,13 +1,11 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Linq;
-using Npgsql;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.V1;
 using DNAFusion = PrilaRio.dnaFusion.Flex.V1.DNAFusion;
 using Xunit;
+using static Server.Tests.Helpers;
 
 namespace Server.Tests
 {
@@ -61,32 +59,32 @@ namespace Server.Tests
         [Fact]
         public void CredentialIsDeactivatedAndActivatedAgain()
         {
-            Assert.True(Bool(Call("FlexV1.DeactivateCredentialByID", _key, _card.KeycardID, 1)));
+            Assert.True(Bool(_server.Call("FlexV1.DeactivateCredentialByID", _key, _card.KeycardID, 1)));
             Assert.Equal(new object[] { 3, false, 1 }, Sql("SELECT \"Cardtype\", \"Active\", \"DisabledReason\" FROM dbo.\"Keycard\" WHERE \"KeycardID\" = @p0", _card.KeycardID).Single());
 
-            Assert.True(Bool(Call("FlexV1.ActivateCredentialByCardNumber", _key, "K" + _n, 1)));
+            Assert.True(Bool(_server.Call("FlexV1.ActivateCredentialByCardNumber", _key, "K" + _n, 1)));
             Assert.Equal(new object[] { 1, true }, Sql("SELECT \"Cardtype\", \"Active\" FROM dbo.\"Keycard\" WHERE \"KeycardID\" = @p0", _card.KeycardID).Single());
 
-            Assert.Contains("cardType can not be 3", Fault("FlexV1.ActivateCredentialByLegacyCardNumber", _key, _n.ToString(), 3));
+            Assert.Contains("cardType can not be 3", Member(_server.Fault("FlexV1.ActivateCredentialByLegacyCardNumber", _key, _n.ToString(), 3), "faultString"));
         }
 
         [Fact]
         public void CredentialsAreFoundByPersonAndNumbers()
         {
-            Assert.Equal(1, Int(Call("FlexV1.CredentialsByUserIdCount", _key, _person.UserID)));
-            Assert.Equal("K" + _n, Member(Assert.Single(Items(Call("FlexV1.CredentialsByUserID", _key, _person.UserID))), "CardNumber"));
-            Assert.Equal(_card.KeycardID.ToString(), Member(Call("FlexV1.CredentialByLegacyCardNumber", _key, _n.ToString()), "UniqueKey"));
-            Assert.Empty(Call("FlexV1.CredentialByCardNumber", _key, "none" + _n).Elements("member"));
+            Assert.Equal(1, Int(_server.Call("FlexV1.CredentialsByUserIdCount", _key, _person.UserID)));
+            Assert.Equal("K" + _n, Member(Assert.Single(Items(_server.Call("FlexV1.CredentialsByUserID", _key, _person.UserID))), "CardNumber"));
+            Assert.Equal(_card.KeycardID.ToString(), Member(_server.Call("FlexV1.CredentialByLegacyCardNumber", _key, _n.ToString()), "UniqueKey"));
+            Assert.Empty(_server.Call("FlexV1.CredentialByCardNumber", _key, "none" + _n).Elements("member"));
         }
 
         [Fact]
         public void CardNumberAndPinChecksIgnoreTheGivenCredential()
         {
-            Assert.True(Bool(Call("FlexV1.DoesCardNumberExist", _key, "K" + _n)));
-            Assert.False(Bool(Call("FlexV1.DoesCardNumberExistButIgnore", _key, "K" + _n, _card.KeycardID)));
-            Assert.True(Bool(Call("FlexV1.DoesPINCodeExist", _key, "P" + _n)));
-            Assert.False(Bool(Call("FlexV1.DoesPINCodeExistButIgnore", _key, "P" + _n, _card.KeycardID)));
-            Assert.Equal(0, Int(Call("FlexV1.CardNumberCount", _key, "none" + _n)));
+            Assert.True(Bool(_server.Call("FlexV1.DoesCardNumberExist", _key, "K" + _n)));
+            Assert.False(Bool(_server.Call("FlexV1.DoesCardNumberExistButIgnore", _key, "K" + _n, _card.KeycardID)));
+            Assert.True(Bool(_server.Call("FlexV1.DoesPINCodeExist", _key, "P" + _n)));
+            Assert.False(Bool(_server.Call("FlexV1.DoesPINCodeExistButIgnore", _key, "P" + _n, _card.KeycardID)));
+            Assert.Equal(0, Int(_server.Call("FlexV1.CardNumberCount", _key, "none" + _n)));
         }
 
         [Fact]
@@ -96,15 +94,15 @@ namespace Server.Tests
             _db.Add(copy);
             _db.SaveChanges();
 
-            Assert.True(Bool(Call("FlexV1.ApplyAccessLevelsToCredential", _key, _card.KeycardID, new[] { Level(_lobby) })));
+            Assert.True(Bool(_server.Call("FlexV1.ApplyAccessLevelsToCredential", _key, _card.KeycardID, new[] { Level(_lobby) })));
             var door = new Dictionary<string, object> { { "Site", _controller.Site }, { "Controller", 1 }, { "DoorID", 3 } };
-            Assert.True(Bool(Call("FlexV1.ApplyPrecisionAccessLevelsToCredential", _key, _card.KeycardID, 2, new[] { door })));
-            Assert.True(Bool(Call("FlexV1.CopyAccessLevelsToCredential", _key, _card.KeycardID, copy.KeycardID)));
+            Assert.True(Bool(_server.Call("FlexV1.ApplyPrecisionAccessLevelsToCredential", _key, _card.KeycardID, 2, new[] { door })));
+            Assert.True(Bool(_server.Call("FlexV1.CopyAccessLevelsToCredential", _key, _card.KeycardID, copy.KeycardID)));
 
-            var levels = Items(Call("FlexV1.AccessLevelsAssignedToCredential", _key, copy.KeycardID)).Select(l => Member(l, "Description")).OrderBy(d => d);
+            var levels = Items(_server.Call("FlexV1.AccessLevelsAssignedToCredential", _key, copy.KeycardID)).Select(l => Member(l, "Description")).OrderBy(d => d);
             Assert.Equal(new[] { "Lobby" + _n, "Precision Access " + _controller.Site + ".1.D3" }, levels);
-            Assert.Contains("Unable to locate access level", Fault("FlexV1.ApplyAccessLevelsToCredential", _key, _card.KeycardID,
-                new[] { new Dictionary<string, object> { { "ID", _n + 2 }, { "Site", _controller.Site }, { "Controller", 1 } } }));
+            Assert.Contains("Unable to locate access level", Member(_server.Fault("FlexV1.ApplyAccessLevelsToCredential", _key, _card.KeycardID,
+                new[] { new Dictionary<string, object> { { "ID", _n + 2 }, { "Site", _controller.Site }, { "Controller", 1 } } }), "faultString"));
         }
 
         [Fact]
@@ -117,11 +115,11 @@ namespace Server.Tests
             _db.SaveChanges();
             try
             {
-                Assert.True(Bool(Call("FlexV1.ApplyAccessLevelsToPersonnelGroup", _key, group.GroupID, new[] { Level(_lab) })));
+                Assert.True(Bool(_server.Call("FlexV1.ApplyAccessLevelsToPersonnelGroup", _key, group.GroupID, new[] { Level(_lab) })));
 
-                var level = Assert.Single(Items(Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID)));
+                var level = Assert.Single(Items(_server.Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID)));
                 Assert.Equal("Lab" + _n, Member(level, "Description"));
-                Assert.False(Bool(Call("FlexV1.ApplyAccessLevelsToPersonnel", _key, -1, new[] { Level(_lab) })));
+                Assert.False(Bool(_server.Call("FlexV1.ApplyAccessLevelsToPersonnel", _key, -1, new[] { Level(_lab) })));
             }
             finally
             {
@@ -134,15 +132,15 @@ namespace Server.Tests
         [Fact]
         public void AccessLevelsAreRevoked()
         {
-            Assert.True(Bool(Call("FlexV1.ApplyAccessLevelsToCredential", _key, _card.KeycardID, new[] { Level(_lobby), Level(_lab) })));
-            var lobby = Items(Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID)).Single(l => Member(l, "Description") == "Lobby" + _n);
+            Assert.True(Bool(_server.Call("FlexV1.ApplyAccessLevelsToCredential", _key, _card.KeycardID, new[] { Level(_lobby), Level(_lab) })));
+            var lobby = Items(_server.Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID)).Single(l => Member(l, "Description") == "Lobby" + _n);
 
-            Assert.True(Bool(Call("FlexV1.RemoveAccessLevelsFromCredential", _key, new[] { lobby })));
-            Assert.Equal("Lab" + _n, Member(Assert.Single(Items(Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID))), "Description"));
+            Assert.True(Bool(_server.Call("FlexV1.RemoveAccessLevelsFromCredential", _key, new[] { lobby })));
+            Assert.Equal("Lab" + _n, Member(Assert.Single(Items(_server.Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID))), "Description"));
 
-            Assert.True(Bool(Call("FlexV1.RemoveAllAccessLevelsFromPersonnel", _key, _person.UserID)));
-            Assert.Empty(Items(Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID)));
-            Assert.Contains("Unable to locate keycard", Fault("FlexV1.RemoveAllAccessLevelsFromCredential", _key, -_n));
+            Assert.True(Bool(_server.Call("FlexV1.RemoveAllAccessLevelsFromPersonnel", _key, _person.UserID)));
+            Assert.Empty(Items(_server.Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID)));
+            Assert.Contains("Unable to locate keycard", Member(_server.Fault("FlexV1.RemoveAllAccessLevelsFromCredential", _key, -_n), "faultString"));
         }
 
         [Fact]
@@ -151,7 +149,7 @@ namespace Server.Tests
             Sql("UPDATE dbo.\"DNASetting\" SET \"StringSetting1\" = @p0 WHERE \"SettingName\" = 'Custom Person Type 6'", "Guard" + _n);
             try
             {
-                var types = Items(Call("FlexV1.RetrievePersonnelTypes", _key)).ToList();
+                var types = Items(_server.Call("FlexV1.RetrievePersonnelTypes", _key)).ToList();
 
                 Assert.Equal("Custom 1", Member(types[6], "Description"));
                 Assert.Equal("Guard" + _n, Member(types[11], "Description"));
@@ -168,77 +166,6 @@ namespace Server.Tests
         {
             return new Dictionary<string, object> { { "ID", level.AccessLevelID }, { "Site", level.Site }, { "Controller", level.SSP } };
         }
-
-        private static List<object[]> Sql(string sql, params object[] args)
-        {
-            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
-            {
-                connection.Open();
-                using (var command = new NpgsqlCommand(sql, connection))
-                {
-                    for (int i = 0; i < args.Length; i++)
-                        command.Parameters.AddWithValue("p" + i, args[i]);
-                    using (var reader = command.ExecuteReader())
-                    {
-                        var rows = new List<object[]>();
-                        while (reader.Read())
-                        {
-                            var row = new object[reader.FieldCount];
-                            reader.GetValues(row);
-                            rows.Add(row);
-                        }
-                        return rows;
-                    }
-                }
-            }
-        }
-
-        private XElement Call(string method, params object[] args)
-        {
-            var response = XDocument.Parse(_server.Call(MethodCall(method, args).ToString()));
-            var fault = response.Descendants("fault").FirstOrDefault();
-            Assert.True(fault == null, method + ": " + fault);
-            var value = response.Descendants("param").Single().Element("value");
-            return value.Elements().SingleOrDefault() ?? new XElement("string", value.Value);
-        }
-
-        private string Fault(string method, params object[] args)
-        {
-            var fault = XDocument.Parse(_server.Call(MethodCall(method, args).ToString())).Descendants("fault").SingleOrDefault();
-            Assert.NotNull(fault);
-            return Member(fault.Element("value").Element("struct"), "faultString");
-        }
-
-        private static XElement MethodCall(string method, params object[] args)
-        {
-            return new XElement("methodCall", new XElement("methodName", method),
-                new XElement("params", args.Select(a => new XElement("param", Value(a)))));
-        }
-
-        private static XElement Value(object a)
-        {
-            if (a is XElement) return new XElement("value", a);
-            if (a is int) return new XElement("value", new XElement("i4", a));
-            if (a is IDictionary<string, object>)
-                return new XElement("value", new XElement("struct", ((IDictionary<string, object>)a).Select(m => new XElement("member", new XElement("name", m.Key), Value(m.Value)))));
-            if (a is IEnumerable && !(a is string))
-                return new XElement("value", new XElement("array", new XElement("data", ((IEnumerable)a).Cast<object>().Select(Value))));
-            return new XElement("value", new XElement("string", a));
-        }
-
-        private static IEnumerable<XElement> Items(XElement array)
-        {
-            return array.Element("data").Elements("value").Select(v => v.Elements().SingleOrDefault() ?? new XElement("string", v.Value));
-        }
-
-        private static string Member(XElement complex, string name)
-        {
-            return complex.Elements("member").Single(m => m.Element("name").Value == name).Element("value").Value;
-        }
-
-        private static int Int(XElement value) { return int.Parse(value.Value); }
-
-        private static bool Bool(XElement value) { return value.Value == "1"; }
 
         #endregion
     }

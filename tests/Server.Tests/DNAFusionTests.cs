@@ -2,16 +2,14 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Configuration;
-using System.Globalization;
 using System.Linq;
 using System.Net;
-using System.Security;
 using System.Threading;
 using CookComputing.XmlRpc;
-using Npgsql;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.V1;
 using Xunit;
+using static Server.Tests.Helpers;
 
 namespace Server.Tests
 {
@@ -22,7 +20,6 @@ namespace Server.Tests
     [Collection("Server")]
     public class DNAFusionTests
     {
-        private static readonly string ConnectionString = ConfigurationManager.ConnectionStrings["DNAFusion"].ConnectionString;
         private readonly ServerFixture _server;
         private readonly string _key = "h4" + Guid.NewGuid().ToString("N").Substring(0, 20);
         private readonly int _site = 70 + new Random().Next(100);
@@ -33,48 +30,6 @@ namespace Server.Tests
             Sql("INSERT INTO dbo.\"FlexV1APIKey\" (\"APIKey\", \"Name\") VALUES (@p0, 'DNAFusionTests')", _key);
             Sql("DELETE FROM dbo.\"HardwareControl\" WHERE \"DNASite\" = @p0", _site);
             Sql("DELETE FROM dbo.\"PendingAlarm\" WHERE \"AlarmID\" = @p0", _site);
-        }
-
-        private static List<object[]> Sql(string sql, params object[] args)
-        {
-            using (var connection = new NpgsqlConnection(ConnectionString))
-            {
-                connection.Open();
-                using (var command = new NpgsqlCommand(sql, connection))
-                {
-                    for (int i = 0; i < args.Length; i++)
-                        command.Parameters.AddWithValue("p" + i, args[i]);
-                    using (var reader = command.ExecuteReader())
-                    {
-                        var rows = new List<object[]>();
-                        while (reader.Read())
-                        {
-                            var row = new object[reader.FieldCount];
-                            reader.GetValues(row);
-                            rows.Add(row);
-                        }
-                        return rows;
-                    }
-                }
-            }
-        }
-
-        private static string Value(object value)
-        {
-            if (value is string)
-                return "<string>" + SecurityElement.Escape((string)value) + "</string>";
-            if (value is DateTime)
-                return "<dateTime.iso8601>" + ((DateTime)value).ToString("yyyyMMdd'T'HH:mm:ss", CultureInfo.InvariantCulture) + "</dateTime.iso8601>";
-            if (value is IDictionary<string, object>)
-                return "<struct>" + string.Concat(((IDictionary<string, object>)value).Select(m => "<member><name>" + m.Key + "</name><value>" + Value(m.Value) + "</value></member>")) + "</struct>";
-            return "<i4>" + value + "</i4>";
-        }
-
-        private void Call(string method, params object[] args)
-        {
-            string response = _server.Call("<?xml version=\"1.0\"?><methodCall><methodName>" + method + "</methodName><params>" +
-                string.Concat(args.Select(a => "<param><value>" + Value(a) + "</value></param>")) + "</params></methodCall>");
-            Assert.DoesNotContain("<fault>", response);
         }
 
         /// <summary>
@@ -89,10 +44,10 @@ namespace Server.Tests
         [Fact]
         public void DoorElevatorAndPointControlQueueTheirCommands()
         {
-            Call("FlexV1_DNAFusion.MomentaryUnlockDoor", _key, _site, 2, 3);
-            Call("FlexV1_DNAFusion.ControlDoorMode", _key, _site, 2, 3, (int)DNADoorMode.Locked);
-            Call("FlexV1_DNAFusion.MomentaryUnlockElevatorFloor", _key, _site, 2, 4, 7);
-            Call("FlexV1_DNAFusion.ControlPointMode", _key, _site, 2, 1, 5, (int)DNAControlPointMode.Activate);
+            _server.Call("FlexV1_DNAFusion.MomentaryUnlockDoor", _key, _site, 2, 3);
+            _server.Call("FlexV1_DNAFusion.ControlDoorMode", _key, _site, 2, 3, (int)DNADoorMode.Locked);
+            _server.Call("FlexV1_DNAFusion.MomentaryUnlockElevatorFloor", _key, _site, 2, 4, 7);
+            _server.Call("FlexV1_DNAFusion.ControlPointMode", _key, _site, 2, 1, 5, (int)DNAControlPointMode.Activate);
 
             var rows = Queued();
             Assert.Equal(4, rows.Count);
@@ -110,8 +65,8 @@ namespace Server.Tests
             Sql("INSERT INTO dbo.\"MacroDescription\" (\"Site\", \"SSP\", \"MacroID\", \"PackedAddress1\") VALUES (@p0, 2, 9, 0)", _site);
             try
             {
-                Call("FlexV1_DNAFusion.ExecuteDirectCommand", _key, command);
-                Call("FlexV1_DNAFusion.ExecuteMacro", _key, _site, 2, 9, 2);
+                _server.Call("FlexV1_DNAFusion.ExecuteDirectCommand", _key, command);
+                _server.Call("FlexV1_DNAFusion.ExecuteMacro", _key, _site, 2, 9, 2);
 
                 Assert.Single(Sql("SELECT 1 FROM dbo.\"HardwareControl\" WHERE \"DNAVariable1\" = @p0 AND \"DNAStringData\" = @p1", command, "Lobby " + _site));
                 Assert.Equal(new object[] { CommandCode.Procedure.Value(), 2, 2, 9, 4 }, Assert.Single(Queued()).Take(5));
@@ -127,7 +82,7 @@ namespace Server.Tests
         public void PendingAlarmActionIsQueued()
         {
             var alarm = new Dictionary<string, object> { { "AlarmID", _site }, { "SourceSystem", 1 }, { "PackedAddress", 77 }, { "HardwareAddress", "1.2.D3" } };
-            Call("FlexV1_DNAFusion.PendingAlarm", _key, alarm, (int)PendingAlarm.Clear, "checked");
+            _server.Call("FlexV1_DNAFusion.PendingAlarm", _key, alarm, (int)PendingAlarm.Clear, "checked");
 
             var row = Assert.Single(Sql("SELECT \"AlarmFlag\", \"PackedAddress\", \"DispatchText\", \"UserName\" FROM dbo.\"PendingAlarm\" WHERE \"AlarmID\" = @p0", _site));
             Assert.Equal(new object[] { 1, 77, "checked", "DNAFusionTests" }, row);
@@ -158,19 +113,19 @@ namespace Server.Tests
                 listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
                 listener.Start();
                 new Thread(() => { while (listener.IsListening) subscriber.ProcessRequest(listener.GetContext()); }) { IsBackground = true }.Start();
-                Call("FlexV1_Events.Subscribe", _key, "http://127.0.0.1:" + port + "/", (int)SubscribeTo.Events);
+                _server.Call("FlexV1_Events.Subscribe", _key, "http://127.0.0.1:" + port + "/", (int)SubscribeTo.Events);
 
                 var sent = new Dictionary<string, object>
                 {
                     { "EventIndex", 405 }, { "EventDateTime", DateTime.Now }, { "TransactionData", "Hello " + _key }, { "CameraID", -1 }
                 };
-                Call("FlexV1_DNAFusion.SendEvent", _key, sent);
+                _server.Call("FlexV1_DNAFusion.SendEvent", _key, sent);
 
                 DNAFusionEvent received;
                 Assert.True(subscriber.Received.TryTake(out received, TimeSpan.FromSeconds(20)));
                 Assert.Equal("Hello " + _key, received.TransactionData);
                 Assert.Equal(405, received.EventIndex);
-                Call("FlexV1_Events.Unsubscribe", _key);
+                _server.Call("FlexV1_Events.Unsubscribe", _key);
             }
         }
     }

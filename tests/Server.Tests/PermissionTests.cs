@@ -1,10 +1,10 @@
 using System;
-using Npgsql;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.Common.Internal;
 using PrilaRio.dnaFusion.Flex.V1;
 using PrilaRio.dnaFusion.Operators;
 using Xunit;
+using static Server.Tests.Helpers;
 
 namespace Server.Tests
 {
@@ -48,21 +48,9 @@ namespace Server.Tests
                   UPDATE dbo.""DNASetting"" SET ""ValueSetting1"" = 0 WHERE ""SettingName"" = 'Uses Segregation';");
         }
 
-        private static void Sql(string sql)
-        {
-            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
-            {
-                connection.Open();
-                using (var command = new NpgsqlCommand(sql, connection))
-                    command.ExecuteNonQuery();
-            }
-        }
-
         private string Validate(string apiKey, string password)
         {
-            return _server.Call("<?xml version=\"1.0\"?><methodCall><methodName>FlexV1_Operator.Validate</methodName><params>" +
-                "<param><value><string>" + apiKey + "</string></value></param><param><value><string>permtest</string></value></param>" +
-                "<param><value><string>" + password + "</string></value></param></params></methodCall>");
+            return _server.Post(MethodCall("FlexV1_Operator.Validate", apiKey, "permtest", password));
         }
 
         [Fact]

@@ -1,14 +1,12 @@
 using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
-using System.Xml.Linq;
-using Npgsql;
 using PrilaRio.dnaFusion.Flex.V1;
 using Xunit;
+using static Server.Tests.Helpers;
 
 namespace Server.Tests
 {
@@ -45,19 +43,19 @@ namespace Server.Tests
         [Fact]
         public void AddedPersonIsModifiedAndReadBack()
         {
-            var before = (DateTime)Sql("SELECT LOCALTIMESTAMP - interval '1 second'");
+            var before = (DateTime)Sql("SELECT LOCALTIMESTAMP - interval '1 second'")[0][0];
             var person = new Dictionary<string, object> { { "LastName", "Rec" + _n }, { "FirstName", "Ann" }, { "EmployeeID", _n } };
-            int id = Int(Call("FlexV1.AddPersonnelRecord", _key, person));
-            Assert.Contains(id.ToString(), Items(Call("FlexV1.PersonnelByLastModified", _key, before, false, false)).Select(p => Member(p, "UniqueKey")));
+            int id = Int(_server.Call("FlexV1.AddPersonnelRecord", _key, person));
+            Assert.Contains(id.ToString(), Items(_server.Call("FlexV1.PersonnelByLastModified", _key, before, false, false)).Select(p => Member(p, "UniqueKey")));
             person["UniqueKey"] = id;
             person["FirstName"] = "Bo";
 
-            Assert.True(Bool(Call("FlexV1.ModifyPersonnelRecord", _key, person)));
+            Assert.True(Bool(_server.Call("FlexV1.ModifyPersonnelRecord", _key, person)));
 
-            var read = Call("FlexV1.PersonnelByID", _key, id, true, false);
+            var read = _server.Call("FlexV1.PersonnelByID", _key, id, true, false);
             Assert.Equal(new[] { "Bo", _n.ToString(), "1" }, new[] { "FirstName", "EmployeeID", "TenantID" }.Select(m => Member(read, m)));
             person["UniqueKey"] = -id;
-            Assert.False(Bool(Call("FlexV1.ModifyPersonnelRecord", _key, person)));
+            Assert.False(Bool(_server.Call("FlexV1.ModifyPersonnelRecord", _key, person)));
         }
 
         [Fact]
@@ -66,102 +64,45 @@ namespace Server.Tests
             var jpeg = new MemoryStream();
             using (var bitmap = new Bitmap(400, 300))
                 bitmap.Save(jpeg, ImageFormat.Jpeg);
-            int id = Int(Call("FlexV1.AddPersonnelRecord", _key, new Dictionary<string, object> { { "LastName", "Rec" + _n }, { "Photo", jpeg.ToArray() } }));
+            int id = Int(_server.Call("FlexV1.AddPersonnelRecord", _key, new Dictionary<string, object> { { "LastName", "Rec" + _n }, { "Photo", jpeg.ToArray() } }));
 
-            using (var thumbnail = Image.FromStream(new MemoryStream(Convert.FromBase64String(Call("FlexV1.PersonnelPhoto", _key, id, true).Value))))
+            using (var thumbnail = Image.FromStream(new MemoryStream(Convert.FromBase64String(_server.Call("FlexV1.PersonnelPhoto", _key, id, true).Value))))
                 Assert.Equal(new Size(200, 150), thumbnail.Size);
 
-            int card = (int)Sql("INSERT INTO dbo.\"Keycard\" (\"UserID\", \"KeyNumber\") VALUES (@p0, @p1) RETURNING \"KeycardID\"", id, _n);
-            Assert.True(Bool(Call("FlexV1.StoreBiometricData", _key, card, (int)BIOType.Handkey, new byte[9])));
-            Assert.Equal(9, Sql("SELECT \"TemplateSize\" FROM dbo.\"Keycard_Biometric\" WHERE \"KeyCardID\" = @p0 AND \"BIOType\" = 101", card));
-            Assert.Contains("Invalid biometric data size", _server.Call(MethodCall("FlexV1.StoreBiometricData", _key, card, (int)BIOType.Bioscrypt, new byte[9]).ToString()));
+            int card = (int)Sql("INSERT INTO dbo.\"Keycard\" (\"UserID\", \"KeyNumber\") VALUES (@p0, @p1) RETURNING \"KeycardID\"", id, _n)[0][0];
+            Assert.True(Bool(_server.Call("FlexV1.StoreBiometricData", _key, card, (int)BIOType.Handkey, new byte[9])));
+            Assert.Equal(9, Sql("SELECT \"TemplateSize\" FROM dbo.\"Keycard_Biometric\" WHERE \"KeyCardID\" = @p0 AND \"BIOType\" = 101", card)[0][0]);
+            Assert.Contains("Invalid biometric data size", _server.Post(MethodCall("FlexV1.StoreBiometricData", _key, card, (int)BIOType.Bioscrypt, new byte[9])));
         }
 
         [Fact]
         public void DeletedPersonAndCardAreInTheFeeds()
         {
-            int id = Int(Call("FlexV1.AddPersonnelRecord", _key, new Dictionary<string, object> { { "LastName", "Rec" + _n } }));
-            int card = (int)Sql("INSERT INTO dbo.\"Keycard\" (\"UserID\", \"KeyNumber\") VALUES (@p0, @p1) RETURNING \"KeycardID\"", id, _n);
-            var before = (DateTime)Sql("SELECT LOCALTIMESTAMP - interval '1 second'");
+            int id = Int(_server.Call("FlexV1.AddPersonnelRecord", _key, new Dictionary<string, object> { { "LastName", "Rec" + _n } }));
+            int card = (int)Sql("INSERT INTO dbo.\"Keycard\" (\"UserID\", \"KeyNumber\") VALUES (@p0, @p1) RETURNING \"KeycardID\"", id, _n)[0][0];
+            var before = (DateTime)Sql("SELECT LOCALTIMESTAMP - interval '1 second'")[0][0];
 
-            Assert.True(Bool(Call("FlexV1.DeletePersonnelRecord", _key, id)));
-            Assert.False(Bool(Call("FlexV1.DeletePersonnelRecord", _key, id)));
+            Assert.True(Bool(_server.Call("FlexV1.DeletePersonnelRecord", _key, id)));
+            Assert.False(Bool(_server.Call("FlexV1.DeletePersonnelRecord", _key, id)));
 
-            Assert.Contains(Items(Call("FlexV1.DeletedPersonnel", _key, before)), p => Member(p, "UniqueKey") == id.ToString());
-            Assert.Contains(Items(Call("FlexV1.DeletedCredentials", _key, before)), c => Member(c, "UniqueKey") == card.ToString());
+            Assert.Contains(Items(_server.Call("FlexV1.DeletedPersonnel", _key, before)), p => Member(p, "UniqueKey") == id.ToString());
+            Assert.Contains(Items(_server.Call("FlexV1.DeletedCredentials", _key, before)), c => Member(c, "UniqueKey") == card.ToString());
         }
 
         [Fact]
         public void CompanyIsAddedRenamedListedAndDeleted()
         {
             var company = new Dictionary<string, object> { { "Name", "Co" + _n }, { "City", "Oslo" } };
-            int id = Int(Call("FlexV1.AddCompanyInfo", _key, company));
+            int id = Int(_server.Call("FlexV1.AddCompanyInfo", _key, company));
             company["UniqueKey"] = id;
             company["Name"] = "Renamed" + _n;
 
-            Assert.True(Bool(Call("FlexV1.ModifyCompanyInfo", _key, company)));
+            Assert.True(Bool(_server.Call("FlexV1.ModifyCompanyInfo", _key, company)));
 
-            var listed = Items(Call("FlexV1.RetrieveCompanies", _key)).Single(c => Member(c, "UniqueKey") == id.ToString());
+            var listed = Items(_server.Call("FlexV1.RetrieveCompanies", _key)).Single(c => Member(c, "UniqueKey") == id.ToString());
             Assert.Equal(new[] { "Renamed" + _n, "Oslo" }, new[] { Member(listed, "Name"), Member(listed, "City") });
-            Assert.True(Bool(Call("FlexV1.DeleteCompanyInfo", _key, id)));
-            Assert.False(Bool(Call("FlexV1.DeleteCompanyInfo", _key, id)));
+            Assert.True(Bool(_server.Call("FlexV1.DeleteCompanyInfo", _key, id)));
+            Assert.False(Bool(_server.Call("FlexV1.DeleteCompanyInfo", _key, id)));
         }
-
-        #region SQL and XML-RPC
-
-        private static object Sql(string sql, params object[] args)
-        {
-            using (var connection = new NpgsqlConnection(ConfigurationManager.ConnectionStrings["DNAFusion"].ConnectionString))
-            {
-                connection.Open();
-                using (var command = new NpgsqlCommand(sql, connection))
-                {
-                    for (int i = 0; i < args.Length; i++)
-                        command.Parameters.AddWithValue("p" + i, args[i]);
-                    return command.ExecuteScalar();
-                }
-            }
-        }
-
-        private XElement Call(string method, params object[] args)
-        {
-            var response = XDocument.Parse(_server.Call(MethodCall(method, args).ToString()));
-            var fault = response.Descendants("fault").FirstOrDefault();
-            Assert.True(fault == null, method + ": " + fault);
-            var value = response.Descendants("param").Single().Element("value");
-            return value.Elements().SingleOrDefault() ?? new XElement("string", value.Value);
-        }
-
-        private static XElement MethodCall(string method, params object[] args)
-        {
-            return new XElement("methodCall", new XElement("methodName", method), new XElement("params", args.Select(a => new XElement("param", Value(a)))));
-        }
-
-        private static XElement Value(object a)
-        {
-            if (a is int) return new XElement("value", new XElement("i4", a));
-            if (a is bool) return new XElement("value", new XElement("boolean", (bool)a ? 1 : 0));
-            if (a is byte[]) return new XElement("value", new XElement("base64", Convert.ToBase64String((byte[])a)));
-            if (a is DateTime) return new XElement("value", new XElement("dateTime.iso8601", ((DateTime)a).ToString("yyyyMMdd'T'HH':'mm':'ss")));
-            if (a is IDictionary<string, object>)
-                return new XElement("value", new XElement("struct", ((IDictionary<string, object>)a).Select(m => new XElement("member", new XElement("name", m.Key), Value(m.Value)))));
-            return new XElement("value", new XElement("string", a));
-        }
-
-        private static IEnumerable<XElement> Items(XElement array)
-        {
-            return array.Element("data").Elements("value").Select(v => v.Elements().Single());
-        }
-
-        private static string Member(XElement complex, string name)
-        {
-            return complex.Elements("member").Single(m => m.Element("name").Value == name).Element("value").Value;
-        }
-
-        private static int Int(XElement value) { return int.Parse(value.Value); }
-
-        private static bool Bool(XElement value) { return value.Value == "1"; }
-
-        #endregion
     }
 }

@@ -2,12 +2,12 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Xml.Linq;
 using PrilaRio.dnaFusion.Flex.V1;
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
 using Telerik.OpenAccess.Data.Common;
 using Xunit;
+using static Server.Tests.Helpers;
 
 namespace Server.Tests
 {
@@ -42,28 +42,14 @@ namespace Server.Tests
             _db.Dispose();
         }
 
-        private XDocument Call(string method, string apiKey)
-        {
-            var call = new XDocument(new XElement("methodCall", new XElement("methodName", method),
-                new XElement("params", new XElement("param", new XElement("value", new XElement("string", apiKey))))));
-            return XDocument.Parse(_server.Call(call.ToString()));
-        }
-
-        private static string Member(XElement structElement, string name)
-        {
-            return structElement.Elements("member").Single(m => (string)m.Element("name") == name).Element("value").Value;
-        }
-
         [Fact]
         public void FindAllControllersAnswersStructsAndBadKeyAFault()
         {
-            var controllers = Call("FlexV1_Hardware.FindAllControllers", Key).Root.Descendants("data").First().Elements("value").Elements("struct");
+            var controllers = Items(_server.Call("FlexV1_Hardware.FindAllControllers", Key));
             var controller = controllers.Single(s => Member(s, "Site") == "61" && Member(s, "Controller") == "201");
             Assert.Equal("Remoting", Member(controller, "Description"));
 
-            var fault = Call("FlexV1_Hardware.FindAllControllers", "no such key").Root.Element("fault");
-            Assert.NotNull(fault);
-            Assert.Equal("1", Member(fault.Element("value").Element("struct"), "faultCode"));
+            Assert.Equal("1", Member(_server.Fault("FlexV1_Hardware.FindAllControllers", "no such key"), "faultCode"));
         }
     }
 }

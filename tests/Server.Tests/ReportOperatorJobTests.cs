@@ -1,11 +1,7 @@
 using System;
-using System.Collections;
-using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Linq;
-using Npgsql;
-using PrilaRio.dnaFusion.Flex.Common;
 using Xunit;
+using static Server.Tests.Helpers;
 
 namespace Server.Tests
 {
@@ -37,12 +33,12 @@ namespace Server.Tests
                   INSERT INTO dbo.""AccessLevelDescription"" (""Site"", ""SSP"", ""SSPAccessLevel"", ""AccessLevelID"", ""Description"") VALUES (@p3, @p4, @p7, @p8, 'Staff');
                   INSERT INTO dbo.""AccessLevel"" (""AccessLevelID"", ""DoorID"", ""TimeSchedule"") VALUES (@p8, @p5, 1);",
                 _key, _profileKey, _profile, Site, _ssp, Door, packed, Level, -_ssp);
-            _ann = Insert(@"INSERT INTO dbo.""Personnel"" (""LastName"", ""FirstName"", ""TenantID"", ""EmpID"") VALUES (@p0, 'Ann', 0, @p1) RETURNING ""UserID""", "REPORT" + _ssp, _ssp);
-            _bob = Insert(@"INSERT INTO dbo.""Personnel"" (""LastName"", ""FirstName"", ""TenantID"", ""EmpID"") VALUES (@p0, 'Bob', 0, @p1) RETURNING ""UserID""", "REPORT" + _ssp, _ssp);
-            _annCard = Insert(@"INSERT INTO dbo.""Keycard"" (""UserID"", ""TenantID"", ""KeyNumber"", ""Active"", ""StartDate"", ""StopDate"", ""LastAccessDate"", ""LastAccessAddr"")
-                VALUES (@p0, 0, @p1, true, '2024-01-01', '2030-12-31', '2024-05-03 10:00', @p2) RETURNING ""KeycardID""", _ann, 7000000L + _ssp, (int)packed);
-            _bobCard = Insert(@"INSERT INTO dbo.""Keycard"" (""UserID"", ""TenantID"", ""KeyNumber"", ""Active"", ""StartDate"", ""StopDate"")
-                VALUES (@p0, 0, @p1, true, '2024-01-01', '2030-12-31') RETURNING ""KeycardID""", _bob, 7100000L + _ssp);
+            _ann = (int)Sql(@"INSERT INTO dbo.""Personnel"" (""LastName"", ""FirstName"", ""TenantID"", ""EmpID"") VALUES (@p0, 'Ann', 0, @p1) RETURNING ""UserID""", "REPORT" + _ssp, _ssp)[0][0];
+            _bob = (int)Sql(@"INSERT INTO dbo.""Personnel"" (""LastName"", ""FirstName"", ""TenantID"", ""EmpID"") VALUES (@p0, 'Bob', 0, @p1) RETURNING ""UserID""", "REPORT" + _ssp, _ssp)[0][0];
+            _annCard = (int)Sql(@"INSERT INTO dbo.""Keycard"" (""UserID"", ""TenantID"", ""KeyNumber"", ""Active"", ""StartDate"", ""StopDate"", ""LastAccessDate"", ""LastAccessAddr"")
+                VALUES (@p0, 0, @p1, true, '2024-01-01', '2030-12-31', '2024-05-03 10:00', @p2) RETURNING ""KeycardID""", _ann, 7000000L + _ssp, (int)packed)[0][0];
+            _bobCard = (int)Sql(@"INSERT INTO dbo.""Keycard"" (""UserID"", ""TenantID"", ""KeyNumber"", ""Active"", ""StartDate"", ""StopDate"")
+                VALUES (@p0, 0, @p1, true, '2024-01-01', '2030-12-31') RETURNING ""KeycardID""", _bob, 7100000L + _ssp)[0][0];
             Sql(@"INSERT INTO dbo.""PersonnelAccessLevel"" (""TenantID"", ""KeycardID"", ""Site"", ""SSP"", ""AccessLevel"", ""PrecisionAccess"", ""TempUpgrade"") VALUES (0, @p0, @p1, @p2, @p3, false, false);
                   INSERT INTO dbo.""Transaction"" (""Site"", ""Controller"", ""RDR_PTNumber"", ""EventTypeIndex"", ""EventDateTime"", ""KeyNumber"", ""UserID"", ""PackedAddress"")
                   SELECT @p1, @p2, @p4, e, d, @p5, @p6, @p7 FROM (VALUES (52, timestamp '2024-05-01 10:00'), (50, timestamp '2024-05-02 10:00'), (52, timestamp '2024-05-03 10:00')) v (e, d);",
@@ -69,29 +65,29 @@ namespace Server.Tests
             var from = new DateTime(2024, 1, 1);
             var to = new DateTime(2024, 12, 31);
 
-            var page = Items(Call("FlexV1_InfoReady.DoorTraceHistory", _key, 0, 1, Site, _ssp, Door, from, to, true, false, true));
+            var page = Items(_server.Call("FlexV1_InfoReady.DoorTraceHistory", _key, 0, 1, Site, _ssp, Door, from, to, true, false, true));
             Assert.Equal("50", Member(Assert.Single(page), "EventTypeIndex"));
-            Assert.Equal("2", Call("FlexV1_InfoReady.DoorTraceHistoryCount", _key, Site, _ssp, Door, from, to, true, true, false).Value);
-            Assert.Contains("Page index must be greater than zero", Fault("FlexV1_InfoReady.TraceHistoryByDoor", _key, 10, 0, Site, _ssp, Door, from, to, false, false, false));
+            Assert.Equal("2", _server.Call("FlexV1_InfoReady.DoorTraceHistoryCount", _key, Site, _ssp, Door, from, to, true, true, false).Value);
+            Assert.Contains("Page index must be greater than zero", Member(_server.Fault("FlexV1_InfoReady.TraceHistoryByDoor", _key, 10, 0, Site, _ssp, Door, from, to, false, false, false), "faultString"));
         }
 
         [Fact]
         public void WhoHasAccessListsTheCardThatOpensTheDoor()
         {
-            var holder = Assert.Single(Items(Call("FlexV1_InfoReady.WhoHasAccessToDoor", _key, 0, 10, Site, _ssp, Door)));
+            var holder = Assert.Single(Items(_server.Call("FlexV1_InfoReady.WhoHasAccessToDoor", _key, 0, 10, Site, _ssp, Door)));
             Assert.Equal(_annCard.ToString(), Member(holder, "CredentialId"));
             Assert.Equal("Staff", Member(holder, "ALDescription"));
-            Assert.Equal("1", Call("FlexV1_InfoReady.HasAccessToByPersonnelCount", _key, _ann).Value);
-            Assert.Equal("0", Call("FlexV1_InfoReady.HasAccessToByPersonnelCount", _key, _bob).Value);
+            Assert.Equal("1", _server.Call("FlexV1_InfoReady.HasAccessToByPersonnelCount", _key, _ann).Value);
+            Assert.Equal("0", _server.Call("FlexV1_InfoReady.HasAccessToByPersonnelCount", _key, _bob).Value);
         }
 
         [Fact]
         public void UsageReportsShowLastUseAndTheUnusedCard()
         {
-            var used = Items(Call("FlexV1_InfoReady.LastUsed", _key, 0, 0, 0)).Single(u => Member(u, "CredentialId") == _annCard.ToString());
+            var used = Items(_server.Call("FlexV1_InfoReady.LastUsed", _key, 0, 0, 0)).Single(u => Member(u, "CredentialId") == _annCard.ToString());
             Assert.Equal("Front", Member(used, "Description"));
 
-            var unused = Items(Call("FlexV1_InfoReady.NonUse", _key, 0, 0, 0, new DateTime(2024, 5, 2), new int[0], new int[0], new long[0], true));
+            var unused = Items(_server.Call("FlexV1_InfoReady.NonUse", _key, 0, 0, 0, new DateTime(2024, 5, 2), new int[0], new int[0], new long[0], true));
             Assert.DoesNotContain(unused, u => Member(u, "CredentialId") == _annCard.ToString());
             var bob = unused.Single(u => Member(u, "CredentialId") == _bobCard.ToString());
             Assert.Equal("20301231T00:00:00", Member(bob, "StopDate"));
@@ -100,89 +96,19 @@ namespace Server.Tests
         [Fact]
         public void LogOffNeedsAKnownKey()
         {
-            Assert.Equal("none", Call("FlexV1_Operator.LogOff", _key, "reporter", "done").Name.LocalName);
-            Assert.Contains("invalid API key", Fault("FlexV1_Operator.LogOff", "unknown" + _ssp, "reporter", "done"));
+            Assert.Equal("none", _server.Call("FlexV1_Operator.LogOff", _key, "reporter", "done").Name.LocalName);
+            Assert.Contains("invalid API key", Member(_server.Fault("FlexV1_Operator.LogOff", "unknown" + _ssp, "reporter", "done"), "faultString"));
         }
 
         [Fact]
         public void ProfileKeyListsWhatItsRightsPermit()
         {
-            var can = Items(Call("FlexPermissions.CanInvoke", _profileKey)).Select(v => v.Value).ToList();
-            var cannot = Items(Call("FlexPermissions.CanNotInvoke", _profileKey)).Select(v => v.Value).ToList();
+            var can = Items(_server.Call("FlexPermissions.CanInvoke", _profileKey)).Select(v => v.Value).ToList();
+            var cannot = Items(_server.Call("FlexPermissions.CanNotInvoke", _profileKey)).Select(v => v.Value).ToList();
 
             Assert.Contains("FlexInfo.Version", can);
             Assert.Contains("FlexV1_InfoReady.WhoHasAccessToDoor", cannot);
             Assert.Empty(can.Intersect(cannot));
         }
-
-        #region Database and XML-RPC
-
-        private static void Sql(string sql, params object[] args)
-        {
-            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < args.Length; i++)
-                    command.Parameters.AddWithValue("p" + i, args[i]);
-                command.ExecuteNonQuery();
-            }
-        }
-
-        private static int Insert(string sql, params object[] args)
-        {
-            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
-            using (var command = new NpgsqlCommand(sql, connection))
-            {
-                connection.Open();
-                for (int i = 0; i < args.Length; i++)
-                    command.Parameters.AddWithValue("p" + i, args[i]);
-                return (int)command.ExecuteScalar();
-            }
-        }
-
-        private XElement Call(string method, params object[] args)
-        {
-            var response = XDocument.Parse(_server.Call(MethodCall(method, args).ToString()));
-            var fault = response.Descendants("fault").FirstOrDefault();
-            Assert.True(fault == null, method + ": " + fault);
-            var value = response.Descendants("param").Select(p => p.Element("value")).SingleOrDefault();
-            return value == null ? new XElement("none") : value.Elements().SingleOrDefault() ?? new XElement("string", value.Value);
-        }
-
-        private string Fault(string method, params object[] args)
-        {
-            var fault = XDocument.Parse(_server.Call(MethodCall(method, args).ToString())).Descendants("fault").SingleOrDefault();
-            Assert.NotNull(fault);
-            return fault.Value;
-        }
-
-        private static XElement MethodCall(string method, params object[] args)
-        {
-            return new XElement("methodCall", new XElement("methodName", method),
-                new XElement("params", args.Select(a => new XElement("param", Value(a)))));
-        }
-
-        private static XElement Value(object a)
-        {
-            if (a is int || a is long) return new XElement("value", new XElement(a is int ? "i4" : "i8", a));
-            if (a is bool) return new XElement("value", new XElement("boolean", (bool)a ? 1 : 0));
-            if (a is DateTime) return new XElement("value", new XElement("dateTime.iso8601", ((DateTime)a).ToString("yyyyMMdd'T'HH':'mm':'ss")));
-            if (a is IEnumerable && !(a is string))
-                return new XElement("value", new XElement("array", new XElement("data", ((IEnumerable)a).Cast<object>().Select(Value))));
-            return new XElement("value", new XElement("string", a));
-        }
-
-        private static IEnumerable<XElement> Items(XElement array)
-        {
-            return array.Element("data").Elements("value").Select(v => v.Elements().SingleOrDefault() ?? new XElement("string", v.Value));
-        }
-
-        private static string Member(XElement complex, string name)
-        {
-            return complex.Elements("member").Single(m => m.Element("name").Value == name).Element("value").Value;
-        }
-
-        #endregion
     }
 }

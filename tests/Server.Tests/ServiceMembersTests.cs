@@ -1,13 +1,11 @@
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Xml.Linq;
-using Npgsql;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.V1;
 using DNAFusion = PrilaRio.dnaFusion.Flex.V1.DNAFusion;
 using Xunit;
+using static Server.Tests.Helpers;
 
 namespace Server.Tests
 {
@@ -53,26 +51,16 @@ namespace Server.Tests
             Sql(@"DELETE FROM dbo.""FlexV1APIKey"" WHERE ""APIKey"" = '" + _key + "'");
         }
 
-        private static void Sql(string sql)
-        {
-            using (var connection = new NpgsqlConnection(Configuration.GetReadOnly().ConnectionString))
-            {
-                connection.Open();
-                using (var command = new NpgsqlCommand(sql, connection))
-                    command.ExecuteNonQuery();
-            }
-        }
-
         [Fact]
         public void PersonnelGroupGainsAMember()
         {
-            Assert.True(Bool(Call("FlexV1.AddPersonnelToPersonnelGroup", _key, _person.UserID, _group.GroupID, false)));
-            Assert.False(Bool(Call("FlexV1.AddPersonnelToPersonnelGroup", _key, _person.UserID, _group.GroupID, false)));
+            Assert.True(Bool(_server.Call("FlexV1.AddPersonnelToPersonnelGroup", _key, _person.UserID, _group.GroupID, false)));
+            Assert.False(Bool(_server.Call("FlexV1.AddPersonnelToPersonnelGroup", _key, _person.UserID, _group.GroupID, false)));
 
-            Assert.Equal(1, Int(Call("FlexV1.PersonnelGroupMemberCount", _key, _group.GroupID)));
-            var member = Assert.Single(Items(Call("FlexV1.RetrievePersonnelByGroup", _key, _group.GroupID, 0, 10)));
+            Assert.Equal(1, Int(_server.Call("FlexV1.PersonnelGroupMemberCount", _key, _group.GroupID)));
+            var member = Assert.Single(Items(_server.Call("FlexV1.RetrievePersonnelByGroup", _key, _group.GroupID, 0, 10)));
             Assert.Equal("Svc" + _n + ", Ann", Member(member, "Name"));
-            var group = Items(Call("FlexV1.RetrievePersonnelGroups", _key)).Single(g => Member(g, "UniqueKey") == _group.GroupID.ToString());
+            var group = Items(_server.Call("FlexV1.RetrievePersonnelGroups", _key)).Single(g => Member(g, "UniqueKey") == _group.GroupID.ToString());
             Assert.Equal("1", Member(group, "MemberCount"));
         }
 
@@ -81,9 +69,9 @@ namespace Server.Tests
         {
             var credential = new Dictionary<string, object> { { "UserID", _person.UserID }, { "CardNumber", "C" + _n }, { "CardType", 1 } };
 
-            int id = Int(Call("FlexV1.AddCredential", _key, credential, false));
+            int id = Int(_server.Call("FlexV1.AddCredential", _key, credential, false));
 
-            Assert.Equal("C" + _n, Member(Call("FlexV1.CredentialByID", _key, id), "CardNumber"));
+            Assert.Equal("C" + _n, Member(_server.Call("FlexV1.CredentialByID", _key, id), "CardNumber"));
         }
 
         [Fact]
@@ -96,9 +84,9 @@ namespace Server.Tests
             _db.SaveChanges();
             try
             {
-                Assert.True(Bool(Call("FlexV1.ApplyAccessLevelGroupsToCredential", _key, card.KeycardID, new[] { levelGroup.GroupID })));
+                Assert.True(Bool(_server.Call("FlexV1.ApplyAccessLevelGroupsToCredential", _key, card.KeycardID, new[] { levelGroup.GroupID })));
 
-                var assigned = Items(Call("FlexV1.AccessLevelGroupsAssignedToCredential", _key, card.KeycardID));
+                var assigned = Items(_server.Call("FlexV1.AccessLevelGroupsAssignedToCredential", _key, card.KeycardID));
                 Assert.Contains(assigned, g => Member(g, "UniqueKey") == levelGroup.GroupID.ToString());
             }
             finally
@@ -111,7 +99,7 @@ namespace Server.Tests
         [Fact]
         public void PersonnelTypesListTheBuiltInNames()
         {
-            var types = Items(Call("FlexV1.RetrievePersonnelTypes", _key)).ToList();
+            var types = Items(_server.Call("FlexV1.RetrievePersonnelTypes", _key)).ToList();
 
             Assert.Equal(12, types.Count);
             Assert.Equal("Visitor", Member(types[1], "Description"));
@@ -127,10 +115,10 @@ namespace Server.Tests
 
             foreach (var criteria in new[] { "Card:" + _n, "Code:P" + _n, "Company:Company" + _n, "Group:Group" + _n, "EmployeeID:" + _n, "Type:Visitor;Svc" + _n })
             {
-                var people = Items(Call("FlexV1.InstantSearch", _key, criteria, false, false));
+                var people = Items(_server.Call("FlexV1.InstantSearch", _key, criteria, false, false));
                 Assert.True(people.Any(p => Member(p, "UniqueKey") == _person.UserID.ToString()), criteria);
             }
-            Assert.Contains("Company" + _n, Items(Call("FlexV1.InstantSearchAutoComplete", _key, "Company:Company" + _n)).Select(v => v.Value));
+            Assert.Contains("Company" + _n, Items(_server.Call("FlexV1.InstantSearchAutoComplete", _key, "Company:Company" + _n)).Select(v => v.Value));
         }
 
         [Fact]
@@ -141,64 +129,19 @@ namespace Server.Tests
             _db.Add(new dboDNAHardwareStatus { Address = _n, Online = true, LastUpdate = DateTime.Now });
             _db.SaveChanges();
 
-            Assert.Equal(new[] { "1", "0" }, Items(Call("FlexV1_HardwareStatus.ConnectedToSites", _key, new[] { driver.Site, -1 })).Select(v => v.Value));
-            var status = Assert.Single(Items(Call("FlexV1_HardwareStatus.RetrieveStatus", _key, new long[] { _n })));
+            Assert.Equal(new[] { "1", "0" }, Items(_server.Call("FlexV1_HardwareStatus.ConnectedToSites", _key, new[] { driver.Site, -1 })).Select(v => v.Value));
+            var status = Assert.Single(Items(_server.Call("FlexV1_HardwareStatus.RetrieveStatus", _key, new long[] { _n })));
             Assert.Equal("1", Member(status, "Online"));
-            Assert.Empty(Items(Call("FlexV1_HardwareStatus.RetrieveUpdatedStatus", _key, new long[] { _n }, DateTime.Now.AddHours(1))));
+            Assert.Empty(Items(_server.Call("FlexV1_HardwareStatus.RetrieveUpdatedStatus", _key, new long[] { _n }, DateTime.Now.AddHours(1))));
         }
 
         [Fact]
         public void IntrospectionReportsVersionAndPermittedMethods()
         {
-            Assert.Equal(typeof(FlexInfo).Assembly.GetName().Version.ToString(), Call("FlexInfo.Version").Value);
-            Assert.Contains("FlexV1.PersonnelByID", Items(Call("FlexPermissions.CanInvoke", _key)).Select(v => v.Value));
-            Assert.Empty(Items(Call("FlexPermissions.CanNotInvoke", _key)));
-            Assert.Contains("faultString", _server.Call(MethodCall("FlexPermissions.CanInvoke", "unknown" + _n).ToString()));
+            Assert.Equal(typeof(FlexInfo).Assembly.GetName().Version.ToString(), _server.Call("FlexInfo.Version").Value);
+            Assert.Contains("FlexV1.PersonnelByID", Items(_server.Call("FlexPermissions.CanInvoke", _key)).Select(v => v.Value));
+            Assert.Empty(Items(_server.Call("FlexPermissions.CanNotInvoke", _key)));
+            Assert.Contains("faultString", _server.Post(MethodCall("FlexPermissions.CanInvoke", "unknown" + _n)));
         }
-
-        #region XML-RPC
-
-        private XElement Call(string method, params object[] args)
-        {
-            var response = XDocument.Parse(_server.Call(MethodCall(method, args).ToString()));
-            var fault = response.Descendants("fault").FirstOrDefault();
-            Assert.True(fault == null, method + ": " + fault);
-            var value = response.Descendants("param").Single().Element("value");
-            return value.Elements().SingleOrDefault() ?? new XElement("string", value.Value);
-        }
-
-        private static XElement MethodCall(string method, params object[] args)
-        {
-            return new XElement("methodCall", new XElement("methodName", method),
-                new XElement("params", args.Select(a => new XElement("param", Value(a)))));
-        }
-
-        private static XElement Value(object a)
-        {
-            if (a is int || a is long) return new XElement("value", new XElement(a is int ? "i4" : "i8", a));
-            if (a is bool) return new XElement("value", new XElement("boolean", (bool)a ? 1 : 0));
-            if (a is DateTime) return new XElement("value", new XElement("dateTime.iso8601", ((DateTime)a).ToString("yyyyMMdd'T'HH':'mm':'ss")));
-            if (a is IDictionary<string, object>)
-                return new XElement("value", new XElement("struct", ((IDictionary<string, object>)a).Select(m => new XElement("member", new XElement("name", m.Key), Value(m.Value)))));
-            if (a is IEnumerable && !(a is string))
-                return new XElement("value", new XElement("array", new XElement("data", ((IEnumerable)a).Cast<object>().Select(Value))));
-            return new XElement("value", new XElement("string", a));
-        }
-
-        private static IEnumerable<XElement> Items(XElement array)
-        {
-            return array.Element("data").Elements("value").Select(v => v.Elements().SingleOrDefault() ?? new XElement("string", v.Value));
-        }
-
-        private static string Member(XElement complex, string name)
-        {
-            return complex.Elements("member").Single(m => m.Element("name").Value == name).Element("value").Value;
-        }
-
-        private static int Int(XElement value) { return int.Parse(value.Value); }
-
-        private static bool Bool(XElement value) { return value.Value == "1"; }
-
-        #endregion
     }
 }
