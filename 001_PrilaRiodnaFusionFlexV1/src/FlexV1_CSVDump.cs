@@ -14,8 +14,8 @@ using PrilaRio.dnaFusion.Flex.Common.Extensions;
 namespace PrilaRio.dnaFusion.Flex.V1
 {
     /// <summary>
-    /// Generic CSV exporter; subclasses supply the query, the field map and the API key check.
-    /// The base has no records, so its key check answers 501 Not Implemented.
+    /// Generic CSV exporter; subclasses supply the query, the field map and the API key check,
+    /// since the base versions throw NotImplementedException.
     /// </summary>
     internal class FlexV1_CSVDump<T> : ACustomDispatcher
     {
@@ -36,9 +36,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         protected virtual IClientBase CanInvoke(string apiKey, HttpSysServerChannelInfo info)
         {
-            info.Context.Response.StatusCode = (int)HttpStatusCode.NotImplemented;
-            info.Context.Response.StatusDescription = "Not Implemented";
-            return null;
+            throw new NotImplementedException();
         }
 
         public override void Process(HttpSysServerChannelInfo info)
@@ -50,7 +48,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 string fields = info.Context.Request.QueryString["fields"];
                 // Delimiter and quoting are stored on the instance, so WriteField reads the values
                 // parsed for this request.
-                this._delimiter = info.Context.Request.QueryString["delimiter"] ?? this._delimiter;
+                this._delimiter = info.Context.Request.QueryString["delimiter"] ?? ",";
                 this._shouldQuote = info.Context.Request.QueryString["shouldQuote"] == "1";
                 // A missing or empty fields list forces a header row, because the caller then gets
                 // every mapped field in name order and needs the headers to tell them apart.

@@ -199,7 +199,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             map.Add("HotStamp", "HotStamp");
             map.Add("Mode", "FCMode");
             map.Add("ASSACredentialFormat", "ASSACredentialFormat");
-            map.Add("ASSAFacilityCode", "ASSAFacilityCode");
+            map.Add("ASSAFacilityCode", "ASSAFacCode");
             map.Add("Created", "CreateDate");
             // Both LastModified and Updated map to LastChangeDate.
             map.Add("Updated", "LastChangeDate");

@@ -35,7 +35,7 @@ namespace Server.Tests
             _person = new dboPersonnel { LastName = "Disp" + Guid.NewGuid().ToString("N").Substring(0, 12), FirstName = "Test", TenantID = 0 };
             _db.Add(_person);
             _db.SaveChanges();
-            _card = new dboKeycard { UserID = _person.UserID, TenantID = 0, CardNumber = "9" + _person.UserID, Cardtype = 3, Active = true };
+            _card = new dboKeycard { UserID = _person.UserID, TenantID = 0, CardNumber = "9" + _person.UserID, Cardtype = 3, Active = true, ASSAFacCode = 7 };
             _db.Add(_card);
             _db.SaveChanges();
         }
@@ -107,9 +107,9 @@ namespace Server.Tests
         [Fact]
         public void CredentialDumpReturnsThePersonsCards()
         {
-            using (var response = Get("flexv1_credentialdump?ApiKey=" + Key + "&fields=UniqueKey,CardNumber,CardType&userId=" + _person.UserID))
+            using (var response = Get("flexv1_credentialdump?ApiKey=" + Key + "&fields=UniqueKey,CardNumber,CardType,ASSAFacilityCode&userId=" + _person.UserID))
             {
-                Assert.Equal(_card.KeycardID + "," + _card.CardNumber + ",0", response.Content.ReadAsStringAsync().Result.Trim());
+                Assert.Equal(_card.KeycardID + "," + _card.CardNumber + ",0,7", response.Content.ReadAsStringAsync().Result.Trim());
             }
         }
 
@@ -133,10 +133,14 @@ namespace Server.Tests
         }
 
         [Fact]
-        public void GenericCsvDumpHasNoRecordsOfItsOwn()
+        public void CsvDumpDelimiterHoldsForOneRequestOnly()
         {
-            using (var response = Get("flexv1_csvdump?ApiKey=" + Key))
-                Assert.Equal(HttpStatusCode.NotImplemented, response.StatusCode);
+            using (var semicolon = Get("flexv1_credentialdump?ApiKey=" + Key + "&fields=UniqueKey,CardNumber&delimiter=%3B&userId=" + _person.UserID))
+            using (var plain = Get("flexv1_credentialdump?ApiKey=" + Key + "&fields=UniqueKey,CardNumber&userId=" + _person.UserID))
+            {
+                Assert.Equal(_card.KeycardID + ";" + _card.CardNumber, semicolon.Content.ReadAsStringAsync().Result.Trim());
+                Assert.Equal(_card.KeycardID + "," + _card.CardNumber, plain.Content.ReadAsStringAsync().Result.Trim());
+            }
         }
     }
 }
