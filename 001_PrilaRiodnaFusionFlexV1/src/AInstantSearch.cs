@@ -37,14 +37,11 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         protected AInstantSearch(IClientBase clientBase)
         {
-            ClientBase = clientBase;
         }
 
         #endregion
 
         #region Properties
-
-        public IClientBase ClientBase { get; private set; }
 
         public DNAFusionDbContext Context { get; set; }
 

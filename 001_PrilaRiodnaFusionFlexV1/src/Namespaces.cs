@@ -28,4 +28,5 @@ namespace PrilaRio.dnaFusion.Flex.V1.Invokers { }
 namespace PrilaRio.dnaFusion.Flex.V1.Resources { }
 namespace PrilaRio.Common.WinAPI { }
 namespace PrilaRio.Common.Utilities { }
+namespace RemObjects.SDK.Server.HttpSys { }
 namespace PrilaRio.dnaFusion.Library.Interfaces { }

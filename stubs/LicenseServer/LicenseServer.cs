@@ -11,11 +11,6 @@ namespace PrilaRio.LicenseServer
     {
         private readonly IDictionary<string, LicenseValue> values;
 
-        internal License(IDictionary<string, LicenseValue> values)
-        {
-            this.values = values;
-        }
-
         /// <summary>The named value, or null when the licence does not hold it.</summary>
         public LicenseValue this[string name]
         {
@@ -30,11 +25,6 @@ namespace PrilaRio.LicenseServer
     public class LicenseValue
     {
         private readonly string value;
-
-        internal LicenseValue(string value)
-        {
-            this.value = value;
-        }
 
         public int AsInt32
         {

@@ -97,8 +97,3 @@ namespace RemObjects.SDK.Server.ClassFactories
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class StandardClassFactoryAttribute : Attribute { }
 }
-
-namespace RemObjects.SDK.Server.HttpSys
-{
-    public interface IHttpSysServerChannel { }
-}

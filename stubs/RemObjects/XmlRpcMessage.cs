@@ -323,7 +323,7 @@ namespace RemObjects.SDK
                 return Value("base64", "");
             if (type == typeof(string) || type == typeof(object) || type.IsValueType)
                 return Value("string", "");
-            return new XElement("value", new XElement("struct"));
+            return new XElement("value", new XElement("nil"));
         }
 
         private static XElement Value(string tag, object content)

@@ -168,6 +168,8 @@ namespace Plugin.Tests
 
             Assert.Equal("Lovelace, Ada", system.CredentialHolderManager.GetCredentialHolder("P_5").Name);
             Assert.Equal(new[] { "KEY", "5", "0", "1" }, _server.WaitFor("FlexV1.PersonnelByID").Args);
+            _server.Replies["FlexV1.PersonnelByID"] = "<value><nil/></value>";
+            Assert.Null(system.CredentialHolderManager.GetCredentialHolder("P_999"));
 
             var found = system.CredentialHolderManager.SearchCredentialHolders("a", 2);
             Assert.Equal(new[] { "P_5:Lovelace, Ada", "P_6:Turing, Alan" }, found.Results.Select(r => r.Id + ":" + r.Name));

@@ -20,9 +20,6 @@ namespace PrilaRio.dnaFusion.Flex.Common.Internal
   {
     public RequiresDNAAttribute(InstalledDNAVersion version)
     {
-      Version = version;
     }
-
-    public InstalledDNAVersion Version { get; private set; }
   }
 }
