@@ -6,6 +6,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 	using System.Collections.Generic;
 	using System.Linq;
 	using System.Linq.Expressions;
+	using System.Net;
 	using System.Net.Sockets;
 
 	public partial class DNAFusion
@@ -24,16 +25,15 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		}
 
 		/// <summary>
-		/// True when the DNA driver accepts connections at the settings' DriverAddress and DriverPort.
+		/// True when the DNA driver accepts connections where SocketSendEvent sends: port 3560 of this machine's first IPv4 address.
 		/// </summary>
 		public static bool IsDriverRunning()
 		{
-			var settings = Configuration.GetReadOnly();
 			try
 			{
 				using (var client = new TcpClient())
 				{
-					var connect = client.BeginConnect(settings.DriverAddress, settings.DriverPort, null, null);
+					var connect = client.BeginConnect(Dns.GetHostEntry(string.Empty).AddressList.First(a => a.AddressFamily == AddressFamily.InterNetwork), 3560, null, null);
 					if (!connect.AsyncWaitHandle.WaitOne(TimeSpan.FromSeconds(2)))
 						return false;
 					client.EndConnect(connect);

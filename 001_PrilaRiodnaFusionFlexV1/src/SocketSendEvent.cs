@@ -9,8 +9,8 @@ using System.Xml.Serialization;
 namespace PrilaRio.dnaFusion.Flex.V1
 {
     /// <summary>
-    /// Sends one event as length-prefixed XML over TCP to the driver at the settings' DriverAddress
-    /// and DriverPort (127.0.0.1:3560 by default).
+    /// Sends one event as length-prefixed XML over TCP to a tester listening on port 3560 of this
+    /// machine's first IPv4 address.
     /// </summary>
     class SocketSendEvent
     {
@@ -26,8 +26,8 @@ namespace PrilaRio.dnaFusion.Flex.V1
         /// </summary>
         static SocketSendEvent()
         {
-            // get the driver's ip address
-            IPHostEntry IPHost = new IPHostEntry { AddressList = Dns.GetHostAddresses(PrilaRio.dnaFusion.Flex.Common.Configuration.GetReadOnly().DriverAddress) };
+            // get local ip address
+            IPHostEntry IPHost = Dns.GetHostEntry(string.Empty);
 
             // Only the first InterNetwork entry is used, so the listener must be bound to that
             // address or to any address.
@@ -44,7 +44,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             }
 
             // build endpoint to the hardware tester
-            ipEndPoint = new IPEndPoint(ipAddr, PrilaRio.dnaFusion.Flex.Common.Configuration.GetReadOnly().DriverPort);
+            ipEndPoint = new IPEndPoint(ipAddr, 3560);
         }
 
         /// <summary>

@@ -36,14 +36,13 @@ namespace DNADriver
         public static int Main(string[] args)
         {
             var settings = ConfigurationManager.AppSettings;
-            var address = IPAddress.Parse(settings["ListenAddress"] ?? "127.0.0.1");
-            int port = int.Parse(settings["ListenPort"] ?? "3560");
             var flex = new FlexInteropProxy { Url = settings["FlexUrl"] ?? "http://127.0.0.1:8099/xmlrpc" };
             string apiKey = settings["ApiKey"] ?? string.Empty;
 
-            var listener = new TcpListener(address, port);
+            // The server's SocketSendEvent sends to port 3560 of this machine's first IPv4 address.
+            var listener = new TcpListener(IPAddress.Any, 3560);
             listener.Start();
-            Console.WriteLine("DNA driver listening on {0}:{1}, forwarding to {2}", address, port, flex.Url);
+            Console.WriteLine("DNA driver listening on {0}, forwarding to {1}", listener.LocalEndpoint, flex.Url);
             while (true)
             {
                 var client = listener.AcceptTcpClient();

@@ -13,10 +13,6 @@ namespace PrilaRio.dnaFusion.Flex.Common
 
     public int HttpPort { get; private set; }
 
-    public string DriverAddress { get; private set; }
-
-    public int DriverPort { get; private set; }
-
     public string PhotoPath { get; private set; }
 
     public string LogConnections { get; private set; }
@@ -30,8 +26,6 @@ namespace PrilaRio.dnaFusion.Flex.Common
         {
           ConnectionString = ConfigurationManager.ConnectionStrings["DNAFusion"]?.ConnectionString,
           HttpPort = int.Parse(settings["HttpPort"] ?? "8099"),
-          DriverAddress = settings["DriverAddress"] ?? "127.0.0.1",
-          DriverPort = int.Parse(settings["DriverPort"] ?? "3560"),
           PhotoPath = settings["PhotoPath"] ?? "Photos",
           LogConnections = settings["LogConnections"]
         };
