@@ -169,8 +169,10 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
 		private DNACardAccessLevel[] ToCardAccessLevels(int credentialID, DNAAccessLevel[] accessLevels)
 		{
+			int tenantID = DatabaseContext.dboKeycards.Where(k => k.KeycardID == credentialID).Select(k => k.TenantID).FirstOrDefault();
 			return (accessLevels ?? new DNAAccessLevel[0]).Select(p => new DNACardAccessLevel
 			{
+				TenantID = tenantID,
 				CredentialID = credentialID,
 				AccessLevelID = p.ID,
 				AccessLevel = p.AccessLevel,

@@ -95,6 +95,7 @@ namespace Server.Tests
             _db.SaveChanges();
 
             Assert.True(Bool(_server.Call("FlexV1.ApplyAccessLevelsToCredential", _key, _card.KeycardID, new[] { Level(_lobby) })));
+            Assert.Equal(_card.TenantID, Sql("SELECT \"TenantID\" FROM dbo.\"PersonnelAccessLevel\" WHERE \"KeycardID\" = @p0", _card.KeycardID).Single()[0]);
             var door = new Dictionary<string, object> { { "Site", _controller.Site }, { "Controller", 1 }, { "DoorID", 3 } };
             Assert.True(Bool(_server.Call("FlexV1.ApplyPrecisionAccessLevelsToCredential", _key, _card.KeycardID, 2, new[] { door })));
             Assert.True(Bool(_server.Call("FlexV1.CopyAccessLevelsToCredential", _key, _card.KeycardID, copy.KeycardID)));

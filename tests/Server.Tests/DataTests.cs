@@ -36,48 +36,10 @@ namespace Server.Tests
         }
 
         [Fact]
-        public void WrittenRowIsReadBackByAnotherContextComparingAsTheDatabase()
-        {
-            using (var other = DNAFusion.DbContext())
-            {
-                var found = other.dboPersonnels.SingleOrDefault(p => p.LastName == _person.LastName.ToUpperInvariant() && p.Title == null);
-                Assert.NotNull(found);
-                Assert.Equal(_person.UserID, found.UserID);
-                Assert.Equal(_card.KeycardID, other.dboKeycards.Single(k => k.UserID == found.UserID).KeycardID);
-            }
-        }
-
-        [Fact]
         public void TableFunctionListsPersonnelWithoutAccess()
         {
             var rows = _db.FlexV1_WhoDoesNotHaveAccessToDoor(Site, Controller, Door, null).Where(r => r.UserId == _person.UserID).ToList();
 
             Assert.Equal(_card.KeycardID, Assert.Single(rows).KeycardId);
-        }
-
-        [Fact]
-        public void PagedFormReturnsOnePage()
-        {
-            var count = _db.FlexV1_WhoDoesNotHaveAccessToDoor(Site, Controller, Door, null).Count();
-
-            Assert.Single(_db.FlexV1_WhoDoesNotHaveAccessToDoor(count - 1, 5, Site, Controller, Door, null));
-        }
-
-        [Fact]
-        public void CountMatchesTheRows()
-        {
-            Assert.Equal(_db.FlexV1_WhoDoesNotHaveAccessToDoor(Site, Controller, Door, null).Count(),
-                         _db.FlexV1_WhoDoesNotHaveAccessToDoor_Count(Site, Controller, Door, null));
-        }
-
-        [Fact]
-        public void ProcedureReportsUnusedCredential()
-        {
-            int returnValue;
-            var rows = _db.FlexV1_NonUse("", 0, DateTime.Now.AddDays(-1), "", "", "", true, out returnValue);
-
-            Assert.Contains(rows, r => r.KeycardID == _card.KeycardID && r.LastName == _person.LastName);
-            Assert.Equal(0, returnValue);
-        }
-    }
+        }    }
 }

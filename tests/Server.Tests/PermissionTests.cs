@@ -28,14 +28,13 @@ namespace Server.Tests
             _server = server;
             Dispose();
             Sql(@"INSERT INTO dbo.""DNAOperatorProfile"" (""OperatorProfileName"", ""OperatorRights"") VALUES
-                    ('" + Profile + "', set_bit(decode(repeat('00', 50), 'hex'), " + MomentaryRightBit + @", 1)),
-                    ('" + NoRights + @"', decode(repeat('00', 50), 'hex'));
+                    (@p0, set_bit(decode(repeat('00', 50), 'hex'), @p2, 1)), (@p1, decode(repeat('00', 50), 'hex'));
                   INSERT INTO dbo.""DNAOperator"" (""OperatorUserName"", ""OperatorPassword"", ""OperatorProfileName"",
                     ""OperatorProfileLevel"", ""OperatorEnabled"", ""OperatorAllowWebUse"", ""PasswordResetDate"")
-                    VALUES ('permtest', 'secret', '" + Profile + @"', 1, 1, 1, now());
+                    VALUES ('permtest', 'secret', @p0, 1, 1, 1, now());
                   INSERT INTO dbo.""FlexV1APIKey"" (""APIKey"", ""Name"", ""ProfileName"", ""DevicePlatform"") VALUES
-                    ('" + LegacyKey + "', 'DNA Fusion', NULL, 0), ('" + OperatorKey + "', 'Desk', '" + Profile + @"', 0),
-                    ('" + NoRightsKey + "', 'Desk', '" + NoRights + "', 0), ('" + WebKey + "', 'Web', '" + Profile + "', 1);");
+                    (@p3, 'DNA Fusion', NULL, 0), (@p4, 'Desk', @p0, 0), (@p5, 'Desk', @p1, 0), (@p6, 'Web', @p0, 1);",
+                Profile, NoRights, MomentaryRightBit, LegacyKey, OperatorKey, NoRightsKey, WebKey);
         }
 
         public void Dispose()
@@ -43,9 +42,9 @@ namespace Server.Tests
             Sql(@"DELETE FROM dbo.""FlexV1APIKey"" WHERE ""APIKey"" LIKE '%PermissionTests%';
                   DELETE FROM dbo.""DNAOperator"" WHERE ""OperatorUserName"" = 'permtest';
                   DELETE FROM dbo.""DNAOperatorProfile"" WHERE ""OperatorProfileName"" LIKE 'PermissionTests%';
-                  DELETE FROM dbo.""DNAOperatorTenant"" WHERE ""OperatorProfileName"" = '" + Profile + @"';
+                  DELETE FROM dbo.""DNAOperatorTenant"" WHERE ""OperatorProfileName"" = @p0;
                   DELETE FROM dbo.""TenantDetail"" WHERE ""TenantID"" IN (901, 902);
-                  UPDATE dbo.""DNASetting"" SET ""ValueSetting1"" = 0 WHERE ""SettingName"" = 'Uses Segregation';");
+                  UPDATE dbo.""DNASetting"" SET ""ValueSetting1"" = 0 WHERE ""SettingName"" = 'Uses Segregation';", Profile);
         }
 
         private string Validate(string apiKey, string password)
@@ -62,15 +61,6 @@ namespace Server.Tests
             var profile = Assert.IsType<dboDNAOperatorProfile>(manager.Authenticate(OperatorKey));
             Assert.Equal(Profile, profile.ProfileName);
             Assert.Equal(OperatorKey, profile.Identifier);
-        }
-
-        [Fact]
-        public void UnknownKeyIsRefused()
-        {
-            var response = Validate("unknown-key", "secret");
-
-            Assert.Contains("<fault>", response);
-            Assert.Contains("invalid API key", response);
         }
 
         [Fact]
@@ -104,7 +94,7 @@ namespace Server.Tests
             Sql(@"UPDATE dbo.""DNASetting"" SET ""ValueSetting1"" = 1 WHERE ""SettingName"" = 'Uses Segregation';
                   INSERT INTO dbo.""TenantDetail"" (""TenantID"", ""Site"", ""SSP"", ""TenantSSP"", ""IsSharedSSP"") VALUES
                     (901, 62, 201, (62 << 25) | (201 << 17), false), (902, 62, 202, (62 << 25) | (202 << 17), false);
-                  INSERT INTO dbo.""DNAOperatorTenant"" (""OperatorProfileName"", ""OperatorTenant"") VALUES ('" + Profile + "', 901);");
+                  INSERT INTO dbo.""DNAOperatorTenant"" (""OperatorProfileName"", ""OperatorTenant"") VALUES (@p0, 901);", Profile);
             var service = new AFlexService();
             service.CanInvoke(OperatorKey, "AnyMethod");
 

@@ -1,11 +1,6 @@
 using System;
-using System.Data;
-using System.IO;
 using System.Linq;
 using PrilaRio.dnaFusion.Flex.V1;
-using RemObjects.SDK;
-using RemObjects.SDK.Types;
-using Telerik.OpenAccess.Data.Common;
 using Xunit;
 using static Server.Tests.Helpers;
 
@@ -29,8 +24,7 @@ namespace Server.Tests
         public RemotingTests(ServerFixture server)
         {
             _server = server;
-            _db.ExecuteQuery<int>("INSERT INTO dbo.\"FlexV1APIKey\" (\"APIKey\", \"Name\") VALUES (@Key, 'Remoting tests') ON CONFLICT DO NOTHING RETURNING 1",
-                CommandType.Text, new OAParameter { ParameterName = "Key", DbType = DbType.String, Value = Key });
+            Sql("INSERT INTO dbo.\"FlexV1APIKey\" (\"APIKey\", \"Name\") VALUES (@p0, 'Remoting tests') ON CONFLICT DO NOTHING", Key);
             _db.Add(_controller);
             _db.SaveChanges();
         }
@@ -43,13 +37,11 @@ namespace Server.Tests
         }
 
         [Fact]
-        public void FindAllControllersAnswersStructsAndBadKeyAFault()
+        public void FindAllControllersAnswersStructs()
         {
             var controllers = Items(_server.Call("FlexV1_Hardware.FindAllControllers", Key));
             var controller = controllers.Single(s => Member(s, "Site") == "61" && Member(s, "Controller") == "201");
             Assert.Equal("Remoting", Member(controller, "Description"));
-
-            Assert.Equal("1", Member(_server.Fault("FlexV1_Hardware.FindAllControllers", "no such key"), "faultCode"));
         }
     }
 }

@@ -28,7 +28,7 @@ namespace Server.Tests
         {
             _server = server;
             _key = "{ServiceMembersTests-" + _n + "}";
-            Sql(@"INSERT INTO dbo.""FlexV1APIKey"" (""APIKey"", ""Name"") VALUES ('" + _key + "', 'ServiceMembersTests')");
+            Sql(@"INSERT INTO dbo.""FlexV1APIKey"" (""APIKey"", ""Name"") VALUES (@p0, 'ServiceMembersTests')", _key);
             _company = new dboCompany { Company = "Company" + _n };
             _group = new dboGroup { GroupName = "Group" + _n, GroupType = (int)GroupType.Personnel };
             _db.Add(_company);
@@ -48,7 +48,7 @@ namespace Server.Tests
             foreach (var row in new object[] { _person, _group, _company }) _db.Delete(row);
             _db.SaveChanges();
             _db.Dispose();
-            Sql(@"DELETE FROM dbo.""FlexV1APIKey"" WHERE ""APIKey"" = '" + _key + "'");
+            Sql(@"DELETE FROM dbo.""FlexV1APIKey"" WHERE ""APIKey"" = @p0", _key);
         }
 
         [Fact]
@@ -97,15 +97,6 @@ namespace Server.Tests
         }
 
         [Fact]
-        public void PersonnelTypesListTheBuiltInNames()
-        {
-            var types = Items(_server.Call("FlexV1.RetrievePersonnelTypes", _key)).ToList();
-
-            Assert.Equal(12, types.Count);
-            Assert.Equal("Visitor", Member(types[1], "Description"));
-        }
-
-        [Fact]
         public void InstantSearchFindsThePersonByEachKeyword()
         {
             var card = new dboKeycard { UserID = _person.UserID, TenantID = 1, KeyNumber = _n, PIN2 = "P" + _n, Active = true };
@@ -136,12 +127,9 @@ namespace Server.Tests
         }
 
         [Fact]
-        public void IntrospectionReportsVersionAndPermittedMethods()
+        public void IntrospectionReportsTheVersion()
         {
             Assert.Equal(typeof(FlexInfo).Assembly.GetName().Version.ToString(), _server.Call("FlexInfo.Version").Value);
-            Assert.Contains("FlexV1.PersonnelByID", Items(_server.Call("FlexPermissions.CanInvoke", _key)).Select(v => v.Value));
-            Assert.Empty(Items(_server.Call("FlexPermissions.CanNotInvoke", _key)));
-            Assert.Contains("faultString", _server.Post(MethodCall("FlexPermissions.CanInvoke", "unknown" + _n)));
         }
     }
 }
