@@ -43,7 +43,7 @@ INSERT INTO dbo.""Floor"" (""Site"", ""SSP"", ""Floor"", ""Name"") VALUES (@p1, 
 INSERT INTO dbo.""AccessArea"" (""AccessAreaID"", ""Site"", ""Controller"", ""Description"", ""PackedAddress"") VALUES (@p3, @p1, @p2, 'Lobby', @p4);
 INSERT INTO dbo.""AccessLevelDescription"" (""Site"", ""SSP"", ""SSPAccessLevel"", ""AccessLevelID"", ""Description"", ""AccessLevelType"", ""PackedAddress"")
     VALUES (@p1, @p2, 5, @p3, 'Staff', 1, @p4);
-INSERT INTO dbo.""AccessLevel"" (""AccessLevelID"", ""DoorID"", ""Elevator"", ""TimeSchedule"") VALUES (@p3, 1, false, @p3);
+INSERT INTO dbo.""AccessLevel"" (""AccessLevelID"", ""DoorID"", ""Elevator"", ""TimeSchedule"") VALUES (@p3, 1, false, @p3), (@p3, 2, true, @p3 + 1);
 INSERT INTO dbo.""Group"" (""GroupID"", ""GroupName"", ""GroupType"", ""SubGroupType"", ""RightsMask"") VALUES (@p3, 'Levels' || @p3, 2, 0, 0);
 INSERT INTO dbo.""AccessLevelGroup"" (""GroupID"", ""Site"", ""SSP"", ""SSPAccessLevel"", ""AccessLevelID"", ""SrcSystem"") VALUES (@p3, @p1, @p2, 5, @p3, 0);
 WITH p AS (INSERT INTO dbo.""Personnel"" (""LastName"", ""FirstName"", ""TenantID"") VALUES ('Hw' || @p3, 'Ann', 1) RETURNING ""UserID""),
@@ -133,9 +133,9 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
         public void AccessLevelsAndTheirMembersAreFound()
         {
             Assert.Equal("Staff", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessLevels", _key, Site, _c))), "Description"));
-            var member = Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessLevelMembers", _key, Site, _c, 5)));
-            Assert.Equal("Front" + _n, Member(member, "Description"));
-            Assert.Equal(_n.ToString(), Member(member, "TimeScheduleId"));
+            var members = Items(_server.Call("FlexV1_Hardware.FindAccessLevelMembers", _key, Site, _c, 5)).ToList();
+            Assert.Equal(new[] { "Front" + _n, "Lift" + _n }, members.Select(m => Member(m, "Description")));
+            Assert.Equal(_n.ToString(), Member(members[0], "TimeScheduleId"));
             Assert.Empty(Items(_server.Call("FlexV1_Hardware.FindAccessLevelMembers", _key, Site, _c, 6)));
 
             Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindAccessLevelGroups", _key)), g => Member(g, "Name") == "Levels" + _n);

@@ -52,8 +52,12 @@ namespace Server.Tests
 
             Assert.True(Bool(_server.Call("FlexV1.ModifyPersonnelRecord", _key, person)));
 
+            Sql("UPDATE dbo.\"Personnel\" SET \"LastChangeDate\" = LOCALTIMESTAMP - interval '1 minute' WHERE \"UserID\" = @p0", id);
             var read = _server.Call("FlexV1.PersonnelByID", _key, id, true, false);
             Assert.Equal(new[] { "Bo", _n.ToString(), "1" }, new[] { "FirstName", "EmployeeID", "TenantID" }.Select(m => Member(read, m)));
+            Field(read, "FirstName").Value = "Cy";
+            Assert.True(Bool(_server.Call("FlexV1.ModifyPersonnelRecord", _key, read)));
+            Assert.Contains(id.ToString(), Items(_server.Call("FlexV1.PersonnelByLastModified", _key, before, false, false)).Select(p => Member(p, "UniqueKey")));
             person["UniqueKey"] = -id;
             Assert.False(Bool(_server.Call("FlexV1.ModifyPersonnelRecord", _key, person)));
         }
