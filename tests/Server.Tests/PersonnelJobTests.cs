@@ -59,6 +59,7 @@ namespace Server.Tests
             Assert.True(Bool(_server.Call("FlexV1.ModifyPersonnelRecord", _key, read)));
             Assert.Contains(id.ToString(), Items(_server.Call("FlexV1.PersonnelByLastModified", _key, before, false, false)).Select(p => Member(p, "UniqueKey")));
             person["UniqueKey"] = -id;
+            Assert.Equal("nil", _server.Call("FlexV1.PersonnelByID", _key, -id, true, false).Name.LocalName);
             Assert.False(Bool(_server.Call("FlexV1.ModifyPersonnelRecord", _key, person)));
         }
 
