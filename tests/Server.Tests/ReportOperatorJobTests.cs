@@ -79,6 +79,9 @@ namespace Server.Tests
             Assert.Equal("Staff", Member(holder, "ALDescription"));
             Assert.Equal("1", _server.Call("FlexV1_InfoReady.HasAccessToByPersonnelCount", _key, _ann).Value);
             Assert.Equal("0", _server.Call("FlexV1_InfoReady.HasAccessToByPersonnelCount", _key, _bob).Value);
+            var without = Items(_server.Call("FlexV1_InfoReady.WhoDoesNotHaveAccessToDoor", _key, 0, 0, Site, _ssp, Door)).Select(r => Member(r, "CredentialId")).ToList();
+            Assert.Contains(_bobCard.ToString(), without);
+            Assert.DoesNotContain(_annCard.ToString(), without);
         }
 
         [Fact]
