@@ -79,7 +79,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			// above them. Moving them earlier would unpack whatever mask the object held before
 			// the load.
 			DefaultTime = (int)BitFields.GetDWordBits((uint)RightsMask, 10);
-			UseFloorForAll = BitFields.GetDWordBits((uint)RightsMask, 2561) == 1;
+			UserTimeForAll = BitFields.GetDWordBits((uint)RightsMask, 2561) == 1;
 			DefaultFloor = (int)BitFields.GetDWordBits((uint)RightsMask, 2824);
 			UseFloorForAll = BitFields.GetDWordBits((uint)RightsMask, 4865) == 1;
 			SecurityLevel = (DNASecurityLevel)BitFields.GetDWordBits((uint)RightsMask, 5132);
@@ -101,10 +101,10 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			// Only the low 32 bits of the 64-bit mask reach the bit-field reader because of the
 			// uint cast.
 			DefaultTime = (int)BitFields.GetDWordBits((uint)RightsMask, 10);
-			UseFloorForAll = BitFields.GetDWordBits((uint)RightsMask, 2561) == 1;
-			DefaultFloor = (int)BitFields.GetDWordBits((uint)RightsMask, 2826);
-			UseFloorForAll = BitFields.GetDWordBits((uint)RightsMask, 5377) == 1;
-			SecurityLevel = (DNASecurityLevel)BitFields.GetDWordBits((uint)RightsMask, 5644);
+			UserTimeForAll = BitFields.GetDWordBits((uint)RightsMask, 2561) == 1;
+			DefaultFloor = (int)BitFields.GetDWordBits((uint)RightsMask, 2824);
+			UseFloorForAll = BitFields.GetDWordBits((uint)RightsMask, 4865) == 1;
+			SecurityLevel = (DNASecurityLevel)BitFields.GetDWordBits((uint)RightsMask, 5132);
 		}
 
 		public virtual int AccessLevel {
