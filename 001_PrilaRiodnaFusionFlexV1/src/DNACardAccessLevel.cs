@@ -261,14 +261,13 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			new_al.KeyCardID = CredentialID;
 			new_al.PrecisionAccess = (IsPrecisionAccess) ? 1 : 0;
 			new_al.TempUpgrade = (TemporaryUpgrade) ? 1 : 0;
-			// With TemporaryUpgrade set, the supplied UpgradeDate and UpgradeDuration are ignored
-			// and replaced by a fixed date and a duration of -1; without it they are stored as
-			// given.
-			new_al.UpgDate = (TemporaryUpgrade) ? new DateTime(1776, 7, 4) : UpgradeDate;
-			new_al.UpgDuration = (TemporaryUpgrade) ? -1 : UpgradeDuration;
+			// With TemporaryUpgrade set, the supplied UpgradeDate and UpgradeDuration are stored
+			// as given; without it they are replaced by a fixed date and a duration of -1.
+			new_al.UpgDate = (TemporaryUpgrade) ? UpgradeDate : new DateTime(1776, 7, 4);
+			new_al.UpgDuration = (TemporaryUpgrade) ? UpgradeDuration : -1;
 
-            // Looked up in both branches, because the precision checks need PrecisionQty and the
-            // standard branch needs QtyALPerCard. A negative Site or Controller therefore usually
+            // Looked up in both branches; the precision checks need PrecisionQty, and the
+            // standard branch reads QtyALPerCard from the access level's own controller. A negative Site or Controller therefore usually
             // fails here before the explicit checks below are reached.
             var controller = context.dboControllers.FirstOrDefault(p => p.Site == Site && p.Controller == Controller);
             if (controller == null) {
@@ -330,11 +329,14 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 				// Counts only non-precision levels this card already holds on the access level's
 				// own site and SSP, so precision entries never use up the per-card quota.
 				var count = context.dboPersonnelAccessLevels.Count(p => p.KeycardID == CredentialID && p.Site == accessLevel.Site && p.SSP == accessLevel.SSP && p.PrecisionAccess == false);
+				var alController = context.dboControllers.FirstOrDefault(p => p.Site == accessLevel.Site && p.Controller == accessLevel.SSP);
+				if (alController == null) {
+					throw new FlexException("Unable to locate controller to assign the access level to.");
+				}
 				// Uses >= so the card ends with at most QtyALPerCard standard levels. The limit
-				// comes from the controller named by Site and Controller, while the count uses the
-				// access level's site and SSP.
-				if (count >= controller.QtyALPerCard) {
-					throw new FlexException(string.Format("Access levels per card has been reached, {0}", controller.QtyALPerCard));
+				// and the count both use the access level's site and SSP.
+				if (count >= alController.QtyALPerCard) {
+					throw new FlexException(string.Format("Access levels per card has been reached, {0}", alController.QtyALPerCard));
 				}
 				
 				// Site and SSP come from the access level description rather than from this
