@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Reflection;
+using System.Globalization;
 
 using RemObjects.SDK;
 using RemObjects.SDK.Types;
@@ -125,7 +126,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			// Fixed US month-first format with 24-hour time, so the result does not depend on the
 			// current culture's field order. Example: 2 March 14:05:09 becomes "03/02/yyyy
 			// 14:05:09" with the year filled in.
-			return this.AddSubElement(xmlDoc, parentNode, name, value.ToString("MM/dd/yyyy HH:mm:ss"));
+			return this.AddSubElement(xmlDoc, parentNode, name, value.ToString("MM/dd/yyyy HH:mm:ss", CultureInfo.InvariantCulture));
 		}
 		[ObfuscationAttribute(Exclude=true)]
 		[StreamAs(StreamingFormat.CLI)]
