@@ -273,10 +273,9 @@ namespace PrilaRio.dnaFusion.Flex.V1
             flags.SetBits(20, 4, DoorStyle);
             flags[24] = this.NoLoad;
             flags.SetBits(25, 2, (int)this.AlarmSetting);
-            // AlarmStates is dereferenced here without a check, so it must be set first. A
-            // default-constructed DNADoorFlags that was never loaded or deserialized still has it
-            // null.
-            flags.SetBits(27, 3, this.AlarmStates.ToInt());
+            // A default-constructed DNADoorFlags that was never loaded or deserialized still has
+            // AlarmStates null; a fresh DNAAlarmStates, as Load would create, stands in for it then.
+            flags.SetBits(27, 3, (this.AlarmStates ?? new DNAAlarmStates()).ToInt());
             flags[30] = this.ForcedDisarm;  
             flags[31] = this.HeldDisarm;
 
