@@ -166,7 +166,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         }
 
         [Description("Modify company information record")]
-        [Permission(PermissionType.User, UserRights.TypeCompany | UserRights.Delete)]
+        [Permission(PermissionType.User, UserRights.TypeCompany | UserRights.Modify)]
         public bool ModifyCompanyInfo(string apiKey, DNACompanyInfo companyInfo)
         {
             SiAuto.Main.EnterMethod(this, "ModifyCompanyInfo");
