@@ -68,6 +68,13 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
                     SiAuto.Main.LogInt(Level.Debug, "site", site);
                     SiAuto.Main.LogInt(Level.Debug, "controller", controller);
                     SiAuto.Main.LogInt(Level.Debug, "accessLevel", accessLevel);
+                    // A normal level needs a matching description record. If it is missing, the
+                    // method throws before this level is deleted.
+                    if (!item.IsPrecisionAccess) {
+                        var level_description = DatabaseContext.dboAccessLevelDescriptions.FirstOrDefault(p => p.AccessLevelID == item.AccessLevelID);
+                        if (level_description == null) { throw new FlexException(String.Format("Unable to locate access level description (ID: {0})", item.AccessLevelID)); }
+                    }
+
                     // Changes are saved per item rather than once at the end. The "any levels
                     // left" query further down then already sees this deletion.
                     DatabaseContext.Delete(level);
@@ -81,11 +88,6 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
                         result = String.Format("Removed Precision Access for door {0}.{1}.D{2}", site, controller, accessLevel);
                     }
                     else {
-                        // A normal level needs a matching description record. If it is missing,
-                        // the method throws after the deletion has already been saved.
-                        var level_description = DatabaseContext.dboAccessLevelDescriptions.FirstOrDefault(p => p.AccessLevelID == item.AccessLevelID);
-                        if (level_description == null) { throw new FlexException(String.Format("Unable to locate access level description (ID: {0})", item.AccessLevelID)); }
-
                         result = String.Format("Removed Access Level {0}.{1}.AL{2}", site, controller, accessLevel);
                     }
 
