@@ -87,7 +87,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         SiAuto.Main.LogArray(Level.Debug, "doors", doors);
 
         // Test API Key
-        this.CanInvoke(apiKey, "ApplyPrecisionAccessLevelsToCredential");
+        this.CanInvoke(apiKey, "ApplyPrecisionAccessLevelsToPersonnel");
 
         // Every keycard of the person gets the same doors and schedule. A person with no cards
         // gets nothing and the call still returns true.
