@@ -1612,7 +1612,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                     string auditText = string.Format("MACRO {0}.{1}.{2} EXECUTED (Type {3}) by {4} at IP {5}: Flex", site, controller, macroId, executeType, this.ClientBase.AuditName, this.ClientAddress);
 
                     var command = 2; // DNACommand.MSL_Execute
-                    if (executeType >= 2 && executeType <= 4)
+                    if (executeType >= 1 && executeType <= 4)
                     {
                         command = command + executeType;
                     }
