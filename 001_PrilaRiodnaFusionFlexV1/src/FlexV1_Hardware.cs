@@ -43,7 +43,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 		public virtual DNAAccessArea FindAccessArea(String apiKey, int ASite, int AController, int AAccessAreaID) {
 			SiAuto.Main.EnterMethod(this, "FindAccessArea");
 			try {
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt("ASite", ASite);
 				// The controller value is logged under the label ASSP, so search the trace for
 				// that name to find it.
@@ -77,7 +77,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 		public virtual DNAAccessArea[] FindAccessAreas(String apiKey, int ASite, int AController) {
 			SiAuto.Main.EnterMethod(this, "FindAccessAreas");
 			try {
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt("ASite", ASite);
 				SiAuto.Main.LogInt("ASSP", AController);
 
@@ -102,7 +102,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 		public DNAAccessLevel[] FindAccessLevels(String apiKey, int site, int controller) {
 			SiAuto.Main.EnterMethod(this, "FindAccessLevels");
 			try {
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				// Unlike the access-area lookups, these values are logged at Debug level
 				// explicitly.
 				SiAuto.Main.LogInt(Level.Debug, "site", site);
@@ -141,7 +141,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 		public virtual DNAController[] FindAllControllers(String apiKey) {
 			SiAuto.Main.EnterMethod(this, "FindAllControllers");
 			try {
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 
 				//Check if the client's api matched with the api in the server
 				CanInvoke(apiKey, MethodInfo.GetCurrentMethod().Name);
@@ -164,7 +164,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 		public virtual DNADoor[] FindAllDoors(String apiKey, int ASite) {
 			SiAuto.Main.EnterMethod(this, "FindAllDoors");
 			try {
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt(Level.Debug, "ASite", ASite);
 
 				//Check if the client's api matched with the api in the server
@@ -189,7 +189,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             SiAuto.Main.EnterMethod(this, "FindAllTimeSchedules");
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 
                 //Check if the client's api matched with the api in the server
                 CanInvoke(apiKey, MethodInfo.GetCurrentMethod().Name);
