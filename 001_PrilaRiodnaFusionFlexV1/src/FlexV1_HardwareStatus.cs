@@ -64,10 +64,8 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 var hardWareSatus = RetrieveStatus(apiKey, addresses.ToArray());
                 foreach (var item in hardWareSatus)
                 {
-                    // Only the first alarm with a matching address gets the state; other alarms
-                    // sharing that address keep their default.
-                    var hardWareAlarm = retVal.FirstOrDefault(p => p.PackedAddress == item.Address);
-                    if (hardWareAlarm != null)
+                    // Every alarm with a matching address gets the state.
+                    foreach (var hardWareAlarm in retVal.Where(p => p.PackedAddress == item.Address))
                     {
                         hardWareAlarm.HardwareState = item.HardwareState;
                     }
