@@ -91,8 +91,16 @@ namespace PrilaRio.dnaFusion.Flex.V1
                         var photo = parser.Files.First();
                         if (photo.ContentType.ToLower() == "image/jpeg")
                         {
-                            SaveImage(userId, photo.Data);
-                            info.Context.Response.StatusCode = (int)System.Net.HttpStatusCode.Accepted;
+                            if (PersonnelExists(userId))
+                            {
+                                SaveImage(userId, photo.Data);
+                                info.Context.Response.StatusCode = (int)System.Net.HttpStatusCode.Accepted;
+                            }
+                            else
+                            {
+                                info.Context.Response.StatusCode = (int)System.Net.HttpStatusCode.NotFound;
+                                info.Context.Response.StatusDescription = "Personnel record was not found.";
+                            }
                         }
                         else
                         {
@@ -116,6 +124,14 @@ namespace PrilaRio.dnaFusion.Flex.V1
             finally
             {
                 SiAuto.Main.LeaveMethod(Level.Debug, this, "Process");
+            }
+        }
+
+        private bool PersonnelExists(int userId)
+        {
+            using (var dbContext = DNAFusion.DbContext())
+            {
+                return dbContext.dboPersonnels.FirstOrDefault(q => q.UserID == userId) != null;
             }
         }
 
