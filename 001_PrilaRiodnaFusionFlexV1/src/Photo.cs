@@ -34,18 +34,18 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
         public static byte[] ToByteArray(int userID, bool thumbnail, DNAFusionDbContext context)
         {
-            // A photo that is not found makes ToBinary return null, so this cast and ToArray
-            // depend on a photo existing.
+            // A photo that is not found makes ToBinary return null, and null is then returned
+            // here as well.
             var photo = ToBinary(userID, thumbnail, context) as MemoryStream;
 
-            return photo.ToArray();
+            return photo == null ? null : photo.ToArray();
         }
 
         public static byte[] ToByteArray(IQueryable<string> photos, bool thumbnail)
         {
             var photo = ToBinary(photos, thumbnail) as MemoryStream;
 
-            return photo.ToArray();
+            return photo == null ? null : photo.ToArray();
         }
 
         public static byte[] ToByteArray(IQueryable<dboPhoto> photos, bool thumbnail)
@@ -54,7 +54,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             // picked.
             var photo = ToBinary(photos.Select(p => p.PhotoName), thumbnail) as MemoryStream;
 
-            return photo.ToArray();
+            return photo == null ? null : photo.ToArray();
         }
 
         /// <summary>
