@@ -87,7 +87,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         
         [System.ComponentModel.DescriptionAttribute("Post any changes to a personnel record" +
             "")]
-        [Permission(PermissionType.Execute)]
+        [Permission(PermissionType.Execute, Operators.UserRights.SC_PersonnelEditor)]
         public bool ModifyPersonnelRecord(string apiKey, DNAPerson dnaPerson) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "ModifyPersonnelRecord");
             try {
