@@ -98,7 +98,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 {
                     Controllers = this.Controllers, 
                     Description = this.SiteDescription, 
-                    Disabled = Convert.ToBoolean(this.SiteEnabled), 
+                    Disabled = !Convert.ToBoolean(this.SiteEnabled), 
                     HostMacro = this.HostMacro.GetValueOrDefault(0), 
                     LocalPort = this.LocalPort, 
                     Location = this.SiteLocation, 
