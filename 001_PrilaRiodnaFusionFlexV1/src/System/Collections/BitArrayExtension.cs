@@ -8,9 +8,9 @@ namespace System.Collections {
         /// </summary>
         public static T GetBits<T>(this BitArray self, int startBit, int length) {
             int bitOffset = 0;
-            int iValue = 0;
+            ulong iValue = 0;
             for (int i = startBit; i < startBit + length; i++) {
-                iValue = iValue | (Convert.ToInt32(self[i]) << bitOffset);
+                iValue = iValue | ((ulong)Convert.ToInt32(self[i]) << bitOffset);
                 bitOffset++;
             }
             return (T)Convert.ChangeType(iValue, typeof(T));
@@ -32,7 +32,7 @@ namespace System.Collections {
         }
 
         public static byte[] ToByteArray(this BitArray self) {
-            var bytes = new byte[self.Length / 8];
+            var bytes = new byte[(self.Length + 7) / 8];
             self.CopyTo(bytes, 0);
             return bytes;
         }
