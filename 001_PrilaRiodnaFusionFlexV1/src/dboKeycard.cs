@@ -453,9 +453,9 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			// TriggerCode is split into four bytes, low byte first. For example, 0x04030201 gives
 			// codes 1, 2, 3 and 4. Null is treated as 0, so all codes become 0.
 			cred.TriggerCode1 = ((this.TriggerCode ?? 0)  & 0xFF);
-			cred.TriggerCode2 = ((this.TriggerCode ?? 0) / 0x100 & 0xFF);
-			cred.TriggerCode3 = ((this.TriggerCode ?? 0) / 0x10000 & 0xFF);
-			cred.TriggerCode4 = ((this.TriggerCode ?? 0) / 0x1000000 & 0xFF);
+			cred.TriggerCode2 = ((this.TriggerCode ?? 0) >> 8 & 0xFF);
+			cred.TriggerCode3 = ((this.TriggerCode ?? 0) >> 16 & 0xFF);
+			cred.TriggerCode4 = ((this.TriggerCode ?? 0) >> 24 & 0xFF);
 			// Site holds trigger codes 5-7 in its low three bytes.
 			cred.TriggerCode5 = ((this.Site ?? 0) & 0xFF);
 			cred.TriggerCode6 = ((this.Site ?? 0) / 0x100 & 0xFF);
@@ -774,7 +774,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return (this.TriggerCode ?? 0) / 0x100 & 0xFF;
+				return (this.TriggerCode ?? 0) >> 8 & 0xFF;
 			}
 		}
 
@@ -783,7 +783,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return (this.TriggerCode ?? 0) / 0x10000 & 0xFF;
+				return (this.TriggerCode ?? 0) >> 16 & 0xFF;
 			}
 		}
 
@@ -792,7 +792,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 		{
 			get
 			{
-				return (this.TriggerCode ?? 0) / 0x1000000 & 0xFF;
+				return (this.TriggerCode ?? 0) >> 24 & 0xFF;
 			}
 		}
 
