@@ -631,8 +631,8 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         {
             // Nullable columns are flattened to non-nullable values. Company, EmpID, Sponsor and
             // TenantID become -1, DOH and LastChangeDate become DateTime.MinValue, and the custom
-            // numbers become 0. Migrate maps only -1 for Company and MinValue for DOH back to
-            // their stored meaning.
+            // numbers become 0. Migrate maps -1 for Company, EmpID, Sponsor and TenantID and
+            // MinValue for DOH back to their stored meaning.
             DNAPerson toReturn = new DNAPerson
                                              {
                                                  Address1 = this.Address1, 
@@ -724,9 +724,9 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             this.Department = source.Department;
             this.DLNumber = source.DriversLicenseNumber;
             this.EMailAddress = source.Email;
-            // EmployeeID is copied unchanged, so the -1 placeholder from ToDNAPerson is stored as
-            // -1 rather than null. Sponsor and TenantID below behave the same way.
-            this.EmpID = source.EmployeeID;
+            // The -1 placeholder from ToDNAPerson is turned back into null for EmployeeID.
+            // Sponsor and TenantID below behave the same way.
+            this.EmpID = source.EmployeeID == -1 ? (int?)null : source.EmployeeID;
             this.FirstName = source.FirstName;
             this.HomePhone = source.HomePhone;
             this.LastName = source.LastName;
@@ -737,9 +737,9 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             this.ReasonForVisit = source.ReasonForVisit;
             this.Site = source.Site;
             this.SSN = source.EmployeeNumber;
-            this.Sponsor = source.Sponsor;
+            this.Sponsor = source.Sponsor == -1 ? (int?)null : source.Sponsor;
             this.State = source.State;
-            this.TenantID = source.TenantID;
+            this.TenantID = source.TenantID == -1 ? (int?)null : source.TenantID;
             this.Title = source.Title;
             this.Token = source.Token;
             this.WorkPhone = source.WorkPhone;
