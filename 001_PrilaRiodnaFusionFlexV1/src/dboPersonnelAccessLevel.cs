@@ -138,9 +138,9 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
             // Handle resolving precision access vs non-precision access.
             var controller = context.dboControllers.FirstOrDefault(p => p.Site == source.Site && p.Controller == source.Controller);
-            // The lookup uses source Site and Controller in both branches, so a non-precision
-            // grant also needs a matching controller. Its QtyALPerCard sets the limit below.
-            if (controller == null) throw new FlexException("Unable to locate controller to assign the access level to.");
+            // A non-precision grant looks its controller up again from the access level's site
+            // and controller below. Its QtyALPerCard sets the limit there.
+            if (source.IsPrecisionAccess && controller == null) throw new FlexException("Unable to locate controller to assign the access level to.");
             if (source.IsPrecisionAccess)
             {
                 // Read and validate precision access configurations.
@@ -168,6 +168,8 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 // Apply changes.
                 var accessLevel = context.dboAccessLevelDescriptions.FirstOrDefault(p => p.AccessLevelID == source.AccessLevelID);
                 if (accessLevel == null) throw new FlexException("Unable to locate access level");
+                controller = context.dboControllers.FirstOrDefault(p => p.Site == accessLevel.Site && p.Controller == accessLevel.SSP);
+                if (controller == null) throw new FlexException("Unable to locate controller to assign the access level to.");
                 // Only non-precision grants for this card on the access level's site and
                 // controller count toward the limit.
                 var alCount = context.dboPersonnelAccessLevels.Count(p => p.KeycardID == source.CredentialID && p.Site == accessLevel.Site && p.SSP == accessLevel.SSP && p.PrecisionAccess == false);
