@@ -14,6 +14,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
     {
         private readonly ISystem _system;
         private bool _connected;
+        private int _connectAttempt;
 
         internal ConnectionManager(ISystem system)
         {
@@ -39,19 +40,23 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
         }
 
         /// <summary>
-        /// Runs until the Flex API test succeeds, so Connect returns before the connection exists;
+        /// Runs until the Flex API test succeeds or Disconnect is called, so Connect returns before the connection exists;
         /// Connected becomes true only after the receiver and polling are started.
         /// </summary>
         private async void InternalConnect()
         {
+            int attempt = Interlocked.Increment(ref _connectAttempt);
             SiAuto.Main.LogMessage("Testing connection to the Flex API");
 
-            while (!await _system.ConfigurationManager.Test())
+            while (attempt == Volatile.Read(ref _connectAttempt) && !await _system.ConfigurationManager.Test())
             {
                 SiAuto.Main.LogMessage("Unable to connect to the Flex API, retrying in 30 seconds.");
                 // Blocks the current thread for 30 seconds between attempts rather than yielding.
                 Thread.Sleep(30000);
             }
+
+            if (attempt != Volatile.Read(ref _connectAttempt))
+                return;
 
             _system.EventManager.StartEventReceiver();
             _system.StateManager.StartPolling();
@@ -60,6 +65,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
 
         public override void Disconnect()
         {
+            Interlocked.Increment(ref _connectAttempt);
             Connected = false;
 
             _system.EventManager.StopEventReceiver();
