@@ -23,10 +23,9 @@ namespace System
 				return null;
 			}
 
-			using (var ms = new MemoryStream(self))
-			{
-				return Image.FromStream(ms);
-			}
+			// GDI+ needs the stream to stay open for the lifetime of the image.
+			var ms = new MemoryStream(self);
+			return Image.FromStream(ms);
 		}
 
 		/// <summary>
