@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Runtime.InteropServices;
 
 namespace System.Drawing.Imaging
 {
@@ -17,8 +18,22 @@ namespace System.Drawing.Imaging
 			// Image has no icon handle, so it is drawn into a temporary Bitmap first.
 			using (var bmp = new Bitmap(self))
 			{
-				return Icon.FromHandle(bmp.GetHicon());
+				IntPtr hIcon = bmp.GetHicon();
+				try
+				{
+					using (var icon = Icon.FromHandle(hIcon))
+					{
+						return (Icon)icon.Clone();
+					}
+				}
+				finally
+				{
+					DestroyIcon(hIcon);
+				}
 			}
 		}
+
+		[DllImport("user32.dll")]
+		private static extern bool DestroyIcon(IntPtr handle);
 	}
 }
