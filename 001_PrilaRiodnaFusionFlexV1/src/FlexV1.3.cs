@@ -38,7 +38,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			// Comment logging if you do not want message payloads recorded
 			SiAuto.Main.EnterMethod(this, "ModifyPrecisionAccessLevel");
 			try {
-				SiAuto.Main.LogString("apiKey", apiKey);
+				SiAuto.Main.LogString("apiKey", "***");
 				SiAuto.Main.LogInt("accessLevel", accessLevel);
 				SiAuto.Main.LogInt("timeSchedule", timeSchedule);
 
@@ -119,7 +119,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			// Comment logging if you do not want message payloads recorded
 			SiAuto.Main.EnterMethod(this, "CredentialsByCardNumber");
 			try {
-				SiAuto.Main.LogString("apiKey", apiKey);
+				SiAuto.Main.LogString("apiKey", "***");
 				SiAuto.Main.LogString("cardNumber", cardNumber);
 				
 				// Test whether the user has permission to invoke the method.
@@ -154,7 +154,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			// Comment logging if you do not want message payloads recorded
 			SiAuto.Main.EnterMethod(this, "CredentialByLegacyCardNumber");
 			try {
-				SiAuto.Main.LogString("apiKey", apiKey);
+				SiAuto.Main.LogString("apiKey", "***");
 				SiAuto.Main.LogString("legacyCardNumber", legacyCardNumber);
 				
 				// Test whether the user has permission to invoke the method.
@@ -195,7 +195,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			// Comment logging if you do not want message payloads recorded
 			SiAuto.Main.EnterMethod(this, "CredentialsByLegacyCardNumber");
 			try {
-				SiAuto.Main.LogString("apiKey", apiKey);
+				SiAuto.Main.LogString("apiKey", "***");
 				SiAuto.Main.LogString("legacyCardNumber", legacyCardNumber);
 				
 				// Test whether the user has permission to invoke the method.
@@ -230,7 +230,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			// Comment logging if you do not want message payloads recorded
 			SiAuto.Main.EnterMethod(this, "CredentialsByLastModified");
 			try {
-				SiAuto.Main.LogString("apiKey", apiKey);
+				SiAuto.Main.LogString("apiKey", "***");
 				SiAuto.Main.LogDateTime("lastModified", lastModified);
 				
 				// Test whether the user has permission to invoke the method.
@@ -295,7 +295,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             // Comment logging if you do not want message payloads recorded
             SiAuto.Main.EnterMethod(this, "DoesCardNumberExist");
             try {
-                SiAuto.Main.LogString("apiKey", apiKey);
+                SiAuto.Main.LogString("apiKey", "***");
                 SiAuto.Main.LogString("cardNumber", cardNumber);
 
                 // Test whether the user has permission to invoke the method.
@@ -338,7 +338,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
            // Comment logging if you do not want message payloads recorded
             SiAuto.Main.EnterMethod(this, "DoesCardNumberExistButIgnore");
             try {
-                SiAuto.Main.LogString("apiKey", apiKey);
+                SiAuto.Main.LogString("apiKey", "***");
                 SiAuto.Main.LogString("cardNumber", cardNumber);
                 SiAuto.Main.LogInt("ignoreCredential", ignoreCredential);
 

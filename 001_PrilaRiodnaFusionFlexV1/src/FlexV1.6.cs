@@ -94,7 +94,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			global::SiAuto.Main.EnterMethod(Level.Debug,this,"CopyAccessLevelsToCredential");
 			try
 			{
-				global::SiAuto.Main.LogString(Level.Debug,"apiKey",apiKey);
+				global::SiAuto.Main.LogString(Level.Debug,"apiKey","***");
 				global::SiAuto.Main.LogInt(Level.Debug,"sourceId",sourceId);
 				global::SiAuto.Main.LogInt(Level.Debug,"targetId",targetId);
 				
@@ -162,7 +162,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			global::SiAuto.Main.EnterMethod(Level.Debug,this,"RemoveAccessLevelGroup");
 			try
 			{
-				global::SiAuto.Main.LogString(Level.Debug,"apiKey",apiKey);
+				global::SiAuto.Main.LogString(Level.Debug,"apiKey","***");
 				global::SiAuto.Main.LogInt(Level.Debug,"groupID",groupID);
 				global::SiAuto.Main.LogInt(Level.Debug,"credentialID",credentialID);
 				
@@ -223,7 +223,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			global::SiAuto.Main.EnterMethod(Level.Debug,this,"RemoveAccessLevelGroupsFromCredential");
 			try
 			{
-				global::SiAuto.Main.LogString(Level.Debug,"apiKey",apiKey);
+				global::SiAuto.Main.LogString(Level.Debug,"apiKey","***");
 				global::SiAuto.Main.LogArray(Level.Debug,"accessLevelGroups",new object[] { accessLevelGroups });
 				global::SiAuto.Main.LogInt(Level.Debug,"credentialId",credentialId);
 				

@@ -33,7 +33,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", accessLevels);
 
                 // The permission check runs before any database access, so a rejected key touches
@@ -168,7 +168,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 // The credential ID is wrapped in an array so it can be logged with LogArray.
                 SiAuto.Main.LogArray(Level.Debug, "credentialID", new object[] { credentialID });
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", accessLevels);
@@ -229,7 +229,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "groupID", groupID);
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", accessLevels);
 
@@ -270,7 +270,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "accessLevelGroupID", accessLevelGroupID);
                 SiAuto.Main.LogArray(Level.Debug, "personnelGroupID", new object[] { personnelGroupID });
 
@@ -310,7 +310,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 // Only the access level IDs are logged. They go in as one projected sequence, not
                 // as separate entries.
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", new object[] { accessLevels.Select(p => p.AccessLevelID) });
@@ -368,7 +368,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "userID", userID);
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", accessLevels);
                 CanInvoke(apiKey, "ApplyCardAccessLevelsToPersonnel");

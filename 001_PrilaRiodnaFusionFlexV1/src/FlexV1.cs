@@ -67,7 +67,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             // exception, closes the trace.
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 // Key and rights are checked before any database access, so a rejected call never
                 // reaches a query.
                 CanInvoke(apiKey, "RetrieveAccessLevels");
@@ -106,7 +106,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             SiAuto.Main.EnterMethod(Level.Debug, this, "RetrieveCardTypes");
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 CanInvoke(apiKey, "RetrieveCardTypes");
                 var source = from q in DatabaseContext.dboDNACardTypes
                              orderby q.ID
@@ -139,7 +139,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             SiAuto.Main.EnterMethod(Level.Debug, this, "RetrieveASSACredentialFormats");
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 CanInvoke(apiKey, "RetrieveASSACredentialFormats");
 
                 var source = (from p in DatabaseContext.dboDSRCardFormats
@@ -174,7 +174,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             try
             {
 
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 CanInvoke(apiKey, "RetrieveCardModes");
 
                 // Matching with Contains picks up every multiplier setting in one query.
@@ -227,7 +227,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             SiAuto.Main.EnterMethod(Level.Debug, this, "RetrieveDisabledReasons");
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 CanInvoke(apiKey, "RetrieveDisabledReasons");
                 var source = from q in DatabaseContext.dboDisabledReasons
                              orderby q.ID
@@ -268,7 +268,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             SiAuto.Main.EnterMethod(Level.Debug, this, "PersonnelByID");
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "userID", userID);
                 SiAuto.Main.LogBool(Level.Debug, "excludePhoto", excludePhoto);
                 SiAuto.Main.LogBool(Level.Debug, "thumbnail", thumbnail);
@@ -312,7 +312,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             SiAuto.Main.EnterMethod(Level.Debug, this, "PagedInstantSearch");
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogString(Level.Debug, "criteria", criteria);
                 SiAuto.Main.LogBool(Level.Debug, "includePhoto", includePhoto);
                 SiAuto.Main.LogBool(Level.Debug, "thumbnail", thumbnail);

@@ -42,7 +42,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			SiAuto.Main.EnterMethod(Level.Debug, this, "StoreBiometricData");
 			try
 			{
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt(Level.Debug, "credentialId", credentialId);
 				SiAuto.Main.LogString(Level.Debug, "bioType", bioType.ToString());
 
@@ -120,7 +120,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			SiAuto.Main.EnterMethod(Level.Debug, this, "DeletedCredentials");
 			try
 			{
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogDateTime(Level.Debug, "deletedAfterDate", deletedAfterDate);
 
 				CanInvoke(apiKey, "DeletedCredentials");
@@ -151,7 +151,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			SiAuto.Main.EnterMethod(Level.Debug, this, "DeletedPersonnel");
 			try
 			{
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogDateTime(Level.Debug, "deletedAfterDate", deletedAfterDate);
 
 				CanInvoke(apiKey, "DeletedPersonnel");

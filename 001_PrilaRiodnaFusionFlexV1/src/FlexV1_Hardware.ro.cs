@@ -25,7 +25,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			try
 			{
 				//<ParameterLogging>
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt("ASite", ASite);
 				SiAuto.Main.LogInt("AController", AController);
 
@@ -65,7 +65,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			try
 			{
 				//<ParameterLogging>
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt("ASite", ASite);
 
 				//<CanInvoke>
@@ -101,7 +101,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			try
 			{
 				//<ParameterLogging>
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 
 				//<CanInvoke>
 				CanInvoke(apiKey, "FindSiteDrivers");
@@ -135,7 +135,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			try
 			{
 				//<ParameterLogging>
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt("ASite", ASite);
 				SiAuto.Main.LogInt("AController", AController);
 				SiAuto.Main.LogInt("ASubController", ASubControllerID);
@@ -184,7 +184,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			try
 			{
 				//<ParameterLogging>
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt("ASite", ASite);
 				SiAuto.Main.LogInt("AController", AController);
 				SiAuto.Main.LogInt("ASubController", ASubControllerID);
@@ -233,7 +233,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 			try
 			{
 				//<ParameterLogging>
-				SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+				SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
 				SiAuto.Main.LogInt("ASite", ASite);
 				SiAuto.Main.LogInt("AController", AController);
 

@@ -72,7 +72,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             SiAuto.Main.EnterMethod("Validate");
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogString(Level.Debug, "operatorName", operatorName);
                 SiAuto.Main.LogString(Level.Debug, "password", string.Empty.PadLeft((password ?? string.Empty).Length, '*'));
                 bool isWeb = false;
@@ -316,7 +316,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             SiAuto.Main.EnterMethod(Level.Debug, this, "LogOff");
             try
             {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogString(Level.Debug, "operatorName", operatorName);
                 SiAuto.Main.LogString(Level.Debug, "message", message);
                 CanInvoke(apiKey, "LogOff");

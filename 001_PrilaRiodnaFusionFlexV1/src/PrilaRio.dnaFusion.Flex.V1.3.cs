@@ -21,7 +21,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public DNAPerson[] InstantSearch(string apiKey, string criteria, bool includePhoto, bool thumbnail) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "InstantSearch");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogString(Level.Debug, "criteria", criteria);
                 SiAuto.Main.LogBool(Level.Debug, "includePhoto", includePhoto);
                 SiAuto.Main.LogBool(Level.Debug, "thumbnail", thumbnail);
@@ -46,7 +46,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public string[] InstantSearchAutoComplete(string apiKey, string criteria) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "InstantSearchAutoComplete");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogString(Level.Debug, "criteria", criteria);
                 this.CanInvoke(apiKey, "InstantSearchAutoComplete");
                 InstantSearch instantSearch = new InstantSearch(this.ClientBase, criteria);
@@ -68,7 +68,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public RemObjects.SDK.Types.Binary PersonnelPhoto(string apiKey, int userID, bool thumbnail) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "PersonnelPhoto");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "userID", userID);
                 SiAuto.Main.LogBool(Level.Debug, "thumbnail", thumbnail);
                 this.CanInvoke(apiKey, "PersonnelPhoto");
@@ -91,7 +91,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public bool ModifyPersonnelRecord(string apiKey, DNAPerson dnaPerson) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "ModifyPersonnelRecord");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogObject(Level.Debug, "dnaPerson", dnaPerson);
                 this.CanInvoke(apiKey, "ModifyPersonnelRecord");
                 // The tenant check runs before any write, so a record belonging to another tenant
@@ -117,7 +117,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public bool DeletePersonnelRecord(string apiKey, int userID) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "DeletePersonnelRecord");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "userID", userID);
                 this.CanInvoke(apiKey, "DeletePersonnelRecord");
                 // A user outside the caller's tenant gets the same false as a failed delete, so
@@ -193,7 +193,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public int AddPersonnelRecord(string apiKey, DNAPerson dnaPerson) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "AddPersonnelRecord");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogObject(Level.Debug, "dnaPerson", dnaPerson);
                 this.CanInvoke(apiKey, "AddPersonnelRecord");   
                 // The same tenant check as in ModifyPersonnelRecord, run before the record is
@@ -217,7 +217,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public DNAPerson[] PersonnelByLastModified(string apiKey, System.DateTime lastModified, bool includePhoto, bool thumbnail) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "PersonnelByLastModified");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogDateTime(Level.Debug, "lastModified", lastModified);
                 this.CanInvoke(apiKey, "PersonnelByLastModified");  
                 // Only records changed strictly after lastModified are returned; a record stamped
@@ -238,7 +238,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public int[] PersonnelIsMemberOf(string apiKey, int userID) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "PersonnelIsMemberOf");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "userID", userID);
                 this.CanInvoke(apiKey, "PersonnelIsMemberOf");
                 // A user outside the caller's tenant gets an empty array, the same as a user who
@@ -297,7 +297,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public Boolean ActivateCredentialByID(String apiKey, Int32 credentialId, Int32 cardType) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "ActivateCredentialByID");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "credentialId", credentialId);
                 SiAuto.Main.LogInt(Level.Debug, "cardType", cardType);
                 this.CanInvoke(apiKey, "ActivateCredentialByID");
@@ -339,7 +339,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public Boolean ActivateCredentialByCardNumber(String apiKey, String cardNumber, Int32 cardType) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "ActivateCredentialByCardNumber");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogString(Level.Debug, "cardNumber", cardNumber);
                 SiAuto.Main.LogInt(Level.Debug, "cardType", cardType);
                 this.CanInvoke(apiKey, "ActivateCredentialByCardNumber");
@@ -375,7 +375,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public Boolean ActivateCredentialByLegacyCardNumber(String apiKey, String legacyCardNumber, Int32 cardType) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "ActivateCredentialByLegacyCardNumber");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogString(Level.Debug, "legacyCardNumber", legacyCardNumber);
                 SiAuto.Main.LogInt(Level.Debug, "cardType", cardType);
                 this.CanInvoke(apiKey, "ActivateCredentialByLegacyCardNumber");
@@ -411,7 +411,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
         public Boolean DeactivateCredentialByID(String apiKey, Int32 credentialId, Int32 disabledReason) {
             SiAuto.Main.EnterMethod(Level.Debug, this, "DeactivateCredentialByID");
             try {
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "credentialId", credentialId);
                 SiAuto.Main.LogInt(Level.Debug, "disabledReason", disabledReason);
                 this.CanInvoke(apiKey, "DeactivateCredentialByID");
