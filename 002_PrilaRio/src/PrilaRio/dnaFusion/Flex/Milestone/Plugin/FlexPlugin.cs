@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -147,12 +148,8 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Plugin
 
         private static Icon PngToIcon(Image png)
         {
-            using (var bitmap = new Bitmap(png))
-            {
-                // The icon wraps the handle returned by GetHicon, and that handle is never
-                // released here.
-                return System.Drawing.Icon.FromHandle(bitmap.GetHicon());
-            }
+            // ToIcon copies the icon and releases the handle that GetHicon returns.
+            return png.ToIcon();
         }
 
         public override void Close()
