@@ -52,7 +52,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 					string audit;
 					if (item.IsPrecisionAccess)
 					{
-						audit = string.Format("Added Precision Access {0}.{1}.D{2} ({0}.{1}.TS{3})", item.Site, item.Controller, item.Door, item.TimeSchedule);
+						audit = string.Format("Added Precision Access {0}.{1}.D{2} ({0}.{1}.TS{3})", accessLevel.Site, accessLevel.SSP, item.Door, item.TimeSchedule);
 					}
 					else
 					{
@@ -65,19 +65,19 @@ namespace PrilaRio.dnaFusion.Flex.V1
 						{
 							throw new global::PrilaRio.dnaFusion.Flex.Common.FlexException(string.Format("Unable to locate access level description (ID: {0})", item.AccessLevelID));
 						}
-						audit = string.Format("Added Access Level {0}.{1}.AL{2}", item.Site, item.Controller, description.SSPAccessLevel);
+						audit = string.Format("Added Access Level {0}.{1}.AL{2}", accessLevel.Site, accessLevel.SSP, description.SSPAccessLevel);
 					}
-					global::PrilaRio.dnaFusion.Flex.V1.DNAFusion.AddAuditTrailRecord(global::PrilaRio.dnaFusion.Flex.V1.DNAAuditGroups.USEREDIT, global::PrilaRio.dnaFusion.Flex.V1.DNAAuditActions.ADDCARDACCESSLEVEL, this.ClientBase.AuditName, item.Site, item.Controller, string.Format("Card: {0}", keycard.KeyNumber), audit, "Add or Edit Personnel Record", System.DateTime.Now, keycard.KeycardID, 0);
+					global::PrilaRio.dnaFusion.Flex.V1.DNAFusion.AddAuditTrailRecord(global::PrilaRio.dnaFusion.Flex.V1.DNAAuditGroups.USEREDIT, global::PrilaRio.dnaFusion.Flex.V1.DNAAuditActions.ADDCARDACCESSLEVEL, this.ClientBase.AuditName, accessLevel.Site, accessLevel.SSP, string.Format("Card: {0}", keycard.KeyNumber), audit, "Add or Edit Personnel Record", System.DateTime.Now, keycard.KeycardID, 0);
 					// Only one download is queued per Site/Controller pair, and it carries the
 					// audit text of the first item added for that pair. For example, three new
 					// levels on site 1, controller 2 give one download whose text names the first
 					// of them.
 					if ((!downloads.Exists(delegate(global::PrilaRio.dnaFusion.Flex.V1.FlexV1.AuditDownload p)
 					{
-						return (p.Site.Equals(item.Site) & p.SSP.Equals(item.Controller));
+						return (p.Site.Equals(accessLevel.Site) & p.SSP.Equals(accessLevel.SSP));
 					})))
 					{
-						downloads.Add(new global::PrilaRio.dnaFusion.Flex.V1.FlexV1.AuditDownload {Site=item.Site, SSP=item.Controller, AuditText=string.Format("{0} by {1}", audit, this.ClientBase.AuditName), CardNumber=keycard.KeyNumber.GetValueOrDefault(0), CredentialID=keycard.KeycardID});
+						downloads.Add(new global::PrilaRio.dnaFusion.Flex.V1.FlexV1.AuditDownload {Site=accessLevel.Site, SSP=accessLevel.SSP, AuditText=string.Format("{0} by {1}", audit, this.ClientBase.AuditName), CardNumber=keycard.KeyNumber.GetValueOrDefault(0), CredentialID=keycard.KeycardID});
 					}
 					// The row is only added to the context here and is never saved in this method,
 					// so the caller must call SaveChanges. If a later item throws, the rows added
