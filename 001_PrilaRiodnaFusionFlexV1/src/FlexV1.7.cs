@@ -33,7 +33,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", accessLevels);
 
                 // The permission check runs before any database access, so a rejected key touches
@@ -68,6 +68,13 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
                     SiAuto.Main.LogInt(Level.Debug, "site", site);
                     SiAuto.Main.LogInt(Level.Debug, "controller", controller);
                     SiAuto.Main.LogInt(Level.Debug, "accessLevel", accessLevel);
+                    // A normal level needs a matching description record. If it is missing, the
+                    // method throws before this level is deleted.
+                    if (!item.IsPrecisionAccess) {
+                        var level_description = DatabaseContext.dboAccessLevelDescriptions.FirstOrDefault(p => p.AccessLevelID == item.AccessLevelID);
+                        if (level_description == null) { throw new FlexException(String.Format("Unable to locate access level description (ID: {0})", item.AccessLevelID)); }
+                    }
+
                     // Changes are saved per item rather than once at the end. The "any levels
                     // left" query further down then already sees this deletion.
                     DatabaseContext.Delete(level);
@@ -81,11 +88,6 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
                         result = String.Format("Removed Precision Access for door {0}.{1}.D{2}", site, controller, accessLevel);
                     }
                     else {
-                        // A normal level needs a matching description record. If it is missing,
-                        // the method throws after the deletion has already been saved.
-                        var level_description = DatabaseContext.dboAccessLevelDescriptions.FirstOrDefault(p => p.AccessLevelID == item.AccessLevelID);
-                        if (level_description == null) { throw new FlexException(String.Format("Unable to locate access level description (ID: {0})", item.AccessLevelID)); }
-
                         result = String.Format("Removed Access Level {0}.{1}.AL{2}", site, controller, accessLevel);
                     }
 
@@ -166,7 +168,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 // The credential ID is wrapped in an array so it can be logged with LogArray.
                 SiAuto.Main.LogArray(Level.Debug, "credentialID", new object[] { credentialID });
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", accessLevels);
@@ -227,7 +229,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "groupID", groupID);
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", accessLevels);
 
@@ -268,7 +270,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "accessLevelGroupID", accessLevelGroupID);
                 SiAuto.Main.LogArray(Level.Debug, "personnelGroupID", new object[] { personnelGroupID });
 
@@ -308,7 +310,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 // Only the access level IDs are logged. They go in as one projected sequence, not
                 // as separate entries.
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", new object[] { accessLevels.Select(p => p.AccessLevelID) });
@@ -366,7 +368,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 
             try {
                 // Log function parameters
-                SiAuto.Main.LogString(Level.Debug, "apiKey", apiKey);
+                SiAuto.Main.LogString(Level.Debug, "apiKey", "***");
                 SiAuto.Main.LogInt(Level.Debug, "userID", userID);
                 SiAuto.Main.LogArray(Level.Debug, "accessLevels", accessLevels);
                 CanInvoke(apiKey, "ApplyCardAccessLevelsToPersonnel");
