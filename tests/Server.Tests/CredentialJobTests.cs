@@ -107,6 +107,15 @@ namespace Server.Tests
         }
 
         [Fact]
+        public void LevelSentWithoutSiteAndControllerIsGrantedOnItsOwnController()
+        {
+            var level = new Dictionary<string, object> { { "CredentialID", _card.KeycardID }, { "AccessLevelID", _lab.AccessLevelID }, { "Site", -1 }, { "Controller", -1 } };
+
+            Assert.True(Bool(_server.Call("FlexV1.ApplyCardAccessLevelsToCredential", _key, new[] { level })));
+            Assert.Equal(new object[] { _controller.Site, 1 }, Sql("SELECT \"Site\", \"SSP\" FROM dbo.\"PersonnelAccessLevel\" WHERE \"KeycardID\" = @p0", _card.KeycardID).Single());
+        }
+
+        [Fact]
         public void PersonnelGroupMembersGainTheLevels()
         {
             var group = new dboGroup { GroupName = "Cred" + _n, GroupType = (int)GroupType.Personnel };
@@ -142,6 +151,19 @@ namespace Server.Tests
             Assert.True(Bool(_server.Call("FlexV1.RemoveAllAccessLevelsFromPersonnel", _key, _person.UserID)));
             Assert.Empty(Items(_server.Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID)));
             Assert.Contains("Unable to locate keycard", Member(_server.Fault("FlexV1.RemoveAllAccessLevelsFromCredential", _key, -_n), "faultString"));
+        }
+
+        [Fact]
+        public void LevelWhoseDescriptionIsGoneStaysWhenRevoked()
+        {
+            Sql("INSERT INTO dbo.\"AccessLevelDescription\" (\"Site\", \"SSP\", \"SSPAccessLevel\", \"AccessLevelID\", \"Description\") VALUES (@p0, 1, 3, @p1, 'Gone')", _controller.Site, _n + 2);
+            Assert.True(Bool(_server.Call("FlexV1.ApplyAccessLevelsToCredential", _key, _card.KeycardID,
+                new[] { new Dictionary<string, object> { { "ID", _n + 2 }, { "Site", _controller.Site }, { "Controller", 1 } } })));
+            var gone = Assert.Single(Items(_server.Call("FlexV1.AccessLevelsAssignedToCredential", _key, _card.KeycardID)));
+            Sql("DELETE FROM dbo.\"AccessLevelDescription\" WHERE \"AccessLevelID\" = @p0", _n + 2);
+
+            Assert.Contains("Unable to locate access level description", Member(_server.Fault("FlexV1.RemoveAccessLevelsFromCredential", _key, new[] { gone }), "faultString"));
+            Assert.Single(Sql("SELECT 1 FROM dbo.\"PersonnelAccessLevel\" WHERE \"KeycardID\" = @p0", _card.KeycardID));
         }
 
         [Fact]
