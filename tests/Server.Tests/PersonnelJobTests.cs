@@ -64,6 +64,17 @@ namespace Server.Tests
         }
 
         [Fact]
+        public void PersonWithoutTenantEmployeeIdAndSponsorKeepsThemEmptyWhenPostedBack()
+        {
+            int id = (int)Sql("INSERT INTO dbo.\"Personnel\" (\"LastName\") VALUES (@p0) RETURNING \"UserID\"", "Rec" + _n)[0][0];
+
+            Assert.True(Bool(_server.Call("FlexV1.ModifyPersonnelRecord", _key, _server.Call("FlexV1.PersonnelByID", _key, id, true, false))));
+
+            var stored = Sql("SELECT \"TenantID\", \"EmpID\", \"Sponsor\" FROM dbo.\"Personnel\" WHERE \"UserID\" = @p0", id).Single();
+            Assert.Equal(new object[] { DBNull.Value, DBNull.Value, DBNull.Value }, stored);
+        }
+
+        [Fact]
         public void PhotoComesBackAsThumbnailAndBiometricTemplateIsStored()
         {
             var jpeg = new MemoryStream();
