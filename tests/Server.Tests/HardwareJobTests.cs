@@ -87,7 +87,7 @@ DELETE FROM dbo.""MPG"" WHERE ""MPGID"" = @p3;
 DELETE FROM dbo.""DNADirectCommand"" WHERE ""DirectCommandID"" = @p3;
 DELETE FROM dbo.""DSRCardFormat"" WHERE ""ID"" = @p3;
 DELETE FROM dbo.""ExtCardFormat"" WHERE ""ID"" = @p3;
-DELETE FROM dbo.""Alarm"" WHERE ""AlarmID"" IN (@p3, @p3 + 1);
+DELETE FROM dbo.""Alarm"" WHERE ""AlarmID"" IN (@p3, @p3 + 1, @p3 + 2);
 DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
 
         public void Dispose()
@@ -98,7 +98,8 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
         [Fact]
         public void SiteControllerAndSubcontrollerPointsAreFound()
         {
-            Assert.Equal("Site" + _n, Member(_server.Call("FlexV1_Hardware.FindSiteDriver", _key, Site), "Name"));
+            var site = _server.Call("FlexV1_Hardware.FindSiteDriver", _key, Site);
+            Assert.Equal(new[] { "Site" + _n, "0" }, new[] { Member(site, "Name"), Member(site, "Disabled") });
             Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindSiteDrivers", _key)), s => Member(s, "Site") == Site.ToString());
             Assert.Equal("Ctrl" + _n, Member(_server.Call("FlexV1_Hardware.FindController", _key, Site, _c), "Description"));
             Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindControllers", _key, Site)), s => Member(s, "Controller") == _c.ToString());
@@ -200,6 +201,18 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
             Assert.Equal("Forced", Member(alarm, "HardwareDescription"));
             Assert.Equal("Door " + Site + ":" + _c + ":1", Member(alarm, "HardwareAddress"));
             Assert.NotEqual("0", Member(alarm, "HardwareState"));
+        }
+
+        [Fact]
+        public void EveryOpenAlarmOfOneDoorGetsItsHardwareState()
+        {
+            Sql(@"INSERT INTO dbo.""Alarm"" (""AlarmID"", ""Site"", ""Controller"", ""PackedAddress"", ""AlarmStatus"", ""Description"", ""SrcSystem"")
+    VALUES (@p3 + 2, @p1, @p2, @p4 | 32 | 2, 1, 'Forced again', 0)", _ids);
+
+            var states = Items(_server.Call("FlexV1_HardwareStatus.CurrentAlarms", _key)).Where(a => Member(a, "Site") == Site.ToString() && Member(a, "Controller") == _c.ToString()).Select(a => Member(a, "HardwareState")).ToList();
+
+            Assert.Equal(2, states.Count());
+            Assert.DoesNotContain("0", states);
         }
     }
 }
