@@ -67,9 +67,12 @@ namespace Server.Tests
             {
                 _server.Call("FlexV1_DNAFusion.ExecuteDirectCommand", _key, command);
                 _server.Call("FlexV1_DNAFusion.ExecuteMacro", _key, _site, 2, 9, 2);
+                _server.Call("FlexV1_DNAFusion.ExecuteMacro", _key, _site, 2, 9, 1);
 
                 Assert.Single(Sql("SELECT 1 FROM dbo.\"HardwareControl\" WHERE \"DNAVariable1\" = @p0 AND \"DNAStringData\" = @p1", command, "Lobby " + _site));
-                Assert.Equal(new object[] { CommandCode.Procedure.Value(), 2, 2, 9, 4 }, Assert.Single(Queued()).Take(5));
+                var macros = Queued();
+                Assert.All(macros, m => Assert.Equal(new object[] { CommandCode.Procedure.Value(), 2, 2, 9 }, m.Take(4)));
+                Assert.Equal(new object[] { 4, 3 }, macros.Select(m => m[4]));
             }
             finally
             {
