@@ -60,17 +60,24 @@ namespace Server.Tests
             return Image.FromStream(new MemoryStream(response.Content.ReadAsByteArrayAsync().Result));
         }
 
-        [Fact]
-        public void UploadedJpegComesBackFullAndAsThumbnail()
+        /// <summary>
+        /// Posts a 400 x 300 JPEG to flexv1_uploadimage as the photo of the given person.
+        /// </summary>
+        private HttpResponseMessage UploadJpeg(int userId)
         {
             var jpeg = new MemoryStream();
             using (var bitmap = new Bitmap(400, 300))
                 bitmap.Save(jpeg, ImageFormat.Jpeg);
             var file = new ByteArrayContent(jpeg.ToArray());
             file.Headers.ContentType = new MediaTypeHeaderValue("image/jpeg");
-            var form = new MultipartFormDataContent { { new StringContent(Key), "ApiKey" }, { new StringContent(_person.UserID.ToString()), "UserID" }, { file, "photo", "photo.jpg" } };
+            var form = new MultipartFormDataContent { { new StringContent(Key), "ApiKey" }, { new StringContent(userId.ToString()), "UserID" }, { file, "photo", "photo.jpg" } };
+            return _server.Client.PostAsync("flexv1_uploadimage", form).Result;
+        }
 
-            using (var upload = _server.Client.PostAsync("flexv1_uploadimage", form).Result)
+        [Fact]
+        public void UploadedJpegComesBackFullAndAsThumbnail()
+        {
+            using (var upload = UploadJpeg(_person.UserID))
                 Assert.Equal(HttpStatusCode.Accepted, upload.StatusCode);
 
             using (var full = Get("flexv1_image?ApiKey=" + Key + "&UserID=" + _person.UserID))
@@ -80,6 +87,13 @@ namespace Server.Tests
                 Assert.Equal(400, ToImage(full).Width);
                 Assert.Equal(new Size(200, 150), ToImage(thumbnail).Size);
             }
+        }
+
+        [Fact]
+        public void UploadForAPersonThatDoesNotExistIsNotFound()
+        {
+            using (var upload = UploadJpeg(-_person.UserID))
+                Assert.Equal(HttpStatusCode.NotFound, upload.StatusCode);
         }
 
         [Fact]
