@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.Common.Internal;
 using PrilaRio.dnaFusion.Flex.V1;
@@ -19,7 +20,8 @@ namespace Server.Tests
         private const string OperatorKey = "PermissionTests-operator-0123456789abcdef0123456789";
         private const string NoRightsKey = "PermissionTests-norights-0123456789abcdef0123456789";
         private const string WebKey = "PermissionTests-web-0123456789abcdef0123456789abcdef";
-        private const int MomentaryRightBit = 68;
+        private const string CompanyKey = "PermissionTests-company-0123456789abcdef0123456789";
+        private const int MomentaryRightBit = 68, TypeCompanyBit = 16, ModifyBit = 20;
 
         private readonly ServerFixture _server;
 
@@ -44,6 +46,7 @@ namespace Server.Tests
                   DELETE FROM dbo.""DNAOperatorProfile"" WHERE ""OperatorProfileName"" LIKE 'PermissionTests%';
                   DELETE FROM dbo.""DNAOperatorTenant"" WHERE ""OperatorProfileName"" = @p0;
                   DELETE FROM dbo.""TenantDetail"" WHERE ""TenantID"" IN (901, 902);
+                  DELETE FROM dbo.""Company"" WHERE ""Company"" = 'PermissionTests';
                   UPDATE dbo.""DNASetting"" SET ""ValueSetting1"" = 0 WHERE ""SettingName"" = 'Uses Segregation';", Profile);
         }
 
@@ -76,6 +79,19 @@ namespace Server.Tests
             IClientBase client;
             Assert.False(Singleton<ServiceManager>.Instance.CanInvoke(typeof(FlexV1_DNAFusion), NoRightsKey, "MomentaryUnlockDoor", out client));
             Assert.NotNull(client);
+        }
+
+        [Fact]
+        public void ProfileWithTheCompanyModifyRightModifiesACompany()
+        {
+            Sql(@"INSERT INTO dbo.""DNAOperatorProfile"" (""OperatorProfileName"", ""OperatorRights"") VALUES
+                    ('PermissionTestsCompany', set_bit(set_bit(decode(repeat('00', 50), 'hex'), @p1, 1), @p2, 1));
+                  INSERT INTO dbo.""FlexV1APIKey"" (""APIKey"", ""Name"", ""ProfileName"", ""DevicePlatform"") VALUES (@p0, 'Desk', 'PermissionTestsCompany', 0);",
+                CompanyKey, TypeCompanyBit, ModifyBit);
+            var company = new Dictionary<string, object> { { "Name", "PermissionTests" } };
+            company["UniqueKey"] = Int(_server.Call("FlexV1.AddCompanyInfo", LegacyKey, company));
+
+            Assert.True(Bool(_server.Call("FlexV1.ModifyCompanyInfo", CompanyKey, company)));
         }
 
         [Fact]
