@@ -14,7 +14,7 @@ namespace Server.Tests
     {
         private const int Site = 59;
         private readonly ServerFixture _server;
-        private readonly int _c = new Random().Next(2, 250);
+        private readonly int _controller = new Random().Next(2, 250);
         private readonly int _n;
         private readonly string _key;
         private readonly object[] _ids;
@@ -22,9 +22,9 @@ namespace Server.Tests
         public HardwareJobTests(ServerFixture server)
         {
             _server = server;
-            _n = 590000 + _c;
-            _key = "hw-j3-" + _c;
-            _ids = new object[] { _key, Site, _c, _n, (long)((Site << 25) | (_c << 17)) };
+            _n = 590000 + _controller;
+            _key = "hw-jobs-" + _controller;
+            _ids = new object[] { _key, Site, _controller, _n, (long)((Site << 25) | (_controller << 17)) };
             Sql(Cleanup, _ids);
             Sql(@"INSERT INTO dbo.""FlexV1APIKey"" (""APIKey"", ""Name"") VALUES (@p0, 'HardwareJobTests');
 INSERT INTO dbo.""SiteDriver"" (""Site"", ""SiteName"", ""SiteEnabled"") VALUES (@p1, 'Site' || @p3, true);
@@ -101,43 +101,43 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
             var site = _server.Call("FlexV1_Hardware.FindSiteDriver", _key, Site);
             Assert.Equal(new[] { "Site" + _n, "0" }, new[] { Member(site, "Name"), Member(site, "Disabled") });
             Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindSiteDrivers", _key)), s => Member(s, "Site") == Site.ToString());
-            Assert.Equal("Ctrl" + _n, Member(_server.Call("FlexV1_Hardware.FindController", _key, Site, _c), "Description"));
-            Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindControllers", _key, Site)), s => Member(s, "Controller") == _c.ToString());
-            Assert.Equal("Sub" + _n, Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindSubControllers", _key, Site, _c))), "Description"));
-            Assert.Equal("Sub" + _n, Member(_server.Call("FlexV1_Hardware.FindSubController", _key, Site, _c, 1), "Description"));
+            Assert.Equal("Ctrl" + _n, Member(_server.Call("FlexV1_Hardware.FindController", _key, Site, _controller), "Description"));
+            Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindControllers", _key, Site)), s => Member(s, "Controller") == _controller.ToString());
+            Assert.Equal("Sub" + _n, Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindSubControllers", _key, Site, _controller))), "Description"));
+            Assert.Equal("Sub" + _n, Member(_server.Call("FlexV1_Hardware.FindSubController", _key, Site, _controller, 1), "Description"));
 
-            var points = _server.Call("FlexV1_Hardware.FindSubControllerPoints", _key, Site, _c, 1);
+            var points = _server.Call("FlexV1_Hardware.FindSubControllerPoints", _key, Site, _controller, 1);
 
             Assert.Equal("Spare", Member(Assert.Single(Items(Field(points, "InputPoints"))), "Description"));
             Assert.Empty(Items(Field(points, "Readers")));
-            Assert.Empty(_server.Call("FlexV1_Hardware.FindSubControllerPoints", _key, Site, _c, 9).Elements());
+            Assert.Empty(_server.Call("FlexV1_Hardware.FindSubControllerPoints", _key, Site, _controller, 9).Elements());
         }
 
         [Fact]
         public void DoorsElevatorsFloorsAndAccessAreasAreFound()
         {
-            Assert.Equal(new[] { "Front" + _n }, Items(_server.Call("FlexV1_Hardware.FindDoors", _key, Site, _c)).Select(d => Member(d, "Description")));
+            Assert.Equal(new[] { "Front" + _n }, Items(_server.Call("FlexV1_Hardware.FindDoors", _key, Site, _controller)).Select(d => Member(d, "Description")));
             Assert.Contains("Front" + _n, Items(_server.Call("FlexV1_Hardware.FindAllDoors", _key, Site)).Select(d => Member(d, "Description")));
-            Assert.Equal("DoorIn", Member(Assert.Single(Items(Field(_server.Call("FlexV1_Hardware.FindDoor", _key, Site, _c, 1), "InputPoints"))), "Description"));
-            Assert.Equal("Rdr", Member(Assert.Single(Items(Field(_server.Call("FlexV1_Hardware.FindDoorPoints", _key, Site, _c, 1), "Readers"))), "Description"));
-            Assert.Empty(_server.Call("FlexV1_Hardware.FindDoor", _key, Site, _c, 2).Elements());
+            Assert.Equal("DoorIn", Member(Assert.Single(Items(Field(_server.Call("FlexV1_Hardware.FindDoor", _key, Site, _controller, 1), "InputPoints"))), "Description"));
+            Assert.Equal("Rdr", Member(Assert.Single(Items(Field(_server.Call("FlexV1_Hardware.FindDoorPoints", _key, Site, _controller, 1), "Readers"))), "Description"));
+            Assert.Empty(_server.Call("FlexV1_Hardware.FindDoor", _key, Site, _controller, 2).Elements());
 
-            Assert.Equal("Lift" + _n, Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindElevators", _key, Site, _c))), "Description"));
-            Assert.Equal("2", Member(_server.Call("FlexV1_Hardware.FindElevator", _key, Site, _c, 2), "ElevatorID"));
-            Assert.Empty(Items(Field(_server.Call("FlexV1_Hardware.FindElevatorPoints", _key, Site, _c, 2), "InputPoints")));
-            Assert.Equal(new[] { "Ground", "Roof" }, Items(_server.Call("FlexV1_Hardware.FindFloors", _key, Site, _c)).Select(f => Member(f, "Name")));
-            Assert.Equal("Lobby", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessAreas", _key, Site, _c))), "Description"));
-            Assert.Equal("Lobby", Member(_server.Call("FlexV1_Hardware.FindAccessArea", _key, Site, _c, _n), "Description"));
+            Assert.Equal("Lift" + _n, Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindElevators", _key, Site, _controller))), "Description"));
+            Assert.Equal("2", Member(_server.Call("FlexV1_Hardware.FindElevator", _key, Site, _controller, 2), "ElevatorID"));
+            Assert.Empty(Items(Field(_server.Call("FlexV1_Hardware.FindElevatorPoints", _key, Site, _controller, 2), "InputPoints")));
+            Assert.Equal(new[] { "Ground", "Roof" }, Items(_server.Call("FlexV1_Hardware.FindFloors", _key, Site, _controller)).Select(f => Member(f, "Name")));
+            Assert.Equal("Lobby", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessAreas", _key, Site, _controller))), "Description"));
+            Assert.Equal("Lobby", Member(_server.Call("FlexV1_Hardware.FindAccessArea", _key, Site, _controller, _n), "Description"));
         }
 
         [Fact]
         public void AccessLevelsAndTheirMembersAreFound()
         {
-            Assert.Equal("Staff", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessLevels", _key, Site, _c))), "Description"));
-            var members = Items(_server.Call("FlexV1_Hardware.FindAccessLevelMembers", _key, Site, _c, 5)).ToList();
+            Assert.Equal("Staff", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessLevels", _key, Site, _controller))), "Description"));
+            var members = Items(_server.Call("FlexV1_Hardware.FindAccessLevelMembers", _key, Site, _controller, 5)).ToList();
             Assert.Equal(new[] { "Front" + _n, "Lift" + _n }, members.Select(m => Member(m, "Description")));
             Assert.Equal(_n.ToString(), Member(members[0], "TimeScheduleId"));
-            Assert.Empty(Items(_server.Call("FlexV1_Hardware.FindAccessLevelMembers", _key, Site, _c, 6)));
+            Assert.Empty(Items(_server.Call("FlexV1_Hardware.FindAccessLevelMembers", _key, Site, _controller, 6)));
 
             Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindAccessLevelGroups", _key)), g => Member(g, "Name") == "Levels" + _n);
             Assert.Equal("5", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessLevelGroupMembers", _key, _n))), "AccessLevel"));
@@ -149,9 +149,9 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
         [Fact]
         public void TimeSchedulesOfAControllerAndOfASetAreFound()
         {
-            var schedules = Items(_server.Call("FlexV1_Hardware.FindTimeSchedules", _key, Site, _c)).ToList();
+            var schedules = Items(_server.Call("FlexV1_Hardware.FindTimeSchedules", _key, Site, _controller)).ToList();
             Assert.Equal(new[] { "Always" + _n, "Weekdays" + _n }, schedules.Select(t => Member(t, "Description")).OrderBy(d => d));
-            Assert.Equal(_c.ToString(), Member(schedules[0], "Controller"));
+            Assert.Equal(_controller.ToString(), Member(schedules[0], "Controller"));
             Assert.Single(Items(Field(_server.Call("FlexV1_Hardware.FindTimeSchedule", _key, _n), "Intervals")));
             Assert.Equal(2, Items(_server.Call("FlexV1_Hardware.FindTimeSchedulesForSet", _key, _n)).Count());
             Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindTimeScheduleSets", _key)), s => Member(s, "Description") == "Set" + _n);
@@ -162,13 +162,13 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
         [Fact]
         public void MacrosMonitorPointGroupsDirectCommandsAndCardFormatsAreFound()
         {
-            Assert.Equal("Lockdown", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindMacros", _key, Site, _c))), "Description"));
-            Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindAllMacros", _key)), m => Member(m, "Controller") == _c.ToString());
-            Assert.Equal("Perimeter", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindMonitorPointGroups", _key, Site, _c))), "Description"));
-            var group = _server.Call("FlexV1_Hardware.FindMonitorPointGroupPoints", _key, Site, _c, 1);
+            Assert.Equal("Lockdown", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindMacros", _key, Site, _controller))), "Description"));
+            Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindAllMacros", _key)), m => Member(m, "Controller") == _controller.ToString());
+            Assert.Equal("Perimeter", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindMonitorPointGroups", _key, Site, _controller))), "Description"));
+            var group = _server.Call("FlexV1_Hardware.FindMonitorPointGroupPoints", _key, Site, _controller, 1);
             Assert.Equal("Front" + _n, Member(Assert.Single(Items(Field(group, "Doors"))), "Description"));
             Assert.Equal("Spare", Member(Assert.Single(Items(Field(group, "InputPoints"))), "Description"));
-            Assert.Equal("Perimeter", Member(_server.Call("FlexV1_Hardware.FindMonitorPointGroup", _key, Site, _c, 1), "Description"));
+            Assert.Equal("Perimeter", Member(_server.Call("FlexV1_Hardware.FindMonitorPointGroup", _key, Site, _controller, 1), "Description"));
 
             Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindDirectCommands", _key)), d => Member(d, "Description") == "Reset" + _n);
             var formats = Items(_server.Call("FlexV1_Hardware.FindAssaCardFormats", _key)).ToList();
@@ -180,11 +180,11 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
         [Fact]
         public void InstantSearchFindsDoorsAndSchedulesByNameOrAddress()
         {
-            var address = "Door " + Site + ":" + _c + ":1";
+            var address = "Door " + Site + ":" + _controller + ":1";
             Assert.Equal("Front" + _n, Member(Assert.Single(Items(_server.Call("FlexV1_HardwareInstantSearch.Doors", _key, address, 1, 10))), "Description"));
             Assert.Equal(new[] { "Lift" + _n }, Items(_server.Call("FlexV1_HardwareInstantSearch.DoorsAutoComplete", _key, "Lift" + _n)).Select(v => v.Value));
 
-            var schedule = Assert.Single(Items(_server.Call("FlexV1_HardwareInstantSearch.TimeSchedules", _key, Site + ":" + _c + ":" + _n, 1, 10)));
+            var schedule = Assert.Single(Items(_server.Call("FlexV1_HardwareInstantSearch.TimeSchedules", _key, Site + ":" + _controller + ":" + _n, 1, 10)));
             Assert.Equal("Weekdays" + _n, Member(schedule, "Description"));
             Assert.Single(Items(Field(schedule, "Intervals")));
             Assert.Equal(new[] { "Always" + _n }, Items(_server.Call("FlexV1_HardwareInstantSearch.TimeSchedulesAutoComplete", _key, "Always" + _n)).Select(v => v.Value));
@@ -195,11 +195,11 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
         [Fact]
         public void CurrentAlarmsAreTheOpenOnesWithTheirHardwareState()
         {
-            var alarms = Items(_server.Call("FlexV1_HardwareStatus.CurrentAlarms", _key)).Where(a => Member(a, "Site") == Site.ToString() && Member(a, "Controller") == _c.ToString());
+            var alarms = Items(_server.Call("FlexV1_HardwareStatus.CurrentAlarms", _key)).Where(a => Member(a, "Site") == Site.ToString() && Member(a, "Controller") == _controller.ToString());
 
             var alarm = Assert.Single(alarms);
             Assert.Equal("Forced", Member(alarm, "HardwareDescription"));
-            Assert.Equal("Door " + Site + ":" + _c + ":1", Member(alarm, "HardwareAddress"));
+            Assert.Equal("Door " + Site + ":" + _controller + ":1", Member(alarm, "HardwareAddress"));
             Assert.NotEqual("0", Member(alarm, "HardwareState"));
         }
 
@@ -209,7 +209,7 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
             Sql(@"INSERT INTO dbo.""Alarm"" (""AlarmID"", ""Site"", ""Controller"", ""PackedAddress"", ""AlarmStatus"", ""Description"", ""SrcSystem"")
     VALUES (@p3 + 2, @p1, @p2, @p4 | 32 | 2, 1, 'Forced again', 0)", _ids);
 
-            var states = Items(_server.Call("FlexV1_HardwareStatus.CurrentAlarms", _key)).Where(a => Member(a, "Site") == Site.ToString() && Member(a, "Controller") == _c.ToString()).Select(a => Member(a, "HardwareState")).ToList();
+            var states = Items(_server.Call("FlexV1_HardwareStatus.CurrentAlarms", _key)).Where(a => Member(a, "Site") == Site.ToString() && Member(a, "Controller") == _controller.ToString()).Select(a => Member(a, "HardwareState")).ToList();
 
             Assert.Equal(2, states.Count());
             Assert.DoesNotContain("0", states);
