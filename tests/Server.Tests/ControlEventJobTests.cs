@@ -29,7 +29,7 @@ namespace Server.Tests
         {
             _server = server;
             _site = 40 + _n % 15;
-            _key = "j4" + _n;
+            _key = "ctl" + _n;
             Dispose();
             Sql("INSERT INTO dbo.\"FlexV1APIKey\" (\"APIKey\", \"Name\") VALUES (@p0, 'ControlEventJobTests')", _key);
         }
@@ -41,9 +41,9 @@ namespace Server.Tests
             Sql("DELETE FROM dbo.\"Door\" WHERE \"Site\" = @p0", _site);
             Sql("DELETE FROM dbo.\"Controller\" WHERE \"Site\" = @p0", _site);
             Sql("DELETE FROM dbo.\"SiteDriver\" WHERE \"Site\" = @p0", _site);
-            Sql("DELETE FROM dbo.\"Transaction\" WHERE \"TransactionData\" LIKE @p0", "j4 " + _n + "%");
-            Sql("DELETE FROM dbo.\"EventDescription\" WHERE \"TransactionDescription\" LIKE @p0", "j4 " + _n + "%");
-            Sql("DELETE FROM dbo.\"EventGroup\" WHERE \"GroupDescription\" = @p0", "j4 " + _n);
+            Sql("DELETE FROM dbo.\"Transaction\" WHERE \"TransactionData\" LIKE @p0", "ctl " + _n + "%");
+            Sql("DELETE FROM dbo.\"EventDescription\" WHERE \"TransactionDescription\" LIKE @p0", "ctl " + _n + "%");
+            Sql("DELETE FROM dbo.\"EventGroup\" WHERE \"GroupDescription\" = @p0", "ctl " + _n);
             Sql("DELETE FROM dbo.\"FlexV1Subscriber\" WHERE \"ApiKey\" = @p0", _key);
             Sql("DELETE FROM dbo.\"FlexV1APIKey\" WHERE \"APIKey\" = @p0", _key);
         }
@@ -142,10 +142,10 @@ namespace Server.Tests
         {
             int access = 40000 + _n % 9000, comm = access + 1;
             Sql("INSERT INTO dbo.\"EventDescription\" (\"EventTypeIndex\", \"TransactionDescription\", \"Group\", \"Priority\") VALUES (@p0, @p2, 11, 4), (@p1, @p3, 6, NULL)",
-                access, comm, "j4 " + _n + " access", "j4 " + _n + " comm");
-            Sql("INSERT INTO dbo.\"Acknowlegement\" (\"AcknowlegementIndex\", \"AcknowlegementText\") VALUES (@p0, @p1)", _n, "j4 " + _n);
+                access, comm, "ctl " + _n + " access", "ctl " + _n + " comm");
+            Sql("INSERT INTO dbo.\"Acknowlegement\" (\"AcknowlegementIndex\", \"AcknowlegementText\") VALUES (@p0, @p1)", _n, "ctl " + _n);
             var ids = new[] { access, comm, access }.Select(e => (int)Sql("INSERT INTO dbo.\"Transaction\" (\"EventTypeIndex\", \"TransactionData\", \"EventDateTime\")" +
-                " VALUES (@p0, @p1, now()) RETURNING \"TransID\"", e, "j4 " + _n)[0][0]).ToArray();
+                " VALUES (@p0, @p1, now()) RETURNING \"TransID\"", e, "ctl " + _n)[0][0]).ToArray();
             Func<XElement, IEnumerable<int>> keys = events => Items(events).Select(e => int.Parse(Member(e, "UniqueKey")));
             try
             {
@@ -154,8 +154,8 @@ namespace Server.Tests
                 Assert.Equal(new[] { ids[2], ids[0] }, keys(_server.Call("FlexV1_Events.Get", _key, (long)ids[0], (long)ids[2], 0, new[] { (int)DNAEventFilter.Access })));
 
                 var description = Items(_server.Call("FlexV1_Events.RetrieveEventDescriptions", _key)).Single(d => Member(d, "Index") == comm.ToString());
-                Assert.Equal(new[] { "j4 " + _n + " comm", "6", "1" }, new[] { "Description", "GroupIndex", "Priority" }.Select(m => Member(description, m)));
-                Assert.Contains("j4 " + _n, Items(_server.Call("FlexV1_Events.PredefinedDispatches", _key)).Select(d => Member(d, "Description")));
+                Assert.Equal(new[] { "ctl " + _n + " comm", "6", "1" }, new[] { "Description", "GroupIndex", "Priority" }.Select(m => Member(description, m)));
+                Assert.Contains("ctl " + _n, Items(_server.Call("FlexV1_Events.PredefinedDispatches", _key)).Select(d => Member(d, "Description")));
 
                 Assert.Contains("not present", Member(_server.Fault("FlexV1_Events.Get", _key, 0L, 0L, 0, new[] { 9 }), "faultString"));
             }
@@ -171,15 +171,15 @@ namespace Server.Tests
             Sql("INSERT INTO dbo.\"EventGroup\" (\"Group\", \"GroupDescription\") VALUES (1, 'Access') ON CONFLICT DO NOTHING");
             Sql("INSERT INTO dbo.\"EventDescription\" (\"EventTypeIndex\", \"TransactionDescription\", \"Group\") VALUES (405, 'Direct command processed', 1) ON CONFLICT DO NOTHING");
 
-            int group = Int(_server.Call("FlexV1_Events.AddEventGroup", _key, "j4 " + _n, 3));
+            int group = Int(_server.Call("FlexV1_Events.AddEventGroup", _key, "ctl " + _n, 3));
             Assert.True(group >= 100);
-            Assert.Equal(group, Int(_server.Call("FlexV1_Events.AddEventGroup", _key, "j4 " + _n, 4)));
-            Assert.Contains("j4 " + _n, Items(_server.Call("FlexV1_Events.RetrieveEventGroups", _key)).Select(g => Member(g, "Description")));
+            Assert.Equal(group, Int(_server.Call("FlexV1_Events.AddEventGroup", _key, "ctl " + _n, 4)));
+            Assert.Contains("ctl " + _n, Items(_server.Call("FlexV1_Events.RetrieveEventGroups", _key)).Select(g => Member(g, "Description")));
 
-            int index = Int(_server.Call("FlexV1_Events.AddEventDescription", _key, "j4 " + _n + " custom", group, true, true, false, true, 5));
+            int index = Int(_server.Call("FlexV1_Events.AddEventDescription", _key, "ctl " + _n + " custom", group, true, true, false, true, 5));
             Assert.True(index >= 50000);
             Assert.Equal(new object[] { group, true, 5 }, Assert.Single(Sql(
-                "SELECT \"Group\", \"Alarm\", \"Priority\" FROM dbo.\"EventDescription\" WHERE \"EventTypeIndex\" = @p0 AND \"TransactionDescription\" = @p1", index, "j4 " + _n + " custom")));
+                "SELECT \"Group\", \"Alarm\", \"Priority\" FROM dbo.\"EventDescription\" WHERE \"EventTypeIndex\" = @p0 AND \"TransactionDescription\" = @p1", index, "ctl " + _n + " custom")));
         }
 
         public class AlarmSubscriber : XmlRpcListenerService

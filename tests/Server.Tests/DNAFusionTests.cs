@@ -21,7 +21,7 @@ namespace Server.Tests
     public class DNAFusionTests
     {
         private readonly ServerFixture _server;
-        private readonly string _key = "h4" + Guid.NewGuid().ToString("N").Substring(0, 20);
+        private readonly string _key = "dna-" + Guid.NewGuid().ToString("N").Substring(0, 20);
         private readonly int _site = 70 + new Random().Next(100);
 
         public DNAFusionTests(ServerFixture server)
