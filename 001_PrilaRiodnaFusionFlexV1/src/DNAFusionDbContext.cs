@@ -511,24 +511,24 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             }
             // The ORM assembly is found through a type it contains, so this check reads the
             // assembly actually loaded at run time.
-            var ot = typeof(OpenAccessRuntime.ArrayRangeEnumerator);
-            var oa = ot.Assembly;
+            var ormType = typeof(OpenAccessRuntime.ArrayRangeEnumerator);
+            var ormAssembly = ormType.Assembly;
             {
-                var avn = oa.GetName();
-                var avs = avn.Version.ToString();
-                if (avs != "2015.1.225.1") {
+                var assemblyName = ormAssembly.GetName();
+                var version = assemblyName.Version.ToString();
+                if (version != "2015.1.225.1") {
                     return false;
                 }
             }
             // Single() throws if the assembly carries no AssemblyConfigurationAttribute or carries
             // more than one.
-            var ac = (System.Reflection.AssemblyConfigurationAttribute)
-                oa.GetCustomAttributes(
+            var configuration = (System.Reflection.AssemblyConfigurationAttribute)
+                ormAssembly.GetCustomAttributes(
                     typeof(System.Reflection.AssemblyConfigurationAttribute),
                     true).Single();
             // The check is a substring match on the configuration text, so it is case-sensitive.
             _check2015_1_225_1_Hotfix1 =
-                ac.Configuration.Contains("including hotfix 1");
+                configuration.Configuration.Contains("including hotfix 1");
             return _check2015_1_225_1_Hotfix1.Value;
         }
         

@@ -61,13 +61,13 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 // Alarms with address 0 are left out, so they never get a hardware state.
                 var addresses = retVal.Where(p => p.PackedAddress != 0).Select(p => p.PackedAddress);
 
-                var hardWareSatus = RetrieveStatus(apiKey, addresses.ToArray());
-                foreach (var item in hardWareSatus)
+                var hardwareStatus = RetrieveStatus(apiKey, addresses.ToArray());
+                foreach (var item in hardwareStatus)
                 {
                     // Every alarm with a matching address gets the state.
-                    foreach (var hardWareAlarm in retVal.Where(p => p.PackedAddress == item.Address))
+                    foreach (var alarm in retVal.Where(p => p.PackedAddress == item.Address))
                     {
-                        hardWareAlarm.HardwareState = item.HardwareState;
+                        alarm.HardwareState = item.HardwareState;
                     }
                 }
                 return retVal.ToArray();

@@ -90,9 +90,9 @@ namespace PrilaRio.dnaFusion.Flex.V1
                     Keyword = k;
 
                     // For example, "Type: vis;smith" becomes "vis;smith".
-                    var A = Criteria.Substring(sKeyword.Length).Trim();
+                    var terms = Criteria.Substring(sKeyword.Length).Trim();
 
-                    this.Criteria = A.Split('|');
+                    this.Criteria = terms.Split('|');
 
                     break;
                 }
@@ -102,9 +102,9 @@ namespace PrilaRio.dnaFusion.Flex.V1
             {
                 // The terms are joined again so that the first ';' splits criteria from member,
                 // wherever the pipes are.
-                string C = string.Join("|", this.Criteria);
+                string joined = string.Join("|", this.Criteria);
 
-                int p = C.IndexOf(';');
+                int p = joined.IndexOf(';');
 
                 HasMember = (p >= 0);
 
@@ -112,8 +112,8 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 {
                     // For "vis;smith", Member is ["smith"] and Criteria is ["vis"]. Text after the
                     // first ';' goes to Member, including any later ';'.
-                    Member = C.Substring(p + 1).Trim().Split('|');
-                    this.Criteria = C.Substring(0, p).Split('|');
+                    Member = joined.Substring(p + 1).Trim().Split('|');
+                    this.Criteria = joined.Substring(0, p).Split('|');
                     
                 }
             }

@@ -139,23 +139,23 @@ namespace PrilaRio.dnaFusion.Flex.V1.EventSubscription
                 // None and Normal.
                 if (isAlarm || alarmType != DNAAlarmNotification.None && alarmType != DNAAlarmNotification.Normal)
                 {
-                    var jsonAlarmOnlyDdns = subscribers
+                    var alarmSubscribers = subscribers
                                             .Where(p => p.SubscribedTo == SubscribeTo.Alarms ||
                                                         p.SubscribedTo == SubscribeTo.Both)
                                             .ToArray();
-                    if (jsonAlarmOnlyDdns.Any())
+                    if (alarmSubscribers.Any())
                     {
-                        tasks.SafeAddRange(BroadcastAlarm(transaction.ToAlarm(), jsonAlarmOnlyDdns));
+                        tasks.SafeAddRange(BroadcastAlarm(transaction.ToAlarm(), alarmSubscribers));
                     }
                 }
 
-                var events = subscribers
+                var eventSubscribers = subscribers
                                 .Where(p => p.SubscribedTo == SubscribeTo.Events ||
                                             p.SubscribedTo == SubscribeTo.Both)
                                 .ToArray();
-                if (events.Any())
+                if (eventSubscribers.Any())
                 {
-                    tasks.SafeAddRange(BroadcastEvent(transaction.ToEvent(), events));
+                    tasks.SafeAddRange(BroadcastEvent(transaction.ToEvent(), eventSubscribers));
                 }
 
                 if (tasks.Any())
@@ -180,11 +180,11 @@ namespace PrilaRio.dnaFusion.Flex.V1.EventSubscription
 
             var tasks = new List<Task>();
             // Subscribers that have timed out are skipped without any call being made.
-            var broadcastSettings = subscribers.Where(p => !p.HasTimedOut()).ToArray();
+            var activeSubscribers = subscribers.Where(p => !p.HasTimedOut()).ToArray();
 
-            if (broadcastSettings.Any())
+            if (activeSubscribers.Any())
             {
-                tasks.SafeAddRange(broadcastSettings.Select(p => BroadcastXmlRpc(p, message)));
+                tasks.SafeAddRange(activeSubscribers.Select(p => BroadcastXmlRpc(p, message)));
             }
 
             return tasks;
@@ -194,10 +194,10 @@ namespace PrilaRio.dnaFusion.Flex.V1.EventSubscription
         {
             var tasks = new List<Task>();
 
-            var broadcastSettings = subscribers.Where(p => !p.HasTimedOut()).ToArray();
-            if (broadcastSettings.Any())
+            var activeSubscribers = subscribers.Where(p => !p.HasTimedOut()).ToArray();
+            if (activeSubscribers.Any())
             {
-                tasks.SafeAddRange(broadcastSettings.Select(p => BroadcastXmlRpc(p, message)));
+                tasks.SafeAddRange(activeSubscribers.Select(p => BroadcastXmlRpc(p, message)));
             }
 
             return tasks;
