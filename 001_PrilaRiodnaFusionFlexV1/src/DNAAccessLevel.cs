@@ -82,7 +82,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			UserTimeForAll = BitFields.GetDWordBits((uint)RightsMask, 2561) == 1;
 			DefaultFloor = (int)BitFields.GetDWordBits((uint)RightsMask, 2824);
 			UseFloorForAll = BitFields.GetDWordBits((uint)RightsMask, 4865) == 1;
-			SecurityLevel = (DNASecurityLevel)BitFields.GetDWordBits((uint)RightsMask, 5132);
+			SecurityLevel = (DNASecurityLevel)BitFields.GetDWordBits((uint)RightsMask, BitPositions.TenantLevelSSP);
 		}
 
 		/// <summary>
@@ -104,7 +104,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			UserTimeForAll = BitFields.GetDWordBits((uint)RightsMask, 2561) == 1;
 			DefaultFloor = (int)BitFields.GetDWordBits((uint)RightsMask, 2824);
 			UseFloorForAll = BitFields.GetDWordBits((uint)RightsMask, 4865) == 1;
-			SecurityLevel = (DNASecurityLevel)BitFields.GetDWordBits((uint)RightsMask, 5132);
+			SecurityLevel = (DNASecurityLevel)BitFields.GetDWordBits((uint)RightsMask, BitPositions.TenantLevelSSP);
 		}
 
 		public virtual int AccessLevel {

@@ -199,34 +199,34 @@ namespace PrilaRio.dnaFusion.Flex.V1
         // In strict order, the DNAHardware fields come first through the base reader, ahead of
         // this class's fields.
         base.ReadComplex(aSerializer);
-        this.BaudRate = ((System.Int32)(aSerializer.ReadInt32("BaudRate")));
-        this.Channel = ((System.Int32)(aSerializer.ReadInt32("Channel")));
-        this.ChannelID = ((System.Int32)(aSerializer.ReadInt32("ChannelID")));
+        this.BaudRate = aSerializer.ReadInt32("BaudRate");
+        this.Channel = aSerializer.ReadInt32("Channel");
+        this.ChannelID = aSerializer.ReadInt32("ChannelID");
         // ChannelType is read through the generic Read with its enum type.
         this.ChannelType = ((PrilaRio.dnaFusion.Flex.V1.DNAChannelTypes)(aSerializer.Read("ChannelType", typeof(PrilaRio.dnaFusion.Flex.V1.DNAChannelTypes), RemObjects.SDK.StreamingFormat.Default)));
-        this.COMPort = ((System.Int32)(aSerializer.ReadInt32("COMPort")));
-        this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-        this.ModemName = ((System.String)(aSerializer.ReadAnsiString("ModemName")));
-        this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-        this.RTSControl = ((System.Int32)(aSerializer.ReadInt32("RTSControl")));
-        this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-        this.TCPIPRetry = ((System.Int32)(aSerializer.ReadInt32("TCPIPRetry")));
-        this.TimeOut = ((System.Int32)(aSerializer.ReadInt32("TimeOut")));
+        this.COMPort = aSerializer.ReadInt32("COMPort");
+        this.Description = aSerializer.ReadAnsiString("Description");
+        this.ModemName = aSerializer.ReadAnsiString("ModemName");
+        this.RightsMask = aSerializer.ReadInt32("RightsMask");
+        this.RTSControl = aSerializer.ReadInt32("RTSControl");
+        this.Site = aSerializer.ReadInt32("Site");
+        this.TCPIPRetry = aSerializer.ReadInt32("TCPIPRetry");
+        this.TimeOut = aSerializer.ReadInt32("TimeOut");
         return;
       }
       // The name-sorted branch reads only this class's fields and skips the base reader.
-      this.BaudRate = ((System.Int32)(aSerializer.ReadInt32("BaudRate")));
-      this.Channel = ((System.Int32)(aSerializer.ReadInt32("Channel")));
-      this.ChannelID = ((System.Int32)(aSerializer.ReadInt32("ChannelID")));
+      this.BaudRate = aSerializer.ReadInt32("BaudRate");
+      this.Channel = aSerializer.ReadInt32("Channel");
+      this.ChannelID = aSerializer.ReadInt32("ChannelID");
       this.ChannelType = ((PrilaRio.dnaFusion.Flex.V1.DNAChannelTypes)(aSerializer.Read("ChannelType", typeof(PrilaRio.dnaFusion.Flex.V1.DNAChannelTypes), RemObjects.SDK.StreamingFormat.Default)));
-      this.COMPort = ((System.Int32)(aSerializer.ReadInt32("COMPort")));
-      this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-      this.ModemName = ((System.String)(aSerializer.ReadAnsiString("ModemName")));
-      this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-      this.RTSControl = ((System.Int32)(aSerializer.ReadInt32("RTSControl")));
-      this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-      this.TCPIPRetry = ((System.Int32)(aSerializer.ReadInt32("TCPIPRetry")));
-      this.TimeOut = ((System.Int32)(aSerializer.ReadInt32("TimeOut")));
+      this.COMPort = aSerializer.ReadInt32("COMPort");
+      this.Description = aSerializer.ReadAnsiString("Description");
+      this.ModemName = aSerializer.ReadAnsiString("ModemName");
+      this.RightsMask = aSerializer.ReadInt32("RightsMask");
+      this.RTSControl = aSerializer.ReadInt32("RTSControl");
+      this.Site = aSerializer.ReadInt32("Site");
+      this.TCPIPRetry = aSerializer.ReadInt32("TCPIPRetry");
+      this.TimeOut = aSerializer.ReadInt32("TimeOut");
     }
     
     /// <summary>

@@ -108,25 +108,25 @@ namespace PrilaRio.dnaFusion.Flex.V1
       if (aSerializer.RecordStrictOrder)
       {
         base.ReadComplex(aSerializer);
-        this.HolidayID = ((System.Int32)(aSerializer.ReadInt32("HolidayID")));
-        this.HolidayDate = ((System.DateTime)(aSerializer.ReadDateTime("HolidayDate")));
-        this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-        this.Duration = ((System.Int32)(aSerializer.ReadInt32("Duration")));
-        this.Enabled = ((System.Boolean)(aSerializer.ReadBoolean("Enabled")));
-        this.Recurrance = ((System.Int32)(aSerializer.ReadInt32("Recurrance")));
+        this.HolidayID = aSerializer.ReadInt32("HolidayID");
+        this.HolidayDate = aSerializer.ReadDateTime("HolidayDate");
+        this.Description = aSerializer.ReadAnsiString("Description");
+        this.Duration = aSerializer.ReadInt32("Duration");
+        this.Enabled = aSerializer.ReadBoolean("Enabled");
+        this.Recurrance = aSerializer.ReadInt32("Recurrance");
         return;
       }
       // The sorted branch also reads the inherited LastModified, Token and UniqueKey, each at its
       // sorted position. This keeps it in step with the sorted branch of WriteComplex.
-      this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-      this.Duration = ((System.Int32)(aSerializer.ReadInt32("Duration")));
-      this.Enabled = ((System.Boolean)(aSerializer.ReadBoolean("Enabled")));
-      this.HolidayDate = ((System.DateTime)(aSerializer.ReadDateTime("HolidayDate")));
-      this.HolidayID = ((System.Int32)(aSerializer.ReadInt32("HolidayID")));
-      this.LastModified = ((System.DateTime)(aSerializer.ReadDateTime("LastModified")));
-      this.Recurrance = ((System.Int32)(aSerializer.ReadInt32("Recurrance")));
-      this.Token = ((System.String)(aSerializer.ReadAnsiString("Token")));
-      this.UniqueKey = ((Int32)(aSerializer.ReadInt32("UniqueKey")));
+      this.Description = aSerializer.ReadAnsiString("Description");
+      this.Duration = aSerializer.ReadInt32("Duration");
+      this.Enabled = aSerializer.ReadBoolean("Enabled");
+      this.HolidayDate = aSerializer.ReadDateTime("HolidayDate");
+      this.HolidayID = aSerializer.ReadInt32("HolidayID");
+      this.LastModified = aSerializer.ReadDateTime("LastModified");
+      this.Recurrance = aSerializer.ReadInt32("Recurrance");
+      this.Token = aSerializer.ReadAnsiString("Token");
+      this.UniqueKey = aSerializer.ReadInt32("UniqueKey");
     }
     
     /// <summary>

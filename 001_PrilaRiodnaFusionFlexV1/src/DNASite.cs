@@ -169,31 +169,31 @@ namespace PrilaRio.dnaFusion.Flex.V1
       if (aSerializer.RecordStrictOrder)
       {
         base.ReadComplex(aSerializer);
-        this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-        this.Name = ((System.String)(aSerializer.ReadAnsiString("Name")));
-        this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-        this.Location = ((System.String)(aSerializer.ReadAnsiString("Location")));
-        this.Port = ((System.Int32)(aSerializer.ReadInt32("Port")));
+        this.Site = aSerializer.ReadInt32("Site");
+        this.Name = aSerializer.ReadAnsiString("Name");
+        this.Description = aSerializer.ReadAnsiString("Description");
+        this.Location = aSerializer.ReadAnsiString("Location");
+        this.Port = aSerializer.ReadInt32("Port");
         // ConnectType is read through the generic Read with its enum type.
         this.ConnectType = ((PrilaRio.dnaFusion.Flex.V1.DNASiteConnectionType)(aSerializer.Read("ConnectType", typeof(PrilaRio.dnaFusion.Flex.V1.DNASiteConnectionType), RemObjects.SDK.StreamingFormat.Default)));
-        this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-        this.LocalPort = ((System.Int32)(aSerializer.ReadInt32("LocalPort")));
-        this.Station = ((System.Int32)(aSerializer.ReadInt32("Station")));
-        this.Disabled = ((System.Boolean)(aSerializer.ReadBoolean("Disabled")));
+        this.RightsMask = aSerializer.ReadInt32("RightsMask");
+        this.LocalPort = aSerializer.ReadInt32("LocalPort");
+        this.Station = aSerializer.ReadInt32("Station");
+        this.Disabled = aSerializer.ReadBoolean("Disabled");
         return;
       }
       // Sorted order: ConnectType, Description, Disabled, LocalPort, Location, Name, Port,
       // RightsMask, Site, Station.
       this.ConnectType = ((PrilaRio.dnaFusion.Flex.V1.DNASiteConnectionType)(aSerializer.Read("ConnectType", typeof(PrilaRio.dnaFusion.Flex.V1.DNASiteConnectionType), RemObjects.SDK.StreamingFormat.Default)));
-      this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-      this.Disabled = ((System.Boolean)(aSerializer.ReadBoolean("Disabled")));
-      this.LocalPort = ((System.Int32)(aSerializer.ReadInt32("LocalPort")));
-      this.Location = ((System.String)(aSerializer.ReadAnsiString("Location")));
-      this.Name = ((System.String)(aSerializer.ReadAnsiString("Name")));
-      this.Port = ((System.Int32)(aSerializer.ReadInt32("Port")));
-      this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-      this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-      this.Station = ((System.Int32)(aSerializer.ReadInt32("Station")));
+      this.Description = aSerializer.ReadAnsiString("Description");
+      this.Disabled = aSerializer.ReadBoolean("Disabled");
+      this.LocalPort = aSerializer.ReadInt32("LocalPort");
+      this.Location = aSerializer.ReadAnsiString("Location");
+      this.Name = aSerializer.ReadAnsiString("Name");
+      this.Port = aSerializer.ReadInt32("Port");
+      this.RightsMask = aSerializer.ReadInt32("RightsMask");
+      this.Site = aSerializer.ReadInt32("Site");
+      this.Station = aSerializer.ReadInt32("Station");
     }
     
     /// <summary>

@@ -197,40 +197,40 @@ namespace PrilaRio.dnaFusion.Flex.V1
       if (aSerializer.RecordStrictOrder)
       {
         base.ReadComplex(aSerializer);
-        this.Friday = ((System.Boolean)(aSerializer.ReadBoolean("Friday")));
+        this.Friday = aSerializer.ReadBoolean("Friday");
         this.Holidays = ((PrilaRio.dnaFusion.Flex.V1.DNAHolidayMask)(aSerializer.Read("Holidays", typeof(PrilaRio.dnaFusion.Flex.V1.DNAHolidayMask), RemObjects.SDK.StreamingFormat.Default)));
-        this.Interval = ((System.Int32)(aSerializer.ReadInt32("Interval")));
-        this.Monday = ((System.Boolean)(aSerializer.ReadBoolean("Monday")));
-        this.Saturday = ((System.Boolean)(aSerializer.ReadBoolean("Saturday")));
-        this.Start = ((System.DateTime)(aSerializer.ReadDateTime("Start")));
-        this.Stop = ((System.DateTime)(aSerializer.ReadDateTime("Stop")));
-        this.Sunday = ((System.Boolean)(aSerializer.ReadBoolean("Sunday")));
-        this.Thursday = ((System.Boolean)(aSerializer.ReadBoolean("Thursday")));
-        this.TimeSchedule = ((System.Int32)(aSerializer.ReadInt32("TimeSchedule")));
-        this.Tuesday = ((System.Boolean)(aSerializer.ReadBoolean("Tuesday")));
-        this.Wednesday = ((System.Boolean)(aSerializer.ReadBoolean("Wednesday")));
+        this.Interval = aSerializer.ReadInt32("Interval");
+        this.Monday = aSerializer.ReadBoolean("Monday");
+        this.Saturday = aSerializer.ReadBoolean("Saturday");
+        this.Start = aSerializer.ReadDateTime("Start");
+        this.Stop = aSerializer.ReadDateTime("Stop");
+        this.Sunday = aSerializer.ReadBoolean("Sunday");
+        this.Thursday = aSerializer.ReadBoolean("Thursday");
+        this.TimeSchedule = aSerializer.ReadInt32("TimeSchedule");
+        this.Tuesday = aSerializer.ReadBoolean("Tuesday");
+        this.Wednesday = aSerializer.ReadBoolean("Wednesday");
         return;
       }
       // In the name-sorted order, the inherited fields LastModified, Token and UniqueKey are read
       // here, in their sorted positions, instead of through the base reader. A new inherited field
       // would also have to be added here by name.
-      this.Friday = ((System.Boolean)(aSerializer.ReadBoolean("Friday")));
+      this.Friday = aSerializer.ReadBoolean("Friday");
       this.Holidays = ((PrilaRio.dnaFusion.Flex.V1.DNAHolidayMask)(aSerializer.Read("Holidays", typeof(PrilaRio.dnaFusion.Flex.V1.DNAHolidayMask), RemObjects.SDK.StreamingFormat.Default)));
-      this.Interval = ((System.Int32)(aSerializer.ReadInt32("Interval")));
+      this.Interval = aSerializer.ReadInt32("Interval");
       // LastModified sorts between Interval and Monday, so it is read at this point.
-      this.LastModified = ((System.DateTime)(aSerializer.ReadDateTime("LastModified")));
-      this.Monday = ((System.Boolean)(aSerializer.ReadBoolean("Monday")));
-      this.Saturday = ((System.Boolean)(aSerializer.ReadBoolean("Saturday")));
-      this.Start = ((System.DateTime)(aSerializer.ReadDateTime("Start")));
-      this.Stop = ((System.DateTime)(aSerializer.ReadDateTime("Stop")));
-      this.Sunday = ((System.Boolean)(aSerializer.ReadBoolean("Sunday")));
-      this.Thursday = ((System.Boolean)(aSerializer.ReadBoolean("Thursday")));
-      this.TimeSchedule = ((System.Int32)(aSerializer.ReadInt32("TimeSchedule")));
+      this.LastModified = aSerializer.ReadDateTime("LastModified");
+      this.Monday = aSerializer.ReadBoolean("Monday");
+      this.Saturday = aSerializer.ReadBoolean("Saturday");
+      this.Start = aSerializer.ReadDateTime("Start");
+      this.Stop = aSerializer.ReadDateTime("Stop");
+      this.Sunday = aSerializer.ReadBoolean("Sunday");
+      this.Thursday = aSerializer.ReadBoolean("Thursday");
+      this.TimeSchedule = aSerializer.ReadInt32("TimeSchedule");
       // Token is read as an ANSI string, which matches the WriteAnsiString call in WriteComplex.
-      this.Token = ((System.String)(aSerializer.ReadAnsiString("Token")));
-      this.Tuesday = ((System.Boolean)(aSerializer.ReadBoolean("Tuesday")));
-      this.UniqueKey = ((Int32)(aSerializer.ReadInt32("UniqueKey")));
-      this.Wednesday = ((System.Boolean)(aSerializer.ReadBoolean("Wednesday")));
+      this.Token = aSerializer.ReadAnsiString("Token");
+      this.Tuesday = aSerializer.ReadBoolean("Tuesday");
+      this.UniqueKey = aSerializer.ReadInt32("UniqueKey");
+      this.Wednesday = aSerializer.ReadBoolean("Wednesday");
     }
     
     /// <summary>

@@ -171,34 +171,34 @@ namespace PrilaRio.dnaFusion.Flex.V1
       if (aSerializer.RecordStrictOrder)
       {
         base.ReadComplex(aSerializer);
-        this.Controller = ((System.Int32)(aSerializer.ReadInt32("Controller")));
-        this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-        this.HostMacro = ((System.Int32)(aSerializer.ReadInt32("HostMacro")));
+        this.Controller = aSerializer.ReadInt32("Controller");
+        this.Description = aSerializer.ReadAnsiString("Description");
+        this.HostMacro = aSerializer.ReadInt32("HostMacro");
         // The intervals are read as a nested array. Each element is built by
         // DNATimeInterval_Activator and filled through its own ReadComplex.
         this.Intervals = ((PrilaRio.dnaFusion.Flex.V1.DNATimeInterval[])(((PrilaRio.dnaFusion.Flex.V1.DNATimeInterval[])(aSerializer.Read("Intervals", typeof(PrilaRio.dnaFusion.Flex.V1.DNATimeInterval[]), RemObjects.SDK.StreamingFormat.Default)))));
-        this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-        this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-        this.ThreatManager = ((System.Int32)(aSerializer.ReadInt32("ThreatManager")));
-        this.TimeSchedule = ((System.Int32)(aSerializer.ReadInt32("TimeSchedule")));
+        this.RightsMask = aSerializer.ReadInt32("RightsMask");
+        this.Site = aSerializer.ReadInt32("Site");
+        this.ThreatManager = aSerializer.ReadInt32("ThreatManager");
+        this.TimeSchedule = aSerializer.ReadInt32("TimeSchedule");
         // TimeScheduleMode goes through the generic Read with its enum type, rather than through a
         // typed reader.
         this.TimeScheduleMode = ((PrilaRio.dnaFusion.Flex.V1.DNATimeScheduleMode)(aSerializer.Read("TimeScheduleMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNATimeScheduleMode), RemObjects.SDK.StreamingFormat.Default)));
-        this.TimeScheduleSet = ((System.Int32)(aSerializer.ReadInt32("TimeScheduleSet")));
+        this.TimeScheduleSet = aSerializer.ReadInt32("TimeScheduleSet");
         return;
       }
       // The name-sorted branch reads only the fields declared in this class. It does not read any
       // DNAHardware fields.
-      this.Controller = ((System.Int32)(aSerializer.ReadInt32("Controller")));
-      this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-      this.HostMacro = ((System.Int32)(aSerializer.ReadInt32("HostMacro")));
+      this.Controller = aSerializer.ReadInt32("Controller");
+      this.Description = aSerializer.ReadAnsiString("Description");
+      this.HostMacro = aSerializer.ReadInt32("HostMacro");
       this.Intervals = ((PrilaRio.dnaFusion.Flex.V1.DNATimeInterval[])(((PrilaRio.dnaFusion.Flex.V1.DNATimeInterval[])(aSerializer.Read("Intervals", typeof(PrilaRio.dnaFusion.Flex.V1.DNATimeInterval[]), RemObjects.SDK.StreamingFormat.Default)))));
-      this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-      this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-      this.ThreatManager = ((System.Int32)(aSerializer.ReadInt32("ThreatManager")));
-      this.TimeSchedule = ((System.Int32)(aSerializer.ReadInt32("TimeSchedule")));
+      this.RightsMask = aSerializer.ReadInt32("RightsMask");
+      this.Site = aSerializer.ReadInt32("Site");
+      this.ThreatManager = aSerializer.ReadInt32("ThreatManager");
+      this.TimeSchedule = aSerializer.ReadInt32("TimeSchedule");
       this.TimeScheduleMode = ((PrilaRio.dnaFusion.Flex.V1.DNATimeScheduleMode)(aSerializer.Read("TimeScheduleMode", typeof(PrilaRio.dnaFusion.Flex.V1.DNATimeScheduleMode), RemObjects.SDK.StreamingFormat.Default)));
-      this.TimeScheduleSet = ((System.Int32)(aSerializer.ReadInt32("TimeScheduleSet")));
+      this.TimeScheduleSet = aSerializer.ReadInt32("TimeScheduleSet");
     }
     
     /// <summary>

@@ -279,7 +279,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                         Name = accessLevelGroup.Name,
                         UniqueKey = accessLevelGroup.ID,
                         RightsMask = accessLevelGroup.RightsMask,
-                        SecurityLevel = (DNASecurityLevel)(int)BitFields.GetDWordBits(accessLevelGroup.RightsMask, 5132),
+                        SecurityLevel = (DNASecurityLevel)(int)BitFields.GetDWordBits(accessLevelGroup.RightsMask, BitPositions.TenantLevelSSP),
                         Enabled = CanAssignAccessLevelGroup(accessLevelGroup.ID),
                         External = accessLevelGroup.External
                     });
@@ -332,7 +332,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
 
                 // GroupType 2 limits the lookup to access level groups; a matching ID of any other
                 // group type is reported as not found.
-                dboGroup dboGroup = DatabaseContext.dboGroups.FirstOrDefault(p => p.GroupID == groupID && p.GroupType == 2);
+                dboGroup dboGroup = DatabaseContext.dboGroups.FirstOrDefault(p => p.GroupID == groupID && p.GroupType == (int)GroupType.AccessLevel);
 
                 if (dboGroup == null)
                 {

@@ -73,7 +73,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                 CanInvoke(apiKey, "RetrieveAccessLevels");
                 // Only groups whose GroupType is 2 are returned, sorted by name.
                 var source = from q in DatabaseContext.dboGroups
-                             where q.GroupType == 2
+                             where q.GroupType == (int)GroupType.AccessLevel
                              orderby q.GroupName
                              select new TypeRecord() { ID = q.GroupID, Description = q.GroupName };
                 return source.ToArray();

@@ -389,59 +389,59 @@ namespace PrilaRio.dnaFusion.Flex.V1
       if (aSerializer.RecordStrictOrder)
       {
         base.ReadComplex(aSerializer);
-        this.AlarmText = ((System.String)(aSerializer.ReadAnsiString("AlarmText")));
-        this.Camera = ((System.Int32)(aSerializer.ReadInt32("Camera")));
-        this.Controller = ((System.Int32)(aSerializer.ReadInt32("Controller")));
-        this.CurrentState = ((System.Int32)(aSerializer.ReadInt32("CurrentState")));
-        this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-        this.DistributionMask = ((System.Int32)(aSerializer.ReadInt32("DistributionMask")));
-        this.DoorID = ((System.Int32)(aSerializer.ReadInt32("DoorID")));
+        this.AlarmText = aSerializer.ReadAnsiString("AlarmText");
+        this.Camera = aSerializer.ReadInt32("Camera");
+        this.Controller = aSerializer.ReadInt32("Controller");
+        this.CurrentState = aSerializer.ReadInt32("CurrentState");
+        this.Description = aSerializer.ReadAnsiString("Description");
+        this.DistributionMask = aSerializer.ReadInt32("DistributionMask");
+        this.DoorID = aSerializer.ReadInt32("DoorID");
         // Reading Flags with a different type or format from the one used in WriteComplex would
         // misread this field and every field after it.
         this.Flags = ((PrilaRio.dnaFusion.Flex.V1.DNAPointFlags)(aSerializer.Read("Flags", typeof(PrilaRio.dnaFusion.Flex.V1.DNAPointFlags), StreamingFormat.Default)));
-        this.HomePage = ((System.String)(aSerializer.ReadAnsiString("HomePage")));
-        this.HostMacro = ((System.Int32)(aSerializer.ReadInt32("HostMacro")));
-        this.Mode = ((System.Int32)(aSerializer.ReadInt32("Mode")));
-        this.NotCommunicating = ((System.Boolean)(aSerializer.ReadBoolean("NotCommunicating")));
-        this.OutputType = ((System.Int32)(aSerializer.ReadInt32("OutputType")));
-        this.PackedAddress = ((System.Int32)(aSerializer.ReadInt32("PackedAddress")));
-        this.PointNumber = ((System.Int32)(aSerializer.ReadInt32("PointNumber")));
-        this.PointType = ((System.Int32)(aSerializer.ReadInt32("PointType")));
-        this.Priority = ((System.Int32)(aSerializer.ReadInt32("Priority")));
-        this.PulseRate = ((System.Int32)(aSerializer.ReadInt32("PulseRate")));
-        this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-        this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-        this.SubController = ((System.Int32)(aSerializer.ReadInt32("SubController")));
-        this.ThreatManager = ((System.Int32)(aSerializer.ReadInt32("ThreatManager")));
-        this.TimeScheduleMacroID = ((System.Int32)(aSerializer.ReadInt32("TimeScheduleMacroID")));
+        this.HomePage = aSerializer.ReadAnsiString("HomePage");
+        this.HostMacro = aSerializer.ReadInt32("HostMacro");
+        this.Mode = aSerializer.ReadInt32("Mode");
+        this.NotCommunicating = aSerializer.ReadBoolean("NotCommunicating");
+        this.OutputType = aSerializer.ReadInt32("OutputType");
+        this.PackedAddress = aSerializer.ReadInt32("PackedAddress");
+        this.PointNumber = aSerializer.ReadInt32("PointNumber");
+        this.PointType = aSerializer.ReadInt32("PointType");
+        this.Priority = aSerializer.ReadInt32("Priority");
+        this.PulseRate = aSerializer.ReadInt32("PulseRate");
+        this.RightsMask = aSerializer.ReadInt32("RightsMask");
+        this.Site = aSerializer.ReadInt32("Site");
+        this.SubController = aSerializer.ReadInt32("SubController");
+        this.ThreatManager = aSerializer.ReadInt32("ThreatManager");
+        this.TimeScheduleMacroID = aSerializer.ReadInt32("TimeScheduleMacroID");
       }
       else
       {
         // When strict order is off, this branch reads only the fields declared in this class, by
         // name. It must still list them in the same sequence as the matching WriteComplex branch.
-        this.AlarmText = ((System.String)(aSerializer.ReadAnsiString("AlarmText")));
-        this.Camera = ((System.Int32)(aSerializer.ReadInt32("Camera")));
-        this.Controller = ((System.Int32)(aSerializer.ReadInt32("Controller")));
-        this.CurrentState = ((System.Int32)(aSerializer.ReadInt32("CurrentState")));
-        this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-        this.DistributionMask = ((System.Int32)(aSerializer.ReadInt32("DistributionMask")));
-        this.DoorID = ((System.Int32)(aSerializer.ReadInt32("DoorID")));
+        this.AlarmText = aSerializer.ReadAnsiString("AlarmText");
+        this.Camera = aSerializer.ReadInt32("Camera");
+        this.Controller = aSerializer.ReadInt32("Controller");
+        this.CurrentState = aSerializer.ReadInt32("CurrentState");
+        this.Description = aSerializer.ReadAnsiString("Description");
+        this.DistributionMask = aSerializer.ReadInt32("DistributionMask");
+        this.DoorID = aSerializer.ReadInt32("DoorID");
         this.Flags = ((PrilaRio.dnaFusion.Flex.V1.DNAPointFlags)(aSerializer.Read("Flags", typeof(PrilaRio.dnaFusion.Flex.V1.DNAPointFlags), StreamingFormat.Default)));
-        this.HomePage = ((System.String)(aSerializer.ReadAnsiString("HomePage")));
-        this.HostMacro = ((System.Int32)(aSerializer.ReadInt32("HostMacro")));
-        this.Mode = ((System.Int32)(aSerializer.ReadInt32("Mode")));
-        this.NotCommunicating = ((System.Boolean)(aSerializer.ReadBoolean("NotCommunicating")));
-        this.OutputType = ((System.Int32)(aSerializer.ReadInt32("OutputType")));
-        this.PackedAddress = ((System.Int32)(aSerializer.ReadInt32("PackedAddress")));
-        this.PointNumber = ((System.Int32)(aSerializer.ReadInt32("PointNumber")));
-        this.PointType = ((System.Int32)(aSerializer.ReadInt32("PointType")));
-        this.Priority = ((System.Int32)(aSerializer.ReadInt32("Priority")));
-        this.PulseRate = ((System.Int32)(aSerializer.ReadInt32("PulseRate")));
-        this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-        this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-        this.SubController = ((System.Int32)(aSerializer.ReadInt32("SubController")));
-        this.ThreatManager = ((System.Int32)(aSerializer.ReadInt32("ThreatManager")));
-        this.TimeScheduleMacroID = ((System.Int32)(aSerializer.ReadInt32("TimeScheduleMacroID")));
+        this.HomePage = aSerializer.ReadAnsiString("HomePage");
+        this.HostMacro = aSerializer.ReadInt32("HostMacro");
+        this.Mode = aSerializer.ReadInt32("Mode");
+        this.NotCommunicating = aSerializer.ReadBoolean("NotCommunicating");
+        this.OutputType = aSerializer.ReadInt32("OutputType");
+        this.PackedAddress = aSerializer.ReadInt32("PackedAddress");
+        this.PointNumber = aSerializer.ReadInt32("PointNumber");
+        this.PointType = aSerializer.ReadInt32("PointType");
+        this.Priority = aSerializer.ReadInt32("Priority");
+        this.PulseRate = aSerializer.ReadInt32("PulseRate");
+        this.RightsMask = aSerializer.ReadInt32("RightsMask");
+        this.Site = aSerializer.ReadInt32("Site");
+        this.SubController = aSerializer.ReadInt32("SubController");
+        this.ThreatManager = aSerializer.ReadInt32("ThreatManager");
+        this.TimeScheduleMacroID = aSerializer.ReadInt32("TimeScheduleMacroID");
       }
     }
     

@@ -373,58 +373,58 @@ namespace PrilaRio.dnaFusion.Flex.V1
       if (aSerializer.RecordStrictOrder)
       {
         base.ReadComplex(aSerializer);
-        this.AlarmText = ((System.String)(aSerializer.ReadAnsiString("AlarmText")));
-        this.Camera = ((System.Int32)(aSerializer.ReadInt32("Camera")));
+        this.AlarmText = aSerializer.ReadAnsiString("AlarmText");
+        this.Camera = aSerializer.ReadInt32("Camera");
         // CardFormat is read as its own type with the default format. It must stay paired with the
         // matching Write call in WriteComplex.
         this.CardFormat = ((PrilaRio.dnaFusion.Flex.V1.DNACardFormatFlags)(aSerializer.Read("CardFormat", typeof(PrilaRio.dnaFusion.Flex.V1.DNACardFormatFlags), StreamingFormat.Default)));
-        this.Controller = ((System.Int32)(aSerializer.ReadInt32("Controller")));
-        this.CurrentState = ((System.Int32)(aSerializer.ReadInt32("CurrentState")));
-        this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-        this.DistributionMask = ((System.Int32)(aSerializer.ReadInt32("DistributionMask")));
-        this.DoorID = ((System.Int32)(aSerializer.ReadInt32("DoorID")));
+        this.Controller = aSerializer.ReadInt32("Controller");
+        this.CurrentState = aSerializer.ReadInt32("CurrentState");
+        this.Description = aSerializer.ReadAnsiString("Description");
+        this.DistributionMask = aSerializer.ReadInt32("DistributionMask");
+        this.DoorID = aSerializer.ReadInt32("DoorID");
         // Flags is read as Int32 here, matching WriteInt32 in WriteComplex.
-        this.Flags = ((System.Int32)(aSerializer.ReadInt32("Flags")));
-        this.HomePage = ((System.String)(aSerializer.ReadAnsiString("HomePage")));
-        this.HostMacro = ((System.Int32)(aSerializer.ReadInt32("HostMacro")));
-        this.KeypadData = ((System.Int32)(aSerializer.ReadInt32("KeypadData")));
-        this.LEDDriveMode = ((System.Int32)(aSerializer.ReadInt32("LEDDriveMode")));
-        this.NotCommunicating = ((System.Boolean)(aSerializer.ReadBoolean("NotCommunicating")));
-        this.PackedAddress = ((System.Int32)(aSerializer.ReadInt32("PackedAddress")));
-        this.PointType = ((System.Int32)(aSerializer.ReadInt32("PointType")));
-        this.Priority = ((System.Int32)(aSerializer.ReadInt32("Priority")));
-        this.ReaderNumber = ((System.Int32)(aSerializer.ReadInt32("ReaderNumber")));
-        this.ReaderType = ((System.Int32)(aSerializer.ReadInt32("ReaderType")));
-        this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-        this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-        this.SubController = ((System.Int32)(aSerializer.ReadInt32("SubController")));
+        this.Flags = aSerializer.ReadInt32("Flags");
+        this.HomePage = aSerializer.ReadAnsiString("HomePage");
+        this.HostMacro = aSerializer.ReadInt32("HostMacro");
+        this.KeypadData = aSerializer.ReadInt32("KeypadData");
+        this.LEDDriveMode = aSerializer.ReadInt32("LEDDriveMode");
+        this.NotCommunicating = aSerializer.ReadBoolean("NotCommunicating");
+        this.PackedAddress = aSerializer.ReadInt32("PackedAddress");
+        this.PointType = aSerializer.ReadInt32("PointType");
+        this.Priority = aSerializer.ReadInt32("Priority");
+        this.ReaderNumber = aSerializer.ReadInt32("ReaderNumber");
+        this.ReaderType = aSerializer.ReadInt32("ReaderType");
+        this.RightsMask = aSerializer.ReadInt32("RightsMask");
+        this.Site = aSerializer.ReadInt32("Site");
+        this.SubController = aSerializer.ReadInt32("SubController");
       }
       else
       {
         // When strict order is off, this branch reads only the fields declared in this class, in
         // the same sequence as the non-strict write branch.
-        this.AlarmText = ((System.String)(aSerializer.ReadAnsiString("AlarmText")));
-        this.Camera = ((System.Int32)(aSerializer.ReadInt32("Camera")));
+        this.AlarmText = aSerializer.ReadAnsiString("AlarmText");
+        this.Camera = aSerializer.ReadInt32("Camera");
         this.CardFormat = ((PrilaRio.dnaFusion.Flex.V1.DNACardFormatFlags)(aSerializer.Read("CardFormat", typeof(PrilaRio.dnaFusion.Flex.V1.DNACardFormatFlags), StreamingFormat.Default)));
-        this.Controller = ((System.Int32)(aSerializer.ReadInt32("Controller")));
-        this.CurrentState = ((System.Int32)(aSerializer.ReadInt32("CurrentState")));
-        this.Description = ((System.String)(aSerializer.ReadAnsiString("Description")));
-        this.DistributionMask = ((System.Int32)(aSerializer.ReadInt32("DistributionMask")));
-        this.DoorID = ((System.Int32)(aSerializer.ReadInt32("DoorID")));
-        this.Flags = ((System.Int32)(aSerializer.ReadInt32("Flags")));
-        this.HomePage = ((System.String)(aSerializer.ReadAnsiString("HomePage")));
-        this.HostMacro = ((System.Int32)(aSerializer.ReadInt32("HostMacro")));
-        this.KeypadData = ((System.Int32)(aSerializer.ReadInt32("KeypadData")));
-        this.LEDDriveMode = ((System.Int32)(aSerializer.ReadInt32("LEDDriveMode")));
-        this.NotCommunicating = ((System.Boolean)(aSerializer.ReadBoolean("NotCommunicating")));
-        this.PackedAddress = ((System.Int32)(aSerializer.ReadInt32("PackedAddress")));
-        this.PointType = ((System.Int32)(aSerializer.ReadInt32("PointType")));
-        this.Priority = ((System.Int32)(aSerializer.ReadInt32("Priority")));
-        this.ReaderNumber = ((System.Int32)(aSerializer.ReadInt32("ReaderNumber")));
-        this.ReaderType = ((System.Int32)(aSerializer.ReadInt32("ReaderType")));
-        this.RightsMask = ((System.Int32)(aSerializer.ReadInt32("RightsMask")));
-        this.Site = ((System.Int32)(aSerializer.ReadInt32("Site")));
-        this.SubController = ((System.Int32)(aSerializer.ReadInt32("SubController")));
+        this.Controller = aSerializer.ReadInt32("Controller");
+        this.CurrentState = aSerializer.ReadInt32("CurrentState");
+        this.Description = aSerializer.ReadAnsiString("Description");
+        this.DistributionMask = aSerializer.ReadInt32("DistributionMask");
+        this.DoorID = aSerializer.ReadInt32("DoorID");
+        this.Flags = aSerializer.ReadInt32("Flags");
+        this.HomePage = aSerializer.ReadAnsiString("HomePage");
+        this.HostMacro = aSerializer.ReadInt32("HostMacro");
+        this.KeypadData = aSerializer.ReadInt32("KeypadData");
+        this.LEDDriveMode = aSerializer.ReadInt32("LEDDriveMode");
+        this.NotCommunicating = aSerializer.ReadBoolean("NotCommunicating");
+        this.PackedAddress = aSerializer.ReadInt32("PackedAddress");
+        this.PointType = aSerializer.ReadInt32("PointType");
+        this.Priority = aSerializer.ReadInt32("Priority");
+        this.ReaderNumber = aSerializer.ReadInt32("ReaderNumber");
+        this.ReaderType = aSerializer.ReadInt32("ReaderType");
+        this.RightsMask = aSerializer.ReadInt32("RightsMask");
+        this.Site = aSerializer.ReadInt32("Site");
+        this.SubController = aSerializer.ReadInt32("SubController");
       }
     }
     
