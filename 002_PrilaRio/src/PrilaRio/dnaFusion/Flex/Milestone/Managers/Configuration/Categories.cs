@@ -111,14 +111,14 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
 		{
 			// If the id is not numeric, PackedAddress stays 0 and site, controller and door stay
 			// 0, so commands are sent to address 0/0/0.
-			if (int.TryParse(id, out var testPa))
+			if (int.TryParse(id, out var packedAddress))
 			{
-				PackedAddress = testPa;
-				var ht = HardwareTypes.DoorHolder;
-				var subController = 0;
-				// The sub-controller value that comes out of decoding is thrown away; door
-				// commands use only site, controller and door.
-				Flex.Common.PackedAddress.Decode(PackedAddress, ref ht, ref _site, ref _controller, ref _door, ref subController);
+				PackedAddress = packedAddress;
+				var hardwareType = HardwareTypes.DoorHolder;
+				var point = 0;
+				// The point value that comes out of decoding is thrown away; door commands use
+				// only site, controller and door.
+				Flex.Common.PackedAddress.Decode(PackedAddress, ref hardwareType, ref _site, ref _controller, ref _door, ref point);
 			}
 
 			_status = new ACState(
@@ -256,11 +256,11 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
 		{
 			// If the id cannot be parsed, the address fields stay 0 and only a log line records
 			// it.
-			if (int.TryParse(id, out var testPa))
+			if (int.TryParse(id, out var packedAddress))
 			{
-				PackedAddress = testPa;
-				var ht = HardwareTypes.ControlPoint;
-				Flex.Common.PackedAddress.Decode(PackedAddress, ref ht, ref _site, ref _controller, ref _subcontroller, ref _point);
+				PackedAddress = packedAddress;
+				var hardwareType = HardwareTypes.ControlPoint;
+				Flex.Common.PackedAddress.Decode(PackedAddress, ref hardwareType, ref _site, ref _controller, ref _subcontroller, ref _point);
 			}
 			else
 			{
