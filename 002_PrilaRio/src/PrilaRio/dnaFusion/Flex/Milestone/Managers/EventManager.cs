@@ -35,7 +35,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
         private readonly IRuntimeInfo _runtimeInfo;
         private readonly IUrlAclAdapter _urlAclAdapter;
         private readonly IFirewallAdapter _firewallAdapter;
-        private System.Timers.Timer _storyBoard;
+        private System.Timers.Timer _renewalTimer;
 
         private readonly int[] _doorEventIds = { 1, 2, 3, 4, 9, 10, 11, 12, 13, 21, 22, 35, 36, 37, 40, 41, 110, 111, 112, 113, 114, 115, 116, 117, 190, 191, 192, 193, 194, 195, 196, 197, 368, 369, 416, 417, 418, 419, 420, 424, 433, 434, 439, 1100, 1101, 1102, 1103 };
         private readonly int[] _accessGrantedIds = { 52, 57, 58, 66, 67, 69, 70, 71, 72, 82, 88, 96, 97, 99, 100, 101, 102, 302, 306, 310, 322, 331, 336, 344, 345, 354, 355 };
@@ -77,11 +77,6 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
             {
                 _eventDescriptions = await LoadEventDescriptionsTask();
             }
-
-            var ids = new List<int>();
-            ids.AddRange(_doorEventIds);
-            ids.AddRange(_accessGrantedIds);
-            ids.AddRange(_accessDeniedIds);
 
             var accessControlEventTypes = new List<ACEventType>();
 
@@ -133,11 +128,11 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
                 _eventDescriptions = await LoadEventDescriptionsTask();
             }
 
-            var ids = _eventDescriptions.Where(p => _monitorPointIds.Contains(p.Index));
+            var descriptions = _eventDescriptions.Where(p => _monitorPointIds.Contains(p.Index));
 
             var accessControlEventTypes = new List<ACEventType>();
 
-            foreach (var p in ids)
+            foreach (var p in descriptions)
             {
                 var categories = new List<string>();
 
@@ -172,11 +167,11 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
                 _eventDescriptions = await LoadEventDescriptionsTask();
             }
 
-            var ids = _eventDescriptions.Where(p => _controlPointIds.Contains(p.Index));
+            var descriptions = _eventDescriptions.Where(p => _controlPointIds.Contains(p.Index));
 
             var accessControlEventTypes = new List<ACEventType>();
 
-            foreach (var p in ids)
+            foreach (var p in descriptions)
             {
                 var categories = new List<string>();
 
@@ -244,9 +239,9 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
             _eventReceiver.Subscribe();
             _eventReceiver.StartListening();
 
-            // The renewal timer starts only after the receiver exists, since StartStatusTimer
+            // The renewal timer starts only after the receiver exists, since StartRenewalTimer
             // returns when _eventReceiver is null.
-            StartStatusTimer();
+            StartRenewalTimer();
         }
 
         /// <summary>
@@ -331,13 +326,13 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
                     return;
                 }
 
-                var inputIds = new List<string>();
+                var credentialHolderIds = new List<string>();
 
                 // A credential holder is attached only for card events with a non-negative user
                 // id, using the same "P_" form as the holder lookup.
                 if (@event.IsCardEvent && @event.UserID >= 0)
                 {
-                    inputIds.Add($"P_{@event.UserID.ToString()}");
+                    credentialHolderIds.Add($"P_{@event.UserID.ToString()}");
                 }
 
                 var ev = new ACEvent(Guid.NewGuid().ToString(),
@@ -346,7 +341,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
                     @event.Transaction,
                     @event.HardwareDescription,
                     eventDescription.Description,
-                    inputIds.ToArray(),
+                    credentialHolderIds.ToArray(),
                     Array.Empty<string>(),
                     Managers.Configuration.Properties.Empty);
 
@@ -384,7 +379,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
         /// </summary>
         internal void StopEventReceiver()
         {
-            StopPolling();
+            StopRenewalTimer();
 
             if (_eventReceiver == null)
             {
@@ -428,24 +423,24 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
             return TimeSpan.FromMinutes(5).TotalMilliseconds; 
         }
 
-        private void StartStatusTimer() {
+        private void StartRenewalTimer() {
             if (_eventReceiver == null)
                 return;
 
-            _storyBoard = new System.Timers.Timer();
-            _storyBoard.Interval = PollRate();
-            _storyBoard.Elapsed += StoryBoardCompleted;
-            _storyBoard.Start();
+            _renewalTimer = new System.Timers.Timer();
+            _renewalTimer.Interval = PollRate();
+            _renewalTimer.Elapsed += RenewalTimerElapsed;
+            _renewalTimer.Start();
         }
 
         /// <summary>
-        /// The timer is stopped and unhooked but not disposed or cleared, and StartStatusTimer
+        /// The timer is stopped and unhooked but not disposed or cleared, and StartRenewalTimer
         /// creates a new one on each start.
         /// </summary>
-        private void StopPolling() {
-            if (_storyBoard != null) {
-                _storyBoard.Stop();
-                _storyBoard.Elapsed -= StoryBoardCompleted;
+        private void StopRenewalTimer() {
+            if (_renewalTimer != null) {
+                _renewalTimer.Stop();
+                _renewalTimer.Elapsed -= RenewalTimerElapsed;
             }
         }
 
@@ -453,7 +448,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers {
         /// Runs on a thread-pool thread; the null check covers ticks that arrive after
         /// StopEventReceiver has cleared the receiver.
         /// </summary>
-        private void StoryBoardCompleted(object sender, ElapsedEventArgs e) {
+        private void RenewalTimerElapsed(object sender, ElapsedEventArgs e) {
             if (_eventReceiver == null)
                 return;
             _eventReceiver.SubscribeTask();
