@@ -29,11 +29,11 @@ namespace PrilaRio.dnaFusion.Flex.Milestone
             {
                 int revision;
 
-                var isIt = int.TryParse(AssemblyInfo.Revision, out revision);
+                var parsed = int.TryParse(AssemblyInfo.Revision, out revision);
 
                 // Revision 1 to 26 becomes a letter suffix (9 + 96 = 'i', giving "1.1i"). Other
                 // revisions are left off.
-                return isIt && revision > 0 && revision < 27
+                return parsed && revision > 0 && revision < 27
                     ? string.Format(CultureInfo.InvariantCulture, "{0}.{1}{2}", AssemblyInfo.Major, AssemblyInfo.Minor, (char)(revision + 96))
                     : string.Format(CultureInfo.InvariantCulture, "{0}.{1}", AssemblyInfo.Major, AssemblyInfo.Minor);
             }

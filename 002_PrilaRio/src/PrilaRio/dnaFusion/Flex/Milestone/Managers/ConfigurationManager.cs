@@ -105,7 +105,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
                 var controllers = await GetControllers(service, cancellationToken);
                 var doors = await GetDoors(service, cancellationToken);
                 var subControllers = await GetAllSubControllerPoints(service, controllers, cancellationToken);
-                var directCommands= await GeDirectCommands(service, cancellationToken);
+                var directCommands= await GetDirectCommands(service, cancellationToken);
 
                 // A null result means building failed and has already reported its own status, so
                 // nothing more is fired here.
@@ -197,7 +197,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
             return result;
         }
 
-        private async Task<IEnumerable<TypeRecord>> GeDirectCommands(
+        private async Task<IEnumerable<TypeRecord>> GetDirectCommands(
             FlexV1_Hardware service, 
             CancellationToken token)
         {

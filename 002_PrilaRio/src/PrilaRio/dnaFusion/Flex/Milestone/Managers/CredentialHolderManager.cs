@@ -16,7 +16,7 @@ using Gurock.SmartInspect;
 namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
 {
     /// <summary>
-    /// Looks up single cardholders through the Flex SOAP API and searches them through the CSV
+    /// Looks up single cardholders through the Flex XML-RPC API and searches them through the CSV
     /// personnel dump endpoint; holder ids carry a "P_" prefix.
     /// </summary>
     public class CredentialHolderManager : VideoOS.Platform.AccessControl.Plugin.ACCredentialHolderManager
@@ -24,7 +24,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
         private readonly ISystem _system;
         public override bool CredentialHolderImageOverrideEnabled => false;
         public override bool CredentialHolderSearchSupported => true;
-        private readonly ReaderWriterLockSlim _credentialCacheLock = new ReaderWriterLockSlim();
+        private readonly ReaderWriterLockSlim _searchLock = new ReaderWriterLockSlim();
 
         internal CredentialHolderManager(ISystem system)
         {
@@ -91,15 +91,15 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
 
             WebResponse response = null;
 
-            var client = (HttpWebRequest)WebRequest.Create(url.Uri);
+            var request = (HttpWebRequest)WebRequest.Create(url.Uri);
 
             try
             {
-                client.UserAgent = "PrilaRio.dnaFusion.Flex.Milestone";
+                request.UserAgent = "PrilaRio.dnaFusion.Flex.Milestone";
 
                 var result = new List<ACCredentialHolderSearchResult>();
 
-                response = await client.GetResponseAsync();
+                response = await request.GetResponseAsync();
                 using (var stream = response.GetResponseStream())
                 using (var reader = new StreamReader(stream))
                 using (TextFieldParser csvParser = new TextFieldParser(reader))
@@ -131,13 +131,13 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
                 // Closing the response and aborting the request release the connection even if
                 // reading or parsing throws.
                 response?.Close();
-                client.Abort();
+                request.Abort();
             }
         }
 
         public override ACCredentialHolderSearchResults SearchCredentialHolders(string searchString, int searchLimit)
         {
-            _credentialCacheLock.EnterReadLock();
+            _searchLock.EnterReadLock();
 
             try
             {
@@ -149,7 +149,7 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers
             }
             finally
             {
-                _credentialCacheLock.ExitReadLock();
+                _searchLock.ExitReadLock();
             }
         }
 
