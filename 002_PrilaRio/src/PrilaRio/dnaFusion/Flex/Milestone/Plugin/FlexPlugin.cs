@@ -84,21 +84,21 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Plugin
 
         public override Guid Id => new Guid("ecf93738-7f00-407a-926a-5e9f75f7d82a");
         public override string Name => "DNA Fusion";
-        public override Version Version => new Version("1.1.3.9");
+        public override Version Version => new Version(AssemblyInfo.Version);
 
         public override string VersionText
         {
             get
             {
-                // The revision is a fixed string here; 9 maps to the ninth letter, giving "1.1i".
-                // Values outside 1..26 fall back to plain "1.1".
-                if (int.TryParse("9", out var revision) && revision > 0 && revision < 27)
+                // The revision 9 maps to the ninth letter, giving "1.1i". Values outside 1..26 fall
+                // back to plain "1.1".
+                if (int.TryParse(AssemblyInfo.Revision, out var revision) && revision > 0 && revision < 27)
                 {
                     // Revision 1 gives 'a', because the offset is revision minus one.
-                    return string.Format(CultureInfo.InvariantCulture, "{0}.{1}{2}", "1", "1", (char)('a' + revision - 1));
+                    return string.Format(CultureInfo.InvariantCulture, "{0}.{1}{2}", AssemblyInfo.Major, AssemblyInfo.Minor, (char)('a' + revision - 1));
                 }
 
-                return string.Format(CultureInfo.InvariantCulture, "{0}.{1}", "1", "1");
+                return string.Format(CultureInfo.InvariantCulture, "{0}.{1}", AssemblyInfo.Major, AssemblyInfo.Minor);
             }
         }
 
