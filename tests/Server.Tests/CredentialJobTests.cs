@@ -113,6 +113,7 @@ namespace Server.Tests
 
             Assert.True(Bool(_server.Call("FlexV1.ApplyCardAccessLevelsToCredential", _key, new[] { level })));
             Assert.Equal(new object[] { _controller.Site, 1 }, Sql("SELECT \"Site\", \"SSP\" FROM dbo.\"PersonnelAccessLevel\" WHERE \"KeycardID\" = @p0", _card.KeycardID).Single());
+            Assert.Equal(new object[] { _controller.Site, 1 }, Sql("SELECT \"DNASite\", \"DNASSP\" FROM dbo.\"Command\" WHERE \"ObjectID\" = @p0", _card.KeyNumber).Single());
         }
 
         [Fact]
