@@ -267,7 +267,8 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 			new_al.UpgDuration = (TemporaryUpgrade) ? UpgradeDuration : -1;
 
             // Looked up in both branches; the precision checks need PrecisionQty, and the
-            // standard branch reads QtyALPerCard from the access level's own controller. A negative Site or Controller therefore usually
+            // standard branch then reads QtyALPerCard from the access level's own controller. A
+            // negative Site or Controller therefore usually
             // fails here before the explicit checks below are reached.
             var controller = context.dboControllers.FirstOrDefault(p => p.Site == Site && p.Controller == Controller);
             if (controller == null) {
@@ -329,14 +330,14 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 				// Counts only non-precision levels this card already holds on the access level's
 				// own site and SSP, so precision entries never use up the per-card quota.
 				var count = context.dboPersonnelAccessLevels.Count(p => p.KeycardID == CredentialID && p.Site == accessLevel.Site && p.SSP == accessLevel.SSP && p.PrecisionAccess == false);
-				var alController = context.dboControllers.FirstOrDefault(p => p.Site == accessLevel.Site && p.Controller == accessLevel.SSP);
-				if (alController == null) {
+				controller = context.dboControllers.FirstOrDefault(p => p.Site == accessLevel.Site && p.Controller == accessLevel.SSP);
+				if (controller == null) {
 					throw new FlexException("Unable to locate controller to assign the access level to.");
 				}
 				// Uses >= so the card ends with at most QtyALPerCard standard levels. The limit
 				// and the count both use the access level's site and SSP.
-				if (count >= alController.QtyALPerCard) {
-					throw new FlexException(string.Format("Access levels per card has been reached, {0}", alController.QtyALPerCard));
+				if (count >= controller.QtyALPerCard) {
+					throw new FlexException(string.Format("Access levels per card has been reached, {0}", controller.QtyALPerCard));
 				}
 				
 				// Site and SSP come from the access level description rather than from this

@@ -91,9 +91,8 @@ namespace PrilaRio.dnaFusion.Flex.V1
                         var photo = parser.Files.First();
                         if (photo.ContentType.ToLower() == "image/jpeg")
                         {
-                            if (PersonnelExists(userId))
+                            if (SaveImage(userId, photo.Data))
                             {
-                                SaveImage(userId, photo.Data);
                                 info.Context.Response.StatusCode = (int)System.Net.HttpStatusCode.Accepted;
                             }
                             else
@@ -127,15 +126,10 @@ namespace PrilaRio.dnaFusion.Flex.V1
             }
         }
 
-        private bool PersonnelExists(int userId)
-        {
-            using (var dbContext = DNAFusion.DbContext())
-            {
-                return dbContext.dboPersonnels.FirstOrDefault(q => q.UserID == userId) != null;
-            }
-        }
-
-        private void SaveImage(int userId, Stream data)
+        /// <summary>
+        /// False when no person has the user ID; nothing is saved then.
+        /// </summary>
+        private bool SaveImage(int userId, Stream data)
         {
             SiAuto.Main.EnterMethod(Level.Debug, this, "SaveImage");
             try
@@ -150,7 +144,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                         if (person == null)
                         {
                             SiAuto.Main.LogMessage("Personnel record was not found");
-                            return;
+                            return false;
                         }
                         var dnaPerson = person.ToDNAPerson(false, false, dbContext);
                         dnaPerson.Photo = new Binary();
@@ -159,6 +153,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
                         var dnaFusion = new DNAFusion(dbContext);
                         dnaFusion.SavePhoto(dnaPerson, person);
                     }
+                    return true;
 
                 }
                 catch (Exception ex)

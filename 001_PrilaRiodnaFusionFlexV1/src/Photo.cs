@@ -38,14 +38,14 @@ namespace PrilaRio.dnaFusion.Flex.V1
             // here as well.
             var photo = ToBinary(userID, thumbnail, context) as MemoryStream;
 
-            return photo == null ? null : photo.ToArray();
+            return photo?.ToArray();
         }
 
         public static byte[] ToByteArray(IQueryable<string> photos, bool thumbnail)
         {
             var photo = ToBinary(photos, thumbnail) as MemoryStream;
 
-            return photo == null ? null : photo.ToArray();
+            return photo?.ToArray();
         }
 
         public static byte[] ToByteArray(IQueryable<dboPhoto> photos, bool thumbnail)
@@ -54,7 +54,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
             // picked.
             var photo = ToBinary(photos.Select(p => p.PhotoName), thumbnail) as MemoryStream;
 
-            return photo == null ? null : photo.ToArray();
+            return photo?.ToArray();
         }
 
         /// <summary>
