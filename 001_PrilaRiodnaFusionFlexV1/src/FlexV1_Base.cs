@@ -245,9 +245,9 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
             {
                 FlexV1_DNAFusion lFlexV1_DNAFusion =  ((FlexV1_DNAFusion)this);
                 // ADNAVariable1 fills both the fourth argument and the first variable slot.
-                // Convert.ToInt32 throws OverflowException when APackedAddress is outside the
-                // Int32 range, for example anything above 2147483647.
-                lFlexV1_DNAFusion.DirectCommand(ClientBase.Identifier, DirectControl.Add, 0, ASite, ADNAVariable1, 0, ACommand, 0, AVariableQty, ADNAVariable1, ADNAVariable2, ADNAVariable3, ADNAVariable4, ADNAVariable5, ADNAVariable6, ADNAVariable7, ADNAVariable8, Convert.ToInt32(APackedAddress), new DateTime(2000, 1, 1), DateTime.Now, AStringData, 0, AAuditText, AKeyNumber);
+                // The packed address keeps its low 32 bits, so one with the high bit set is sent
+                // as the same bits in the Int32 slot.
+                lFlexV1_DNAFusion.DirectCommand(ClientBase.Identifier, DirectControl.Add, 0, ASite, ADNAVariable1, 0, ACommand, 0, AVariableQty, ADNAVariable1, ADNAVariable2, ADNAVariable3, ADNAVariable4, ADNAVariable5, ADNAVariable6, ADNAVariable7, ADNAVariable8, unchecked((int)APackedAddress), new DateTime(2000, 1, 1), DateTime.Now, AStringData, 0, AAuditText, AKeyNumber);
             }
             else
             {
@@ -255,7 +255,7 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
                 lDNAFusion.Activate(Session.SessionID, ServerChannel);
                 try
                 {
-                    lDNAFusion.DirectCommand(ClientBase.Identifier, DirectControl.Add, 0, ASite, ADNAVariable1, 0, ACommand, 0, AVariableQty, ADNAVariable1, ADNAVariable2, ADNAVariable3, ADNAVariable4, ADNAVariable5, ADNAVariable6, ADNAVariable7, ADNAVariable8, Convert.ToInt32(APackedAddress), new DateTime(2000, 1, 1), DateTime.Now, AStringData, 0, AAuditText, AKeyNumber);
+                    lDNAFusion.DirectCommand(ClientBase.Identifier, DirectControl.Add, 0, ASite, ADNAVariable1, 0, ACommand, 0, AVariableQty, ADNAVariable1, ADNAVariable2, ADNAVariable3, ADNAVariable4, ADNAVariable5, ADNAVariable6, ADNAVariable7, ADNAVariable8, unchecked((int)APackedAddress), new DateTime(2000, 1, 1), DateTime.Now, AStringData, 0, AAuditText, AKeyNumber);
                 } finally
                 {
                     lDNAFusion.Deactivate(Session.SessionID);
@@ -267,8 +267,8 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 		/// This is for backwards compatibility with Flex clients that only send 32-bits for the packed address
 		/// </summary>
 		public void DNADirectCommand(string AAuditText, int ASite, CommandCode ACommand, int AVariableQty, int ADNAVariable1, int ADNAVariable2, int ADNAVariable3, int ADNAVariable4, int ADNAVariable5, int ADNAVariable6, int ADNAVariable7, int ADNAVariable8, uint APackedAddress, string AStringData ) {
-			// A uint packed address above Int32.MaxValue widens to long here, and the conversion
-			// in the long overload then throws. The key number defaults to 0.
+			// A uint packed address widens to long here and keeps its 32 bits in the long overload.
+			// The key number defaults to 0.
 			DNADirectCommand(AAuditText, ASite, ACommand, AVariableQty, ADNAVariable1, ADNAVariable2, ADNAVariable3, ADNAVariable4, ADNAVariable5, ADNAVariable6, ADNAVariable7, ADNAVariable8, (long)APackedAddress, AStringData, (long)0);
 		}
 

@@ -235,7 +235,7 @@ namespace PrilaRio.dnaFusion.Flex.V1
         /// </summary>
         void DNADirectCommand(string AAuditText, int ASite, CommandCode ACommand, int AVariableQty, int ADNAVariable1, int ADNAVariable2, int ADNAVariable3, int ADNAVariable4, int ADNAVariable5, int ADNAVariable6, int ADNAVariable7, int ADNAVariable8, uint APackedAddress, string AStringData, long AKeyNumber = 0)
         {
-            this.DirectCommand(DirectControl.Add, 0, ASite, ADNAVariable1, 0, ACommand, 0, AVariableQty, ADNAVariable1, ADNAVariable2, ADNAVariable3, ADNAVariable4, ADNAVariable5, ADNAVariable6, ADNAVariable7, ADNAVariable8, Convert.ToInt32(APackedAddress), new DateTime(2000, 1, 1), System.DateTime.Now, AStringData, 0, AAuditText, AKeyNumber);
+            this.DirectCommand(DirectControl.Add, 0, ASite, ADNAVariable1, 0, ACommand, 0, AVariableQty, ADNAVariable1, ADNAVariable2, ADNAVariable3, ADNAVariable4, ADNAVariable5, ADNAVariable6, ADNAVariable7, ADNAVariable8, unchecked((int)APackedAddress), new DateTime(2000, 1, 1), System.DateTime.Now, AStringData, 0, AAuditText, AKeyNumber);
         }
 
         /// <summary>

@@ -50,6 +50,7 @@ namespace Server.Tests
             Sql("DELETE FROM dbo.\"PersonnelAccessLevel\" WHERE \"Site\" = @p0", _controller.Site);
             Sql("DELETE FROM dbo.\"UserGroup\" WHERE \"UserID\" = @p0", _person.UserID);
             Sql("DELETE FROM dbo.\"Keycard\" WHERE \"UserID\" = @p0", _person.UserID);
+            Sql("DELETE FROM dbo.\"HardwareControl\" WHERE \"KeyNumber\" = @p0", (long)_n);
             foreach (var row in new object[] { _person, _lobby, _lab, _controller }) _db.Delete(row);
             _db.SaveChanges();
             _db.Dispose();
@@ -75,6 +76,17 @@ namespace Server.Tests
             Assert.Equal("K" + _n, Member(Assert.Single(Items(_server.Call("FlexV1.CredentialsByUserID", _key, _person.UserID))), "CardNumber"));
             Assert.Equal(_card.KeycardID.ToString(), Member(_server.Call("FlexV1.CredentialByLegacyCardNumber", _key, _n.ToString()), "UniqueKey"));
             Assert.Empty(_server.Call("FlexV1.CredentialByCardNumber", _key, "none" + _n).Elements("member"));
+        }
+
+        [Fact]
+        public void DeletedCredentialIsRemovedFromAControllerWhoseAddressHasTheHighBitSet()
+        {
+            long address = 0x80000000L | PackedAddress.Encode(HardwareTypes.Controller, _controller.Site, 1);
+            Sql("UPDATE dbo.\"Controller\" SET \"PackedAddress\" = @p0 WHERE \"Site\" = @p1", address, _controller.Site);
+
+            Assert.True(Bool(_server.Call("FlexV1.DeleteCredential", _key, _card.KeycardID)));
+            Assert.Equal(new object[] { CommandCode.CardDeleteI64.Value(), unchecked((int)address) }, Assert.Single(Sql(
+                "SELECT \"DNACommand\", \"DNAVariable9\" FROM dbo.\"HardwareControl\" WHERE \"DNASite\" = @p0 AND \"KeyNumber\" = @p1", _controller.Site, (long)_n)));
         }
 
         [Fact]
