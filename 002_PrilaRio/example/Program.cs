@@ -85,7 +85,7 @@ namespace FlexPluginExample
             {
                 foreach (var state in e.States)
                 {
-                    Console.WriteLine($"state {state.OperationableInstanceId}: {string.Join(",", state.StateTypeIds)}");
+                    Console.WriteLine($"state {state.OperationableInstanceId}: {string.Join(",", state.StateTypeIds)} ({state.IconKey})");
                 }
             };
 
@@ -98,7 +98,7 @@ namespace FlexPluginExample
 
             foreach (var state in system.StateManager.GetStates(units.Select(u => u.Id)))
             {
-                Console.WriteLine($"state {state.OperationableInstanceId}: {string.Join(",", state.StateTypeIds)}");
+                Console.WriteLine($"state {state.OperationableInstanceId}: {string.Join(",", state.StateTypeIds)} ({state.IconKey})");
             }
 
             Console.WriteLine($"waiting {wait} s for events");

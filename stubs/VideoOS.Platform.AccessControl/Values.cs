@@ -107,11 +107,14 @@ namespace VideoOS.Platform.AccessControl.Plugin
         {
             OperationableInstanceId = operationableInstanceId;
             StateTypeIds = (stateTypeIds ?? Enumerable.Empty<string>()).ToArray();
+            IconKey = iconKey;
         }
 
         public string OperationableInstanceId { get; }
 
         public IEnumerable<string> StateTypeIds { get; }
+
+        public string IconKey { get; }
     }
 
     public class ACEvent

@@ -6,6 +6,7 @@ using CookComputing.XmlRpc;
 using PrilaRio.dnaFusion.Flex.Common;
 using PrilaRio.dnaFusion.Flex.Milestone;
 using PrilaRio.dnaFusion.Flex.V1;
+using VideoOS.Platform.AccessControl;
 using VideoOS.Platform.AccessControl.Elements;
 using VideoOS.Platform.AccessControl.Plugin;
 using Xunit;
@@ -145,6 +146,11 @@ namespace Plugin.Tests
             Assert.True(states.TryTake(out var state, 20000));
             Assert.Equal(DoorAddress.ToString(), state.OperationableInstanceId);
             Assert.Equal(new[] { "DoorLocked", "DoorForcedOpen" }, state.StateTypeIds);
+            Assert.Equal(ACBuiltInIconKeys.DoorOpenLocked, state.IconKey);
+
+            _server.Replies["FlexV1_HardwareStatus.RetrieveUpdatedStatus"] = Array(Struct(("Address", Int(DoorAddress)), ("Online", Bool(true)), ("DoorMode", Int((int)DNADoorMode.Locked))));
+            Assert.True(states.TryTake(out state, 20000));
+            Assert.Equal(ACBuiltInIconKeys.DoorClosedLocked, state.IconKey);
         }
 
         [Fact]

@@ -158,10 +158,10 @@ namespace PrilaRio.dnaFusion.Flex.Milestone.Managers.Configuration
 				icon = VideoOS.Platform.AccessControl.ACBuiltInIconKeys.DoorOpenLocked;
 
 			if (isLocked && !anomaly)
-				icon = VideoOS.Platform.AccessControl.ACBuiltInIconKeys.DoorOpenUnlocked;
+				icon = VideoOS.Platform.AccessControl.ACBuiltInIconKeys.DoorClosedLocked;
 
 			if (!isLocked && anomaly)
-				icon = VideoOS.Platform.AccessControl.ACBuiltInIconKeys.DoorClosedLocked;
+				icon = VideoOS.Platform.AccessControl.ACBuiltInIconKeys.DoorOpenUnlocked;
 
 			if (!isLocked && !anomaly)
 				icon = VideoOS.Platform.AccessControl.ACBuiltInIconKeys.DoorClosedUnlocked;
