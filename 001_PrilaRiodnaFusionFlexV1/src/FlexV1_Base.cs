@@ -356,9 +356,9 @@ namespace PrilaRio.dnaFusion.Flex.V1 {
 		IEnumerable<int> _operatorTenants;
 
 		public bool FilterTenantByOperator(int tenantId) {
-			// A true result means the tenant should be hidden. With segregation disabled, nothing
-			// is filtered.
-			if (!IsTenantsEnabled()) return false;
+			// A true result means the tenant should be hidden. With segregation disabled, or for a
+			// key without a profile, nothing is filtered.
+			if (!IsTenantsEnabled() || ClientBase.ProfileName.IsEmpty()) return false;
 
 			return !OperatorTenants.Contains(tenantId);
 		}

@@ -183,6 +183,7 @@ namespace Server.Tests
         public void CustomPersonnelTypesTakeTheirNamesFromTheSettings()
         {
             Sql("UPDATE dbo.\"DNASetting\" SET \"StringSetting1\" = @p0 WHERE \"SettingName\" = 'Custom Person Type 6'", "Guard" + _n);
+            Sql("UPDATE dbo.\"DNASetting\" SET \"StringSetting1\" = NULL WHERE \"SettingName\" = 'Custom Person Type 1'");
             try
             {
                 var types = Items(_server.Call("FlexV1.RetrievePersonnelTypes", _key)).ToList();
@@ -193,6 +194,7 @@ namespace Server.Tests
             finally
             {
                 Sql("UPDATE dbo.\"DNASetting\" SET \"StringSetting1\" = 'Custom 6' WHERE \"SettingName\" = 'Custom Person Type 6'");
+                Sql("UPDATE dbo.\"DNASetting\" SET \"StringSetting1\" = 'Custom 1' WHERE \"SettingName\" = 'Custom Person Type 1'");
             }
         }
 

@@ -142,6 +142,15 @@ DELETE FROM dbo.""DNAHardwareStatus"" WHERE ""Address"" = @p4 | 32 | 2;";
             Assert.Contains(Items(_server.Call("FlexV1_Hardware.FindAccessLevelGroups", _key)), g => Member(g, "Name") == "Levels" + _n);
             Assert.Equal("5", Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessLevelGroupMembers", _key, _n))), "AccessLevel"));
             Assert.Equal("Hw" + _n, Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessLevelGroupMemberMembers", _key, _n))), "LastName"));
+            Sql("UPDATE dbo.\"DNASetting\" SET \"ValueSetting1\" = 1 WHERE \"SettingName\" = 'Uses Segregation'");
+            try
+            {
+                Assert.Equal("Hw" + _n, Member(Assert.Single(Items(_server.Call("FlexV1_Hardware.FindAccessLevelGroupMemberMembers", _key, _n))), "LastName"));
+            }
+            finally
+            {
+                Sql("UPDATE dbo.\"DNASetting\" SET \"ValueSetting1\" = 0 WHERE \"SettingName\" = 'Uses Segregation'");
+            }
             var door = Assert.Single(Items(Field(_server.Call("FlexV1_Hardware.FindGlobalAccessLevelMembers", _key, _n), "Doors")));
             Assert.Equal("Weekdays" + _n, Member(door, "TimeScheduleDescription"));
         }

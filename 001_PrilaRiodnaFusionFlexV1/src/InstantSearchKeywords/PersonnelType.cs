@@ -107,7 +107,7 @@ namespace PrilaRio.dnaFusion.Flex.V1.InstantSearchKeywords
                     string key = $"Custom Person Type {i + 1}";
                     var setting = Custom.FirstOrDefault(q => q.Name == key);
                     // A missing or empty setting keeps the built-in name.
-                    if (setting != null && setting.Value != string.Empty)
+                    if (setting != null && !string.IsNullOrEmpty(setting.Value))
                     {
                         // The list position is the stored PersonnelType value, so the order of the
                         // list above must not change.
